@@ -1,0 +1,12 @@
+namespace WeldeZo.Helpers
+{
+    /// <summary>
+    /// Holds no state, and the constructor does nothing.
+    /// </summary>
+    internal class ClientUpdateHelper
+    {
+        public ClientUpdateHelper()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using OO4Service;
+using OO4ServiceImpl.Connections;
+using OrderOnlineLib.DataTypes;
+using QuaraTia;
+
+namespace OO4ServiceImpl.Helper
+{
+    // This file for explicit mapping
+    public class MappingHelper
+    {
+    }
+}

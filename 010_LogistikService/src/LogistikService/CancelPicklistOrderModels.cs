@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using CalraNor.Logging;
+using CommonsLib.Extensions;
+using CommonsLib.General;
+
+
+namespace LogistikService
+{
+    /// <summary>
+    /// Has no [DataContract] of its own; how OrderNo is serialized depends on the base class.
+    /// </summary>
+    public class CancelPicklistOrderRequest : GenericRequest
+    {
+        [DataMember]
+        public int OrderNo { get; set; }
+    }
+
+    public class CancelPicklistOrderResponse : GenericResponse
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace LogistikService
+{
+    /// <summary>
+    /// Search criteria come entirely from GenericSearchRequest.
+    /// </summary>
+    [DataContract]
+    public class GetOrdersForPickRequest : GenericSearchRequest
+    {
+    }
+}

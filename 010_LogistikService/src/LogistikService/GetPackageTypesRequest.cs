@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using log4net;
+
+namespace LogistikService
+{
+    /// <summary>
+    /// No filter members; the request asks for every package type.
+    /// </summary>
+    [DataContract]
+    public class GetPackageTypesRequest : GenericRequest
+    {
+    }
+}

@@ -1,0 +1,93 @@
+namespace LogistikService
+{
+    /// <summary>
+    /// Används som inparameter vid hämtning av order för plock
+    /// för att styra vilka värden som ska sökas på.
+    /// </summary>
+    public enum GetOrdersForPickSearchFields
+    {
+        /// <summary>
+        /// Alla.
+        /// </summary>
+        [System.ComponentModel.Description("Alla")]
+        All,
+
+        /// <summary>
+        /// Speditör.
+        /// </summary>
+        [System.ComponentModel.Description("Speditör")]
+        Dispatcher,
+
+        /// <summary>
+        /// Ordernr.
+        /// </summary>
+        [System.ComponentModel.Description("Ordernr")]
+        OrderNo,
+
+        /// <summary>
+        /// Kundnr.
+        /// </summary>
+        [System.ComponentModel.Description("Kundnr")]
+        CustomerNo,
+
+        /// <summary>
+        /// Kundnamn.
+        /// </summary>
+        [System.ComponentModel.Description("Namn")]
+        CustomerName,
+
+        /// <summary>
+        /// Ordernr börjar med. User input.
+        /// </summary>
+        [System.ComponentModel.Description("Ordernr börjar med")]
+        OrderNoStartsWith,
+
+        /// <summary>
+        /// Artikelnummer.
+        /// </summary>
+        [System.ComponentModel.Description("Artikelnummer")]
+        ArticleNumber
+    }
+
+    /// <summary>
+    /// Typ av orderrad.
+    /// </summary>
+    public enum OrderRowType
+    {
+        /// <summary>
+        /// Okänd.
+        /// </summary>
+        Undefined,
+
+        /// <summary>
+        /// Paketrubriken.
+        /// </summary>
+        PackageHead,
+
+        /// <summary>
+        /// Raden i ett paket.
+        /// </summary>
+        PackageRow
+    }
+
+    /// <summary>
+    /// Hur kassationsraden ska hanteras och sparas i kassationstabellen.
+    /// </summary>
+    public enum ReportPicklistRowRequestModes
+    {
+        /// <summary>
+        /// Kassationsraden är ny och ska läggas till i listan med kassationsrader i tabellen.
+        /// </summary>
+        Add,
+
+        /// <summary>
+        /// Kassationsraden har redan lagts till i listan med kassationsrader i tabellen och ska uppdateras.
+        /// </summary>
+        Edit,
+
+        /// <summary>
+        /// Kassationsraden ska tas bort.
+        /// </summary>
+        Delete
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Data.SqlClient;
+using CalraNor.Logging;
+using CommonsLib.General;
+using CommonsLib.Extensions;
+
+namespace LogistikService
+{
+    /// <summary>
+    /// Holds a name string, read through the read-only Name property.
+    /// </summary>
+    public class OldNameAttribute : Attribute
+    {
+        private string name;
+        public string Name
+        {
+            get
+            {
+                return name;
+            }
+        }
+        public OldNameAttribute(string name)
+        {
+            this.name = name;
+        }
+    }
+}

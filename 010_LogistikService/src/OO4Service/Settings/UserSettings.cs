@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+using CalraNor.Logging;
+using CommonsLib.General;
+using CommonsLib.Extensions;
+using QuaraTia.Common;
+using OO4Service.Models;
+
+namespace OO4Service.Settings
+{
+    /// <summary>
+    /// User mapping options. Null means the option was not supplied, which is different from false.
+    /// </summary>
+    [DataContract]
+    public class UserSettings
+    {
+        [DataMember]
+        public bool? USERS_MAP_TO_OUR_REFERENCE { get; set; }
+        [DataMember]
+        public bool? USERS_MAP_TO_SALESMAN { get; set; }
+        [DataMember]
+        public string USERS_MAP_TO_OUR_REFERENCE_DEF { get; set; }
+        [DataMember]
+        public string USERS_MAP_TO_SELLER_DEF { get; set; }
+    }
+}

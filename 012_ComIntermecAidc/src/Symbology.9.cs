@@ -1,0 +1,9 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Intermec.Aidc {
+	public partial class Symbology : global::Java.Lang.Object {
+	}
+
+}
