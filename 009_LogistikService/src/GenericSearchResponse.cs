@@ -14,12 +14,4 @@ namespace LogistikService
         [System.ComponentModel.Description("Ordernr")]
         Ordernr = 1
     }
-
-    /// <summary>
-    /// Members carry no explicit values; inserting one shifts every later number.
-    /// </summary>
-    public enum OrderRowType
-    {
-        Undefined, PackageHead, PackageRow
-    }
 }

@@ -131,14 +131,4 @@ namespace LogistikService
         GetAccountsResponse GetAccounts(GetAccountsRequest req);
     }
 
-    /// <summary>
-    /// Pinned values match CreateDeliveryNoteRequestMode but the types are distinct.
-    /// </summary>
-    public enum ReportPicklistRowRequestModes
-    {
-        Add = 0,
-        Edit = 1,
-        Delete = 2
-    }
-
 }

@@ -1,11 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CalraNor.Logging;
-using CommonsLib.Extensions;
-using CommonsLib.General;
 
 
 namespace LogistikService

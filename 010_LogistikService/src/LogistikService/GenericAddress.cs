@@ -1,10 +1,6 @@
-using System.Data.SqlClient;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CalraNor.Logging;
-using CommonsLib.General;
-using CommonsLib.Extensions;
 
 
 namespace LogistikService

@@ -6,6 +6,7 @@ namespace LogistikService
     /// Print row copied by Clone so a caller can change one copy's layout without touching the
     /// source row.
     /// </summary>
+    [DataContract]
     public class GetDispatchNotePrintDataResponseItemRow : System.ICloneable
     {
         [DataMember]

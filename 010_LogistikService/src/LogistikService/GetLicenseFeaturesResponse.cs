@@ -6,6 +6,7 @@ namespace LogistikService
     /// One count per licensed feature. Long values are passed through as the service supplies them,
     /// with no range check here.
     /// </summary>
+    [DataContract]
     public class GetLicenseFeaturesResponse : GenericResponse
     {
         [DataMember]

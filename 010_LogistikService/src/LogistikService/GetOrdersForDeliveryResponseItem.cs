@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 namespace LogistikService
 {
+    [DataContract]
     public class GetOrdersForDeliveryResponseItem
     {
         [DataMember]

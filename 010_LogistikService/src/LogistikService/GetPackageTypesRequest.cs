@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using log4net;
 
 namespace LogistikService
 {

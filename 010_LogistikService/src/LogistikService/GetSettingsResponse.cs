@@ -399,6 +399,13 @@ namespace LogistikService
     }
 
     [DataContract]
+    public class GetSettingsResponseTestSettings
+    {
+        [DataMember]
+        public GetSettingsResponseBarcodeInfo Barcode { get; set; }
+    }
+
+    [DataContract]
     public class GetSettingsResponseManualDeliveryOut
     {
         [DataMember]

@@ -1,8 +1,4 @@
 using System;
-using System.Data.SqlClient;
-using CalraNor.Logging;
-using CommonsLib.General;
-using CommonsLib.Extensions;
 
 namespace LogistikService
 {

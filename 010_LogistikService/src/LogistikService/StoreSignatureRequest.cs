@@ -1,4 +1,3 @@
-using LogistikLib;
 using System;
 using System.Runtime.Serialization;
 

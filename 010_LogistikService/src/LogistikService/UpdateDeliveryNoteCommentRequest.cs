@@ -1,4 +1,3 @@
-using LogistikLib;
 using System.Runtime.Serialization;
 
 namespace LogistikService
