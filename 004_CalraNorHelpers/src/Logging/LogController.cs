@@ -1,0 +1,62 @@
+using System;
+using log4net;
+
+namespace CalraNor.Logging
+{
+    /// <summary>
+    /// The program's log. Everything goes to log4net: Log is the logger itself, Instance writes
+    /// messages and errors, and a category opened with CategoryOpen is pushed on log4net's nested
+    /// diagnostic context of the calling thread until CategoryClose pops it.
+    /// WeldeZo.Controllers.LogController is this class under the server's name.
+    /// </summary>
+    public class LogController
+    {
+        public static readonly ILog Log = LogManager.GetLogger(typeof(LogController));
+
+        private static readonly LogController instance = new LogController();
+
+        public static LogController Instance
+        {
+            get { return instance; }
+        }
+
+        protected LogController()
+        {
+        }
+
+        public void NewMessage(string message)
+        {
+            Log.Info(message);
+        }
+
+        public void ItemDebug(string message)
+        {
+            Log.Debug(message);
+        }
+
+        public void ItemError(string message)
+        {
+            Log.Error(message);
+        }
+
+        public void ItemError(string message, Exception ex)
+        {
+            Log.Error(message, ex);
+        }
+
+        public void CategoryOpen(string name)
+        {
+            Log.Info(name);
+            ThreadContext.Stacks["NDC"].Push(name);
+        }
+
+        public void CategoryClose(string message)
+        {
+            ThreadContext.Stacks["NDC"].Pop();
+            if (!string.IsNullOrEmpty(message))
+            {
+                Log.Info(message);
+            }
+        }
+    }
+}
