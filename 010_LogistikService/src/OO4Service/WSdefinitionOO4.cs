@@ -87,6 +87,17 @@ namespace OO4Service
     }
 
     /// <summary>
+    /// Gemensam fråga med åtkomstnyckel.
+    /// </summary>
+    public interface IGenericRequest
+    {
+        /// <summary>
+        /// Åtkomstnyckel.
+        /// </summary>
+        string AccessKey { get; set; }
+    }
+
+    /// <summary>
     /// Gemensamt svar med felmeddelande och status.
     /// </summary>
     public interface IGenericResponse

@@ -1,10 +1,4 @@
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using CalraNor.Logging;
-using CommonsLib.General;
-using CommonsLib.Extensions;
-using QuaraTia.Common;
-using OO4Service.Models;
 
 namespace OO4Service.Settings
 {
