@@ -184,7 +184,6 @@ namespace OO4ServiceImpl
                 OrderOnlineLib.Helpers.DocumentHelper.GetDefaultSettings(OrderOnlineLib.DataTypes.Settings.Enums.DocumentType.Normal, false);
                 OrderOnlineLib.DataTypes.OOPDASettings settings = OrderOnlineLib.Settings.PdaSettings;
                 OrderOnlineLib.DataTypes.OOMassSrvIni oldsettings = OrderOnlineLib.Settings.OldConfig;
-                OO4Service.GetSettingsResponse.OrderAckPrefsRow ackPrefs = res.OrderAck;
 
                 Helper.SettingsHelper.SetOrderAckPrefs(settings, res.OrderAck);
                 Helper.SettingsHelper.SetPicklistPrefs(settings, res.Picklist);

@@ -8,15 +8,7 @@ using CommonsLib;
 using log4net;
 using OrderOnlineLib.Util;
 using OO4ServiceImpl.Connections;
-using OO4Service.DataTypes;
 using System.Linq;
-using OO4Service.Settings.CustomerSearch;
-using OO4Service.Settings.OrderAck;
-using OO4Service.Settings.OrderLookUp;
-using OO4Service.Settings.Picklist;
-using OO4Service.Settings.Normal;
-using OO4Service.Settings.CustomLink;
-using OO4Service.Settings.OrderRecord;
 
 namespace OO4ServiceImpl.Helper
 {

@@ -102,7 +102,7 @@ namespace OrderOnlineLib.Controllers
         {
             return new Dictionary<string, GetRegisterType>() {
                             {"saljare", GetRegisterType.SalesPeople},
-                            {"varref", GetRegisterType.OurReferences},
+                            {"varref", GetRegisterType.OurReference},
                             {"kund", GetRegisterType.CustomerReferences},
                             {"resultatenhet", GetRegisterType.ProfitCentres},
                             {"land", GetRegisterType.Countries},
@@ -127,7 +127,7 @@ namespace OrderOnlineLib.Controllers
 
                 case GetRegisterType.CustomerReferences: return GetCustomerReferences(req);
                 case GetRegisterType.Dispatchers: return GetDispatchers(req);
-                case GetRegisterType.OurReferences: return GetOurReferences();
+                case GetRegisterType.OurReference: return GetOurReferences();
                 case GetRegisterType.PackageTypes: return GetPackageTypes(req);
                 case GetRegisterType.ProfitCentres: return GetProfitCentres();
                 case GetRegisterType.Projects: return GetProjects(req);

@@ -12,7 +12,6 @@ using System.Reflection;
 using OrderOnlineLib.Models.Visma;
 using LogistikLib.Settings;
 using LogistikLib.Controllers;
-using OO4Service.Controllers;
 using LogistikLib;
 using OrderOnlineLib.Models.Report.AlletorReport;
 

@@ -579,7 +579,9 @@ namespace LogistikLib
             [Description("Skriv till extern databas")]
             WriteToDb,
             [Description("Skriv till administrationsdatabas")]
-            WriteToAdmin
+            WriteToAdmin,
+            [Description("Anpassad: Telririxfinder")]
+            CustomTelririxfinder
         }
 
         public enum ServerOrderDbModes

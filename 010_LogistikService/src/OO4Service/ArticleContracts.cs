@@ -67,11 +67,11 @@ namespace OO4Service
         [DataMember()]
         public double Available { get; set; }
         [DataMember()]
-        public double CalcPurchase { get; set; }
+        public double? CalcPurchase { get; set; }
         [DataMember()]
-        public double CalcShipping { get; set; }
+        public double? CalcShipping { get; set; }
         [DataMember()]
-        public double CalcOther { get; set; }
+        public double? CalcOther { get; set; }
         [DataMember()]
         public double Weight { get; set; }
         [DataMember()]

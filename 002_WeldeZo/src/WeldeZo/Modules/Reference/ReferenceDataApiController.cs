@@ -6,6 +6,8 @@ using OO4Service;
 using LogistikService;
 using OrderOnlineLib.Controllers;
 using LogistikServiceImpl;
+using GetProjectsRequest = LogistikService.GetProjectsRequest;
+using GetProjectsResponse = LogistikService.GetProjectsResponse;
 
 namespace WeldeZo.Modules.Reference
 {
