@@ -5,9 +5,8 @@ namespace CalraNor.Logging
 {
     /// <summary>
     /// The program's log. Everything goes to log4net: Log is the logger itself, Instance writes
-    /// messages and errors, and a category opened with CategoryOpen is pushed on log4net's nested
-    /// diagnostic context of the calling thread until CategoryClose pops it.
-    /// WeldeZo.Controllers.LogController is this class under the server's name.
+    /// messages and errors, and categories mark the start and end of a unit of work (as 006's
+    /// LogLog does). WeldeZo.Controllers.LogController is this class under the server's name.
     /// </summary>
     public class LogController
     {
@@ -46,17 +45,12 @@ namespace CalraNor.Logging
 
         public void CategoryOpen(string name)
         {
-            Log.Info(name);
-            ThreadContext.Stacks["NDC"].Push(name);
+            Log.Info("Öppnar kategori: " + name);
         }
 
         public void CategoryClose(string message)
         {
-            ThreadContext.Stacks["NDC"].Pop();
-            if (!string.IsNullOrEmpty(message))
-            {
-                Log.Info(message);
-            }
+            Log.Info("Stänger kategori: " + message);
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using BELNOLIO.Models;
+using SqlSettings = WeldeZo.Models.Setup.GenericSqlConnection;
 
 namespace BELNOLIO.Helpers
 {
@@ -22,7 +22,7 @@ namespace BELNOLIO.Helpers
                     sqlConnect.UserID = exporter.Username;
                     sqlConnect.Password = exporter.Password;
                 }
-                sqlConnect.DataSource = exporter.Servername;
+                sqlConnect.DataSource = exporter.ServerName;
                 sqlConnect.InitialCatalog = exporter.Database;
                 return sqlConnect.ToString();
             }
@@ -46,7 +46,7 @@ namespace BELNOLIO.Helpers
                     sqlConnect.UserID = exporter.Username;
                     sqlConnect.Password = exporter.Password;
                 }
-                sqlConnect.DataSource = exporter.Servername;
+                sqlConnect.DataSource = exporter.ServerName;
                 sqlConnect.InitialCatalog = exporter.Database;
                 return sqlConnect.ToString();
             }

@@ -1,6 +1,5 @@
 using DP.Setup.Models.ClientSvc.EntityContext;
 using log4net;
-using OrderOnlineLib.DataTypes.License;
 using OrderOnlineLib.DataTypes.Settings;
 using System;
 using System.Configuration;

@@ -1,0 +1,14 @@
+namespace OrderOnlineLib.DataTypes.Settings.Enums
+{
+    public enum DocumentType
+    {
+        NA,
+        Default,
+        Normal,
+        DeliveryNote,
+        DeliveryClaim,
+        Invoice,
+        OrderAck,
+        Picklist
+    }
+}
