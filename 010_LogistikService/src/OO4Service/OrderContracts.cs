@@ -257,7 +257,7 @@ namespace OO4Service
         [DataMember()]
         public string Varref { get; set; }
         [DataMember()]
-        public string Fakturanr { get; set; }
+        public long Fakturanr { get; set; }
         [DataMember()]
         public bool Levererad { get; set; }
         [DataMember()]
