@@ -4,12 +4,10 @@ using Android.Runtime;
 namespace Com.Intermec.Aidc {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']"
-	[global::Android.Runtime.Register ("com/intermec/aidc/Symbology", DoNotGenerateAcw=true)]
 	public partial class Symbology : global::Java.Lang.Object {
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.EanUpc']"
-		[global::Android.Runtime.Register ("com/intermec/aidc/Symbology$EanUpc", DoNotGenerateAcw=true)]
 		public partial class EanUpc : global::Java.Lang.Object {
 
 

@@ -5,10 +5,8 @@ using Java.Interop;
 
 namespace Com.Intermec.Aidc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']"
-	[global::Android.Runtime.Register ("com/intermec/aidc/Symbology", DoNotGenerateAcw=true)]
 	public partial class Symbology : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/class[@name='EanUpc']"
-		[global::Android.Runtime.Register ("com/intermec/aidc/Symbology$EanUpc", DoNotGenerateAcw=true)]
 		public partial class EanUpc : global::Java.Lang.Object {
 		
 			/// <summary>
@@ -469,72 +467,20 @@ namespace Com.Intermec.Aidc {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_isAddOn5DigitsEnabled;
-			static Delegate cb_isEan13CheckDigitEnabled;
-			static IntPtr id_isEan13CheckDigitEnabled;
-			static Delegate cb_isEan13Enabled;
-			static IntPtr id_isEan13Enabled;
-			static Delegate cb_isEan8CheckDigitEnabled;
-			static IntPtr id_isEan8CheckDigitEnabled;
-			static Delegate cb_isEan8Enabled;
-			static IntPtr id_isEan8Enabled;
-			static Delegate cb_isEan8XmitAsEan13Enabled;
-			static IntPtr id_isEan8XmitAsEan13Enabled;
-			static Delegate cb_isGtinCompliantEnabled;
-			static IntPtr id_isGtinCompliantEnabled;
-			static Delegate cb_isIsbnConversionForEan13Enabled;
-			static IntPtr id_isIsbnConversionForEan13Enabled;
-			static Delegate cb_isIsmnConversionForEan13Enabled;
-			static IntPtr id_isIsmnConversionForEan13Enabled;
-			static Delegate cb_isIssnConversionForEan13Enabled;
-			static IntPtr id_isIssnConversionForEan13Enabled;
-			static Delegate cb_isUPCACheckDigitEnabled;
-			static IntPtr id_isUPCACheckDigitEnabled;
-			static Delegate cb_isUPCAEnabled;
-			static IntPtr id_isUPCAEnabled;
-			static Delegate cb_isUPCANumberSystemTransmissionEnabled;
-			static IntPtr id_isUPCANumberSystemTransmissionEnabled;
-			static Delegate cb_isUPCAXmitAsEan13Enabled;
-			static IntPtr id_isUPCAXmitAsEan13Enabled;
-			static Delegate cb_isUPCE1Enabled;
-			static IntPtr id_isUPCE1Enabled;
-			static Delegate cb_isUPCECheckDigitEnabled;
-			static IntPtr id_isUPCECheckDigitEnabled;
-			static Delegate cb_isUPCEEnabled;
-			static IntPtr id_isUPCEEnabled;
-			static Delegate cb_isUPCENumberSystemTransmissionEnabled;
-			static IntPtr id_isUPCENumberSystemTransmissionEnabled;
-			static Delegate cb_isUPCEXmitAsUPCAEnabled;
-			static IntPtr id_isUPCEXmitAsUPCAEnabled;
-			static Delegate cb_getUPCACodeMark;
-			static Delegate cb_setUPCACodeMark_Ljava_lang_String_;
 			static IntPtr id_getUPCACodeMark;
 			static IntPtr id_setUPCACodeMark_Ljava_lang_String_;
-			static Delegate cb_getUPCAUserDefinedSymId;
-			static Delegate cb_setUPCAUserDefinedSymId_Ljava_lang_String_;
 			static IntPtr id_getUPCAUserDefinedSymId;
 			static IntPtr id_setUPCAUserDefinedSymId_Ljava_lang_String_;
-			static Delegate cb_getUPCECodeMark;
-			static Delegate cb_setUPCECodeMark_Ljava_lang_String_;
 			static IntPtr id_getUPCECodeMark;
 			static IntPtr id_setUPCECodeMark_Ljava_lang_String_;
-			static Delegate cb_getUPCEUserDefinedSymId;
-			static Delegate cb_setUPCEUserDefinedSymId_Ljava_lang_String_;
 			static IntPtr id_getUPCEUserDefinedSymId;
 			static IntPtr id_setUPCEUserDefinedSymId_Ljava_lang_String_;
-			static Delegate cb_getAddOnDigits;
 			static IntPtr id_getAddOnDigits;
-			static Delegate cb_setAddOn2DigitsEnable_Z;
 			static IntPtr id_setAddOn2DigitsEnable_Z;
-			static Delegate cb_setAddOn5DigitsEnable_Z;
 			static IntPtr id_setAddOn5DigitsEnable_Z;
-			static Delegate cb_setAddOnDigits_I;
 			static IntPtr id_setAddOnDigits_I;
-			static Delegate cb_setEan13CheckDigitEnable_Z;
 			static IntPtr id_setEan13CheckDigitEnable_Z;
-			static Delegate cb_setEan13Enable_Z;
 			static IntPtr id_setEan13Enable_Z;
-			static Delegate cb_setEan8CheckDigitEnable_Z;
 			static IntPtr id_setEan8CheckDigitEnable_Z;
 			static Delegate cb_setEan8Enable_Z;
 			static IntPtr id_setEan8Enable_Z;

@@ -613,39 +613,6 @@ namespace Com.Intermec.Aidc {
             return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isTransmitCheckDigitEnabled", "()Z"));
         }
       }
-
-      /// <summary>
-      /// Cache slots for further Plessey members. Each ID or delegate field stays zero or null
-      /// until its member first runs.
-      /// </summary>
-      static Delegate cb_isUnconventionalStopEnabled;
-      static IntPtr id_isUnconventionalStopEnabled;
-      static Delegate cb_getLength1;
-      static Delegate cb_setLength1_I;
-      static IntPtr id_getLength1;
-      static IntPtr id_setLength1_I;
-      static Delegate cb_getLength2;
-      static Delegate cb_setLength2_I;
-      static IntPtr id_getLength2;
-      static IntPtr id_setLength2_I;
-      static Delegate cb_getLength3;
-      static Delegate cb_setLength3_I;
-      static IntPtr id_getLength3;
-      static IntPtr id_setLength3_I;
-      static Delegate cb_getUserDefinedSymbologyId;
-      static Delegate cb_setUserDefinedSymbologyId_Ljava_lang_String_;
-      static IntPtr id_getUserDefinedSymbologyId;
-      static IntPtr id_setUserDefinedSymbologyId_Ljava_lang_String_;
-      static Delegate cb_getLengthMode;
-      static IntPtr id_getLengthMode;
-      static Delegate cb_setEnable_Z;
-      static IntPtr id_setEnable_Z;
-      static Delegate cb_setLengthMode_I;
-      static IntPtr id_setLengthMode_I;
-      static Delegate cb_setTransmitCheckDigitEnable_Z;
-      static IntPtr id_setTransmitCheckDigitEnable_Z;
-      static Delegate cb_setUnconventionalStopEnable_Z;
-      static IntPtr id_setUnconventionalStopEnable_Z;
     }
   }
 }

@@ -28,29 +28,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConcatenateISBTCodesEnable", "(Z)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// This returns the delegate that the Register attribute names for setEnable, so Java
-			/// calls into a managed subclass reach the C# override. The delegate is created once
-			/// and kept in a static field, so it is not collected while Java may still call it.
-			/// </summary>
-			static Delegate GetSetEnable_ZHandler ()
-			{
-				if (cb_setEnable_Z == null)
-					cb_setEnable_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetEnable_Z);
-				return cb_setEnable_Z;
-			}
-
-			/// <summary>
-			/// This is the entry point from Java. DoNotTransfer is used because the native this
-			/// reference belongs to the JNI caller. The managed peer is found without taking over
-			/// that reference, and the call is then sent to the virtual C# method.
-			/// </summary>
-			static void n_SetEnable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetEnable (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setEnable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setEnable", "(Z)V", "GetSetEnable_ZHandler")]
 			public virtual unsafe void SetEnable (bool p0)
@@ -67,27 +44,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnable", "(Z)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// This is the GS1-128 callback delegate. It is created lazily and rooted statically
-			/// for as long as Java holds it.
-			/// </summary>
-			static Delegate GetSetGS1_128Enable_ZHandler ()
-			{
-				if (cb_setGS1_128Enable_Z == null)
-					cb_setGS1_128Enable_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetGS1_128Enable_Z);
-				return cb_setGS1_128Enable_Z;
-			}
-
-			/// <summary>
-			/// The Java caller keeps ownership of native this. The boolean passes straight to the
-			/// managed setter.
-			/// </summary>
-			static void n_SetGS1_128Enable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetGS1_128Enable (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setGS1_128Enable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setGS1_128Enable", "(Z)V", "GetSetGS1_128Enable_ZHandler")]
 			public virtual unsafe void SetGS1_128Enable (bool p0)
@@ -98,23 +54,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setGS1_128Enable_Z, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGS1_128Enable", "(Z)V"), new JValue (p0));
-			}
-
-			/// <summary>
-			/// Creating the delegate is idempotent. After the first call every later call returns
-			/// the same instance.
-			/// </summary>
-			static Delegate GetSetGS1_128IdentifierEnable_ZHandler ()
-			{
-				if (cb_setGS1_128IdentifierEnable_Z == null)
-					cb_setGS1_128IdentifierEnable_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetGS1_128IdentifierEnable_Z);
-				return cb_setGS1_128IdentifierEnable_Z;
-			}
-
-			static void n_SetGS1_128IdentifierEnable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetGS1_128IdentifierEnable (p0);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setGS1_128IdentifierEnable' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -129,22 +68,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGS1_128IdentifierEnable", "(Z)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// This handler backs SetGTINcompliantEnable overrides in managed subclasses.
-			/// </summary>
-			static Delegate GetSetGTINcompliantEnable_ZHandler ()
-			{
-				if (cb_setGTINcompliantEnable_Z == null)
-					cb_setGTINcompliantEnable_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetGTINcompliantEnable_Z);
-				return cb_setGTINcompliantEnable_Z;
-			}
-
-			static void n_SetGTINcompliantEnable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetGTINcompliantEnable (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setGTINcompliantEnable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setGTINcompliantEnable", "(Z)V", "GetSetGTINcompliantEnable_ZHandler")]
 			public virtual unsafe void SetGTINcompliantEnable (bool p0)
@@ -157,22 +80,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGTINcompliantEnable", "(Z)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// This handler backs SetISBT128Enable overrides in managed subclasses.
-			/// </summary>
-			static Delegate GetSetISBT128Enable_ZHandler ()
-			{
-				if (cb_setISBT128Enable_Z == null)
-					cb_setISBT128Enable_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetISBT128Enable_Z);
-				return cb_setISBT128Enable_Z;
-			}
-
-			static void n_SetISBT128Enable_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetISBT128Enable (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setISBT128Enable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("setISBT128Enable", "(Z)V", "GetSetISBT128Enable_ZHandler")]
 			public virtual unsafe void SetISBT128Enable (bool p0)
@@ -183,24 +90,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setISBT128Enable_Z, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setISBT128Enable", "(Z)V"), new JValue (p0));
-			}
-
-			/// <summary>
-			/// The int argument is passed to Java unchanged. The shown values for it are the
-			/// ISBTConcatTrans constants Disable 0, ConcatenatedCodes 1 and ConcatOrSingleCodes 2;
-			/// the wrapper does no range check.
-			/// </summary>
-			static Delegate GetSetISBTConcatTrans_IHandler ()
-			{
-				if (cb_setISBTConcatTrans_I == null)
-					cb_setISBTConcatTrans_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetISBTConcatTrans_I);
-				return cb_setISBTConcatTrans_I;
-			}
-
-			static void n_SetISBTConcatTrans_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetISBTConcatTrans (p0);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setISBTConcatTrans' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -217,22 +106,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setISBTConcatTrans", "(I)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// The length mode is an int passed to Java with no validation in this wrapper.
-			/// </summary>
-			static Delegate GetSetLengthMode_IHandler ()
-			{
-				if (cb_setLengthMode_I == null)
-					cb_setLengthMode_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetLengthMode_I);
-				return cb_setLengthMode_I;
-			}
-
-			static void n_SetLengthMode_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetLengthMode (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setLengthMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setLengthMode", "(I)V", "GetSetLengthMode_IHandler")]
 			public virtual unsafe void SetLengthMode (int p0)
@@ -243,22 +116,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setLengthMode_I, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLengthMode", "(I)V"), new JValue (p0));
-			}
-
-			/// <summary>
-			/// The reader tolerance is an int passed to Java with no validation in this wrapper.
-			/// </summary>
-			static Delegate GetSetReaderTolerance_IHandler ()
-			{
-				if (cb_setReaderTolerance_I == null)
-					cb_setReaderTolerance_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetReaderTolerance_I);
-				return cb_setReaderTolerance_I;
-			}
-
-			static void n_SetReaderTolerance_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetReaderTolerance (p0);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setReaderTolerance' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -273,22 +130,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReaderTolerance", "(I)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// The reading range is an int passed to Java with no validation in this wrapper.
-			/// </summary>
-			static Delegate GetSetReadingRange_IHandler ()
-			{
-				if (cb_setReadingRange_I == null)
-					cb_setReadingRange_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetReadingRange_I);
-				return cb_setReadingRange_I;
-			}
-
-			static void n_SetReadingRange_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetReadingRange (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setReadingRange' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setReadingRange", "(I)V", "GetSetReadingRange_IHandler")]
 			public virtual unsafe void SetReadingRange (int p0)
@@ -301,23 +142,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReadingRange", "(I)V"), new JValue (p0));
 			}
 
-			/// <summary>
-			/// The unconventional GS1 setting is an int passed to Java with no validation in this
-			/// wrapper.
-			/// </summary>
-			static Delegate GetSetUnconventionalGS1With128_IHandler ()
-			{
-				if (cb_setUnconventionalGS1With128_I == null)
-					cb_setUnconventionalGS1With128_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetUnconventionalGS1With128_I);
-				return cb_setUnconventionalGS1With128_I;
-			}
-
-			static void n_SetUnconventionalGS1With128_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetUnconventionalGS1With128 (p0);
-			}
-
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setUnconventionalGS1With128' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setUnconventionalGS1With128", "(I)V", "GetSetUnconventionalGS1With128_IHandler")]
 			public virtual unsafe void SetUnconventionalGS1With128 (int p0)
@@ -328,22 +152,6 @@ namespace Com.Intermec.Aidc
 					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setUnconventionalGS1With128_I, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUnconventionalGS1With128", "(I)V"), new JValue (p0));
-			}
-
-			/// <summary>
-			/// The check digit setting is an int passed to Java with no validation in this wrapper.
-			/// </summary>
-			static Delegate GetSetVerifyCheckDigit_IHandler ()
-			{
-				if (cb_setVerifyCheckDigit_I == null)
-					cb_setVerifyCheckDigit_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetVerifyCheckDigit_I);
-				return cb_setVerifyCheckDigit_I;
-			}
-
-			static void n_SetVerifyCheckDigit_I (IntPtr jnienv, IntPtr native__this, int p0)
-			{
-				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.SetVerifyCheckDigit (p0);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Code128']/method[@name='setVerifyCheckDigit' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -543,7 +351,6 @@ namespace Com.Intermec.Aidc
 						JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", new JValue (__self));
 						return;
 					}
-
 
 					// The plain ISBTConcatTrans case uses the cached constructor ID, which is
 					// looked up once and reused by later constructions.

@@ -666,8 +666,6 @@ namespace Com.Intermec.Aidc {
                 /// </summary>
                 protected ReadingRange (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-                static IntPtr id_ctor_Lcom_intermec_aidc_Symbology_Code39_;
-
                 // Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/class[@name='Symbology.Code39']/class[@name='Symbology.Code39.ReadingRange']/field[@name='EXTENDED']"
                 [Register ("EXTENDED")]
                 public const int Extended = (int) 1;

@@ -12,7 +12,6 @@ namespace Com.Intermec.Aidc
 			/// <java-name>
 			/// com/intermec/aidc/Symbology$Code11$VerifyCheckDigit
 			/// </java-name>
-			[global::Android.Runtime.Register ("com/intermec/aidc/Symbology$Code11$VerifyCheckDigit", DoNotGenerateAcw=true)]
 			public partial class VerifyCheckDigit : global::Java.Lang.Object {
 
 				/// <summary>

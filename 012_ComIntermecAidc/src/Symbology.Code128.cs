@@ -675,17 +675,17 @@ namespace Com.Intermec.Aidc
 			}
 
 			/// <summary>
-			/// The getter callback is declared here, but the ISBTConcatTrans property itself is
-			/// further down, next to its setter. Both regions refer to the same property.
+			/// The getter callback is declared here; GetISBTConcatTrans and SetISBTConcatTrans are
+			/// methods, since the name ISBTConcatTrans is taken by the nested constants class.
 			/// </summary>
 			static int n_GetISBTConcatTrans (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.ISBTConcatTrans;
+				return __this.GetISBTConcatTrans ();
 			}
 #pragma warning restore 0169
 			/// <summary>
-			/// Read by the ISBTConcatTrans getter declared further down.
+			/// Read by GetISBTConcatTrans.
 			/// </summary>
 			static IntPtr id_getISBTConcatTrans;
 			#endregion
@@ -706,11 +706,11 @@ namespace Com.Intermec.Aidc
 			static int n_GetLengthMode (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.LengthMode;
+				return __this.GetLengthMode ();
 			}
 #pragma warning restore 0169
 			/// <summary>
-			/// Cached getter id used by LengthMode further down.
+			/// Cached getter id used by GetLengthMode.
 			/// </summary>
 			static IntPtr id_getLengthMode;
 			#endregion
@@ -730,7 +730,7 @@ namespace Com.Intermec.Aidc
 			static int n_GetReaderTolerance (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.ReaderTolerance;
+				return __this.GetReaderTolerance ();
 			}
 #pragma warning restore 0169
 			/// <summary>
@@ -754,7 +754,7 @@ namespace Com.Intermec.Aidc
 			static int n_GetReadingRange (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.ReadingRange;
+				return __this.GetReadingRange ();
 			}
 #pragma warning restore 0169
 			/// <summary>
@@ -778,7 +778,7 @@ namespace Com.Intermec.Aidc
 			static int n_GetUnconventionalGS1With128 (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.UnconventionalGS1With128;
+				return __this.GetUnconventionalGS1With128 ();
 			}
 #pragma warning restore 0169
 			/// <summary>
@@ -803,7 +803,7 @@ namespace Com.Intermec.Aidc
 			static int n_GetVerifyCheckDigit (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return __this.VerifyCheckDigit;
+				return __this.GetVerifyCheckDigit ();
 			}
 #pragma warning restore 0169
 			/// <summary>
@@ -1242,37 +1242,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetISBTConcatTrans_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.ISBTConcatTrans = p0;
+				__this.SetISBTConcatTrans (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setISBTConcatTrans_I;
-			/// <summary>
-			/// Read and write. The getter pieces are in the earlier getISBTConcatTrans region. The
-			/// int value goes to Java unchecked.
-			/// </summary>
-			public virtual int ISBTConcatTrans {
-				[Register ("getISBTConcatTrans", "()I", "GetGetISBTConcatTransHandler")]
-				get {
-					if (id_getISBTConcatTrans == IntPtr.Zero)
-						id_getISBTConcatTrans = JNIEnv.GetMethodID (class_ref, "getISBTConcatTrans", "()I");
-					// Subclass instances must use the non-virtual branch, or the call recurses
-					// through their own override.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getISBTConcatTrans);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getISBTConcatTrans", "()I"));
-				}
-				[Register ("setISBTConcatTrans", "(I)V", "GetSetISBTConcatTrans_IHandler")]
-				set {
-					if (id_setISBTConcatTrans_I == IntPtr.Zero)
-						id_setISBTConcatTrans_I = JNIEnv.GetMethodID (class_ref, "setISBTConcatTrans", "(I)V");
-					// An int argument, so there is no local reference to release.
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setISBTConcatTrans_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setISBTConcatTrans", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 
 			#region "Static version 1' of: Code128.setLengthMode"
@@ -1287,34 +1260,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetLengthMode_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.LengthMode = p0;
+				__this.SetLengthMode (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setLengthMode_I;
-			/// <summary>
-			/// An int mode passed to Java unchecked. Its meaning is defined by the Java library.
-			/// </summary>
-			public virtual int LengthMode {
-				[Register ("getLengthMode", "()I", "GetGetLengthModeHandler")]
-				get {
-					if (id_getLengthMode == IntPtr.Zero)
-						id_getLengthMode = JNIEnv.GetMethodID (class_ref, "getLengthMode", "()I");
-					// Same dispatch rule as the other properties.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getLengthMode);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLengthMode", "()I"));
-				}
-				[Register ("setLengthMode", "(I)V", "GetSetLengthMode_IHandler")]
-				set {
-					if (id_setLengthMode_I == IntPtr.Zero)
-						id_setLengthMode_I = JNIEnv.GetMethodID (class_ref, "setLengthMode", "(I)V");
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setLengthMode_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLengthMode", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 
 			#region "Static version 1' of: Code128.setReaderTolerance"
@@ -1329,34 +1278,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetReaderTolerance_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.ReaderTolerance = p0;
+				__this.SetReaderTolerance (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setReaderTolerance_I;
-			/// <summary>
-			/// Tolerance passed through unchecked. Out-of-range values are left to Java to reject
-			/// or clamp.
-			/// </summary>
-			public virtual int ReaderTolerance {
-				[Register ("getReaderTolerance", "()I", "GetGetReaderToleranceHandler")]
-				get {
-					if (id_getReaderTolerance == IntPtr.Zero)
-						id_getReaderTolerance = JNIEnv.GetMethodID (class_ref, "getReaderTolerance", "()I");
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getReaderTolerance);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReaderTolerance", "()I"));
-				}
-				[Register ("setReaderTolerance", "(I)V", "GetSetReaderTolerance_IHandler")]
-				set {
-					if (id_setReaderTolerance_I == IntPtr.Zero)
-						id_setReaderTolerance_I = JNIEnv.GetMethodID (class_ref, "setReaderTolerance", "(I)V");
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setReaderTolerance_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReaderTolerance", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 
 			#region "Static version 1' of: Code128.setReadingRange"
@@ -1371,33 +1296,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetReadingRange_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.ReadingRange = p0;
+				__this.SetReadingRange (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setReadingRange_I;
-			/// <summary>
-			/// Range setting passed through unchecked.
-			/// </summary>
-			public virtual int ReadingRange {
-				[Register ("getReadingRange", "()I", "GetGetReadingRangeHandler")]
-				get {
-					if (id_getReadingRange == IntPtr.Zero)
-						id_getReadingRange = JNIEnv.GetMethodID (class_ref, "getReadingRange", "()I");
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getReadingRange);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReadingRange", "()I"));
-				}
-				[Register ("setReadingRange", "(I)V", "GetSetReadingRange_IHandler")]
-				set {
-					if (id_setReadingRange_I == IntPtr.Zero)
-						id_setReadingRange_I = JNIEnv.GetMethodID (class_ref, "setReadingRange", "(I)V");
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setReadingRange_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReadingRange", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 
 			#region "Static version 1' of: Code128.setUnconventionalGS1With128"
@@ -1412,34 +1314,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetUnconventionalGS1With128_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.UnconventionalGS1With128 = p0;
+				__this.SetUnconventionalGS1With128 (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setUnconventionalGS1With128_I;
-			/// <summary>
-			/// An int setting passed through unchecked. The getter pieces are in the earlier
-			/// region.
-			/// </summary>
-			public virtual int UnconventionalGS1With128 {
-				[Register ("getUnconventionalGS1With128", "()I", "GetGetUnconventionalGS1With128Handler")]
-				get {
-					if (id_getUnconventionalGS1With128 == IntPtr.Zero)
-						id_getUnconventionalGS1With128 = JNIEnv.GetMethodID (class_ref, "getUnconventionalGS1With128", "()I");
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getUnconventionalGS1With128);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnconventionalGS1With128", "()I"));
-				}
-				[Register ("setUnconventionalGS1With128", "(I)V", "GetSetUnconventionalGS1With128_IHandler")]
-				set {
-					if (id_setUnconventionalGS1With128_I == IntPtr.Zero)
-						id_setUnconventionalGS1With128_I = JNIEnv.GetMethodID (class_ref, "setUnconventionalGS1With128", "(I)V");
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setUnconventionalGS1With128_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUnconventionalGS1With128", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 
 			#region "Static version 1' of: Code128.setVerifyCheckDigit"
@@ -1454,36 +1332,10 @@ namespace Com.Intermec.Aidc
 			static void n_SetVerifyCheckDigit_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
 				global::Com.Intermec.Aidc.Symbology.Code128 __this = global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				__this.VerifyCheckDigit = p0;
+				__this.SetVerifyCheckDigit (p0);
 			}
 #pragma warning restore 0169
 			static IntPtr id_setVerifyCheckDigit_I;
-			/// <summary>
-			/// Code 128 check-digit option as an int. This is separate from the Code11
-			/// VerifyCheckDigit type.
-			/// </summary>
-			public virtual int VerifyCheckDigit {
-				[Register ("getVerifyCheckDigit", "()I", "GetGetVerifyCheckDigitHandler")]
-				get {
-					if (id_getVerifyCheckDigit == IntPtr.Zero)
-						id_getVerifyCheckDigit = JNIEnv.GetMethodID (class_ref, "getVerifyCheckDigit", "()I");
-					// Virtual call for the exact type. Subclasses use the non-virtual base call,
-					// which is looked up on every call.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod  (Handle, id_getVerifyCheckDigit);
-					else
-						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVerifyCheckDigit", "()I"));
-				}
-				[Register ("setVerifyCheckDigit", "(I)V", "GetSetVerifyCheckDigit_IHandler")]
-				set {
-					if (id_setVerifyCheckDigit_I == IntPtr.Zero)
-						id_setVerifyCheckDigit_I = JNIEnv.GetMethodID (class_ref, "setVerifyCheckDigit", "(I)V");
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (Handle, id_setVerifyCheckDigit_I, new JValue (value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVerifyCheckDigit", "(I)V"), new JValue (value));
-				}
-			}
 			#endregion
 		}
 	}

@@ -8,7 +8,12 @@ namespace Java.Lang
     [Register ("java/lang/Object", DoNotGenerateAcw = true)]
     public class Object : IJavaObject, IDisposable
     {
-        public Object () { }
+        /// <summary>A managed object made in C# gets its Java instance here (its callable wrapper).</summary>
+        public Object ()
+        {
+            if (Handle == IntPtr.Zero)
+                SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+        }
 
         public Object (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 
@@ -21,8 +26,10 @@ namespace Java.Lang
         protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
         {
             Handle = value;
-            if (JavaVM.Instance (value) is JavaInstance i && i.Peer == null)
+            if (JavaVM.Instance (value) is JavaInstance i && i.Peer == null) {
                 i.Peer = this;
+                CallableWrappers.Register (i, GetType ());
+            }
         }
 
         public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>

@@ -13,14 +13,17 @@ namespace Android.Runtime
     {
         public string Name;
         public JavaClass Super;
+        public readonly List<JavaClass> Interfaces = new List<JavaClass> ();
         public IntPtr Handle;
         public readonly Dictionary<string, object> StaticFields = new Dictionary<string, object> ();
         public readonly Dictionary<string, JavaMethod> Methods = new Dictionary<string, JavaMethod> ();
+        /// <summary>Optional: gives the body of a method not in Methods (for a class whose methods follow one rule).</summary>
+        public Func<string, string, JavaMethod> Resolver;
 
         public JavaMethod FindMethod (string name, string signature)
         {
             for (JavaClass c = this; c != null; c = c.Super)
-                if (c.Methods.TryGetValue (name + signature, out JavaMethod m))
+                if (c.Methods.TryGetValue (name + signature, out JavaMethod m) || (m = c.Resolver?.Invoke (name, signature)) != null)
                     return m;
             return null;
         }
@@ -28,7 +31,7 @@ namespace Android.Runtime
         public bool IsAssignableTo (JavaClass other)
         {
             for (JavaClass c = this; c != null; c = c.Super)
-                if (c == other)
+                if (c == other || c.Interfaces.Exists (x => x.IsAssignableTo (other)))
                     return true;
             return false;
         }
@@ -103,5 +106,15 @@ namespace Android.Runtime
         }
 
         public static JavaInstance Instance (IntPtr handle) => Get (handle) as JavaInstance;
+
+        /// <summary>A virtual call made from the Java side (a device stand-in calling a listener):
+        /// the method the instance's class (or a superclass) has, else AbstractMethodError.</summary>
+        public static object Call (IntPtr jobject, string name, string signature, params JValue[] args)
+        {
+            JavaInstance i = Instance (jobject) ?? throw new ArgumentException ("not an object handle", nameof (jobject));
+            JavaMethod m = i.Class.FindMethod (name, signature)
+                ?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + i.Class.Name + "." + name + signature);
+            return m (i, args);
+        }
     }
 }
