@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using LogistikLib.Models.Settings;
+using OrderOnlineLib.DataTypes;
 using OrderOnlineLib.DataTypes.Settings.DocumentSettings;
 using WeldeZo.DataTypes.Settings;
 using Xunit;
@@ -58,6 +59,38 @@ namespace WeldeZo.Tests
                 Assert.Equal("3", read.BatchnoField);
                 Assert.Equal("", read.SerialField);
                 Assert.Equal("1", read.BestBeforeDateField);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    
+        [Fact]
+        public void OrderEntryIniReadsBackWhatWasSavedAndKeepsOtherKeys()
+        {
+            var file = TempFile();
+            File.WriteAllText(file, "[pdasettings]\r\nOLD_KEY=kept\r\n");
+            var pda = new OOPDASettings
+            {
+                PRINT_OEN_SHOW_PRINTERS = OOPDASettings.ShowPrinterModes.Always,
+                MAILOAN_USE_USER_MAIL = OOPDASettings.SendEmail_UserMailModes.AlwaysAllocateUserMailToBackupCopyWithSeparator,
+                FLAG_PICKLIST = 7,
+                USERS_MAP_TO_SALESMAN = false,
+                PRINT_OE_DEFAULT_PRINTER = "Kontor = 1"
+            };
+            try
+            {
+                pda.Save(file);
+                var read = OOPDASettings.Get(file);
+
+                Assert.Equal(OOPDASettings.ShowPrinterModes.Always, read.PRINT_OEN_SHOW_PRINTERS);
+                Assert.Equal(OOPDASettings.SendEmail_UserMailModes.AlwaysAllocateUserMailToBackupCopyWithSeparator, read.MAILOAN_USE_USER_MAIL);
+                Assert.Equal(7, read.FLAG_PICKLIST);
+                Assert.False(read.USERS_MAP_TO_SALESMAN.Value);
+                Assert.Null(read.USERS_MAP_TO_OUR_REFERENCE);
+                Assert.Equal("Kontor = 1", read.PRINT_OE_DEFAULT_PRINTER);
+                Assert.Contains("OLD_KEY=kept", File.ReadAllText(file));
             }
             finally
             {
