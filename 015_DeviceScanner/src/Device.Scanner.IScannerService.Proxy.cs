@@ -4,7 +4,6 @@ using System.Text;
 using Android.Runtime;
 using Android.OS;
 
-using Java.Interop;
 
 namespace Device.Scanner {
 	public abstract partial class ScannerServiceStub {

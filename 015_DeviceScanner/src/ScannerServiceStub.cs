@@ -1,7 +1,6 @@
 using System;
 using Android.OS;
 using Android.Runtime;
-using Java.Interop;
 using Java.Lang;
 
 namespace Device.Scanner
@@ -9,7 +8,6 @@ namespace Device.Scanner
     public abstract partial class ScannerServiceStub : global::Android.OS.Binder, global::Device.Scanner.IScannerService
     {
 
-        [global::Android.Runtime.Register("device/scanner/IScannerService$Stub$Proxy", DoNotGenerateAcw = true)]
         public partial class Proxy : global::Java.Lang.Object, global::Device.Scanner.IScannerService
         {
 
@@ -374,41 +372,6 @@ namespace Device.Scanner
             static IntPtr id_aDecodeGetLinearSecurityLevel;
             static Delegate cb_aDecodeGetModuleName;
             static IntPtr id_aDecodeGetModuleName;
-            static Delegate cb_aDecodeGetModuleType;
-            static IntPtr id_aDecodeGetModuleType;
-            static Delegate cb_aDecodeGetModuleVersion;
-            static IntPtr id_aDecodeGetModuleVersion;
-            static Delegate cb_aDecodeGetMultipleConfirm;
-            static IntPtr id_aDecodeGetMultipleConfirm;
-            static Delegate cb_aDecodeGetOCRTemplates_Ldevice_scanner_OCRProperty_;
-            static IntPtr id_aDecodeGetOCRTemplates_Ldevice_scanner_OCRProperty_;
-
-            static Delegate cb_aDecodeGetPostfix;
-            static IntPtr id_aDecodeGetPostfix;
-            static Delegate cb_aDecodeGetPostfixEnable;
-            static IntPtr id_aDecodeGetPostfixEnable;
-            static Delegate cb_aDecodeGetPowerSaveMode;
-            static IntPtr id_aDecodeGetPowerSaveMode;
-            static Delegate cb_aDecodeGetPowerSaveTimeOut;
-            static IntPtr id_aDecodeGetPowerSaveTimeOut;
-            static Delegate cb_aDecodeGetPrefix;
-            static IntPtr id_aDecodeGetPrefix;
-            static Delegate cb_aDecodeGetPrefixEnable;
-            static IntPtr id_aDecodeGetPrefixEnable;
-            static Delegate cb_aDecodeGetResult_Ldevice_scanner_DecodeResult_;
-            static IntPtr id_aDecodeGetResult_Ldevice_scanner_DecodeResult_;
-
-            static Delegate cb_aDecodeGetResultSymIdEnable;
-            static IntPtr id_aDecodeGetResultSymIdEnable;
-            static Delegate cb_aDecodeGetResultType;
-            static IntPtr id_aDecodeGetResultType;
-            static Delegate cb_aDecodeGetScanImageMode;
-            static IntPtr id_aDecodeGetScanImageMode;
-            static Delegate cb_aDecodeGetSupport2D;
-            static IntPtr id_aDecodeGetSupport2D;
-            static Delegate cb_aDecodeGetTerminator;
-            static IntPtr id_aDecodeGetTerminator;
-            static Delegate cb_aDecodeGetTriggerEnable;
             static IntPtr id_aDecodeGetTriggerEnable;
             static Delegate cb_aDecodeGetTriggerInterval;
             static IntPtr id_aDecodeGetTriggerInterval;
@@ -568,7 +531,6 @@ namespace Device.Scanner
             static IntPtr id_aDecodeSymSetLocalPropEnable_III;
             static Delegate cb_aDecodeSymSetMax_II;
             static IntPtr id_aDecodeSymSetMax_II;
-            static Delegate cb_aDecodeSymSetMin_II;
             static IntPtr id_aDecodeSymSetMin_II;
             static Delegate cb_aDecodeSymSetRedundancy_II;
             static IntPtr id_aDecodeSymSetRedundancy_II;
