@@ -1,6 +1,6 @@
 namespace OrderOnlineLib.Controllers
 {
-    using AdkNet4Wrapper.Api;
+    using static AdkNet4Wrapper.Api;
     using BELNOLIO.Adk;
     using BELNOLIO.Adk.Models;
     using OO4Service;

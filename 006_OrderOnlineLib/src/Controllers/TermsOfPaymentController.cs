@@ -5,7 +5,7 @@ namespace OrderOnlineLib.Controllers
     using System;
     using System.Collections.Generic;
     using BELNOLIO.Adk;
-    using AdkNet4Wrapper.Api;
+    using static AdkNet4Wrapper.Api;
 
     /// <summary>
     /// Every lookup by code goes through one long-lived terms-of-payment record created in Init.

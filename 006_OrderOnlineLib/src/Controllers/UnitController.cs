@@ -1,4 +1,4 @@
-using AdkNet4Wrapper.Api;
+using static AdkNet4Wrapper.Api;
 using BELNOLIO.Adk.AdkDef;
 using BeltaVex.Models;
 using OrderOnlineLib.Models;

@@ -4,7 +4,7 @@ using System.Data;
 using LogistikService;
 using BELNOLIO.Adk.Models;
 using System.Linq;
-using AdkNet4Wrapper.Api;
+using static AdkNet4Wrapper.Api;
 using BELNOLIO.Adk;
 using System.Reflection;
 using BeltaVex.Helpers;
