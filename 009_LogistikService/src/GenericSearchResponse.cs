@@ -12,6 +12,9 @@ namespace LogistikService
         Dispatcher = 0,
 
         [System.ComponentModel.Description("Ordernr")]
-        Ordernr = 1
+        Ordernr = 1,
+
+        // Names the delivery search helper (LogistikLib) uses for the same values.
+        SpeditorName = Dispatcher, OrderNr = Ordernr
     }
 }

@@ -13,6 +13,9 @@ namespace LogistikService
         Barcode,
         ArticleExact, //Exakt artikelsökning
         ArticleNoThroughVisma,
-        BarcodeThroughVisma
+        BarcodeThroughVisma,
+
+        // Names the article search helper (LogistikLib) uses for the same values.
+        ArticleNumberFirst = FuzzyArticle, ArticleNumberExact = ArticleExact, ImeiNumber = ArticleNoThroughVisma, PurchaseOrderNo = BarcodeThroughVisma
     }
 }

@@ -61,6 +61,9 @@ namespace LogistikService
         [System.ComponentModel.Description("Levnr.")]
         SupplierNo,
         [System.ComponentModel.Description("Lev. namn")]
-        SupplierName
+        SupplierName,
+
+        // Names the supplier search helper (LogistikLib) uses for the same values.
+        Nummer = SupplierNo, Namn = SupplierName
     }
 }

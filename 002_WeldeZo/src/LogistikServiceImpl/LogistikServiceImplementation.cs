@@ -603,11 +603,11 @@ namespace LogistikServiceImpl
     }
 
     [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
-    public GetLogistikSettingsResponse GetSettings(GetLogistikSettingsRequest req)
+    public GetSettingsResponse GetSettings(GetSettingsRequest req)
     {
       try
       {
-        GetLogistikSettingsResponse res;
+        GetSettingsResponse res;
 
         var srv = new LogistikLib.Service();
         res = srv.GetSettings(req);

@@ -69,6 +69,6 @@ namespace LogistikService
     public enum ServiceStates
     {
         NoErrors = 0,
-        FailedWithErrors = 1
+        FailedWithErrors = -1
     }
 }

@@ -46,7 +46,10 @@ namespace LogistikService
         /// Artikelnummer.
         /// </summary>
         [System.ComponentModel.Description("Artikelnummer")]
-        ArticleNumber
+        ArticleNumber,
+
+        // Names the order search helpers (LogistikLib) use for the same values.
+        SpeditorName = Dispatcher, OrderNr = OrderNo, PartialOrderNr = OrderNoStartsWith, ProductNo = ArticleNumber
     }
 
     /// <summary>
@@ -88,6 +91,9 @@ namespace LogistikService
         /// <summary>
         /// Kassationsraden ska tas bort.
         /// </summary>
-        Delete
+        Delete,
+
+        // Names ReportPicklistRow (LogistikLib) uses: report the picked quantity on the row, or split the row.
+        QUANTITY_ONLY = Add, SPLIT_LINE = Edit
     }
 }

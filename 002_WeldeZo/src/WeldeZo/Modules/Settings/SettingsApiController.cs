@@ -57,8 +57,8 @@ namespace WeldeZo.Modules.Settings
         /// </summary>
         [HttpPost("logistik")]
         [SwaggerSummary("Get Logistik Settings", "Retrieves Logistik-specific settings and configuration")]
-        [SwaggerRequestBody(typeof(LogistikService.GetLogistikSettingsRequest), "The request for Logistik settings", required: true)]
-        [SwaggerResponse(200, "Returns Logistik settings", typeof(LogistikService.GetLogistikSettingsResponse))]
+        [SwaggerRequestBody(typeof(LogistikService.GetSettingsRequest), "The request for Logistik settings", required: true)]
+        [SwaggerResponse(200, "Returns Logistik settings", typeof(LogistikService.GetSettingsResponse))]
         [SwaggerResponse(401, "Authentication failed", typeof(ErrorResponse))]
         [SwaggerResponse(400, "Invalid request data", typeof(ErrorResponse))]
         [SwaggerResponse(500, "An error occurred while processing the request", typeof(ErrorResponse))]
@@ -66,7 +66,7 @@ namespace WeldeZo.Modules.Settings
         {
             try
             {
-                var request = ReadJsonBody<LogistikService.GetLogistikSettingsRequest>();
+                var request = ReadJsonBody<LogistikService.GetSettingsRequest>();
                 if (!ValidateAuthentication(request)) return;
 
                 Logger.Debug($"GetLogistikSettings called for user: {request.Username}");
