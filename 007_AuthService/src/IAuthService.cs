@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using System.ServiceModel.Web;
 
 namespace AuthService
 {
@@ -13,9 +14,11 @@ namespace AuthService
         string HeartBeat(int value);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         AuthorizeResponse Authorize(AuthorizeRequest req);
 
         [OperationContract]
+        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         LogoutResponse LogOut(LogoutRequest req);
     }
 }

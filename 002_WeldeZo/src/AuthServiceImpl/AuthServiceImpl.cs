@@ -1,5 +1,3 @@
-namespace AuthServiceImpl
-{
   using System;
   using System.Linq;
   using System.Reflection;
@@ -8,6 +6,8 @@ namespace AuthServiceImpl
   using AuthServiceImpl.Helpers;
   using BELNOLIO.Utils;
   using IOLibDb;
+namespace AuthServiceImpl
+{
 
   public class AuthServiceImpl : IAuthService
   {
@@ -30,7 +30,6 @@ namespace AuthServiceImpl
     /// <returns>
     /// Result from service implementation for this service interface method back to client.
     /// </returns>
-    [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
     public AuthorizeResponse Authorize(AuthorizeRequest req)
     {
       AuthorizeResponse result = new AuthorizeResponse();
@@ -113,7 +112,6 @@ namespace AuthServiceImpl
     /// <returns>
     /// Result from service implementation for this service interface method back to client.
     /// </returns>
-    [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
     public LogoutResponse LogOut(LogoutRequest req)
     {
       LogoutResponse result = new LogoutResponse();

@@ -662,7 +662,7 @@ namespace WeldeZo
             var authService = new AuthServiceImpl.AuthServiceImpl();
             var response = authService.Authorize(new AuthService.AuthorizeRequest() { Username = username, Password = password });
 
-            if(response == null || response.State == -100)
+            if(response == null || response.State != 0)
             {
                 return new TUserData() { UserID = -1 };
             }
