@@ -1,13 +1,10 @@
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Java.Security;
 using Java.Util;
-using KLog;
 using OOApplication;
 using System;
 using System.Linq;
 using System.Security.Cryptography;
-using static Android.Provider.Telephony;
 
 
 namespace Logistik.Helpers

@@ -4,7 +4,6 @@ using Android.Widget;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product;
 using Flurl;
 using Flurl.Http;
-using KLog;
 using Logistik.Erp.Figurator;
 using Logistik.Models;
 using Logistik.Models.OrderEntry.View.Order;
@@ -13,14 +12,9 @@ using Logistik.Models.PurchaseEntry.View;
 using Newtonsoft.Json;
 using OOApplication;
 using PrintService;
-using SE.BELNOLIO.ScannerLib;
-using StarMicronics.Cube;
-using StarMicronics.StarIOSDK;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static Android.Provider.UserDictionary;
-using ChangeType = Logistik.Models.LocationRegister.ChangeType;
 
 namespace Logistik.Helpers
 {

@@ -19,7 +19,7 @@ namespace Logistik.WS
     class LogistikCustomerHelper
     {
         /// <summary>
-        /// custNr is never placed on the request; the body carries only the access key and user ID.
+        /// The customer number goes in Nr, with the access key and user ID.
         /// </summary>
         internal static async Task<LogistikService.GetCustomerResponse> GetCustomerAsync(string custNr)
         {
@@ -27,6 +27,7 @@ namespace Logistik.WS
             LogistikService.GetCustomerRequest req = new LogistikService.GetCustomerRequest();
 
             req.AccessKey = activeServer.AccessKey;
+            req.Nr = custNr;
             req.UserId = ApplicationController.GetCurrentUsersID();
 
             // Dates in the request are serialized in the Microsoft JSON date format, as in the

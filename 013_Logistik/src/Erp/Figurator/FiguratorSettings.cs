@@ -3,9 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using Logistik.Controllers;
-using Logistik.Data;
-using Logistik.Erp.Entities.Figurator;
-using Logistik.Erp.Entities.Figurator.ContractProduct;
 
 
 namespace Logistik.Erp.Figurator

@@ -53,7 +53,7 @@ namespace Logistik.Erp.Figurator.Modules.StockTake.Adapters
                 if (value != null)
                     AddAll(value.ToArray());
                 listItems = value?.ToList() ?? new List<ProductStockListAdapterModel>();
-                NotifyDataSetInvalidated();
+                NotifyDataSetChanged();
             }
         }
         public ProductStockListAdapter(Activity context, IList<ProductStockListAdapterModel> objects, string standardLocationId) : 
@@ -65,7 +65,7 @@ namespace Logistik.Erp.Figurator.Modules.StockTake.Adapters
             listItems = objects.ToList();
 
             this.standardLocationId = standardLocationId;
-            NotifyDataSetInvalidated();
+            NotifyDataSetChanged();
         }
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
@@ -80,11 +80,11 @@ namespace Logistik.Erp.Figurator.Modules.StockTake.Adapters
             quantity.Text = locationItem.Quantity.ToString();
 
             var oderNumber = view.FindViewById<TextView>(Resource.Id.batch);
-            // A null batch or serial id throws, so these fields are expected to be filled.
-            oderNumber.Text = locationItem.TrackingBatchId.ToString();
+            // A product without batch or serial tracking leaves these fields empty.
+            oderNumber.Text = locationItem.TrackingBatchId?.ToString();
 
             var batchId = view.FindViewById<TextView>(Resource.Id.serial);
-            batchId.Text = locationItem.TrackingSerialId.ToString();
+            batchId.Text = locationItem.TrackingSerialId?.ToString();
 
             // Exact, case-sensitive match marks the product's standard location.
             if (locationItem.LocationId == standardLocationId)

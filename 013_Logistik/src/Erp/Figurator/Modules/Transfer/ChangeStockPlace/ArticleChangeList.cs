@@ -1,13 +1,10 @@
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Text;
 using Android.Views;
 using Logistik.Barcode;
 using Android.OS;
-using Logistik.Figurator.Tasks.Heartbeat;
 using AndroidX.RecyclerView.Widget;
-using AndroidX.Core.View;
 using Logistik.Erp.Figurator.Modules.Transfer.Adapters;
 
 namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace

@@ -13,7 +13,6 @@ using Logistik.Barcode;
 using Logistik.Controllers;
 using Logistik.Enums;
 using Logistik.Helpers;
-using Logistik.Tosca.Library.Config;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -87,6 +86,7 @@ namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace
             actionBar.SetListNavigationCallbacks(adapter, null);
 
             _prefs = PreferenceManager.GetDefaultSharedPreferences(this);
+            actionBar.SetSelectedNavigationItem(int.Parse(_prefs.GetString("searcharticleStockPlace", "0")));
 
             frameLayout.Visibility = ViewStates.Gone;
             infoTxt.Text = "Skanna för att hitta artikeln";
@@ -241,9 +241,9 @@ namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace
             StopScannerAfterButtonClick();
             if (!string.IsNullOrWhiteSpace(e.Barcode))
             {
-                // The search result is discarded, so a scan fetches data but leaves the view
-                // unchanged.
-                await SearchArticlesAsync(e.Barcode);
+                // A scanned code is looked up as a barcode and fills the view.
+                var (product, availableProductLocations, availableLocations) = await SearchArticlesAsync(e.Barcode, TLogArtikelsokFalt.streckkod);
+                RunOnUiThread(() => PopulateView(product, availableProductLocations, availableLocations));
             }
         }
 
@@ -255,10 +255,10 @@ namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace
         /// <summary>
         /// Runs three lookups one after another; any of them throwing aborts the whole search.
         /// </summary>
-        private async Task<(BelnolioProduct product, List<ProductLocationListResponse> availableProductLocations, List<ProductLocationListResponse> availableLocations)> SearchArticlesAsync(string productId)
+        private async Task<(BelnolioProduct product, List<ProductLocationListResponse> availableProductLocations, List<ProductLocationListResponse> availableLocations)> SearchArticlesAsync(string query, TLogArtikelsokFalt searchField)
         {
-            var product = await FiguratorController.GetProductsAsync(productId);
-            var availableProductLocations = await FiguratorController.GetProductAvailableLocationsAsync(productId);
+            var product = await FiguratorController.GetProductsAsync(query, searchField);
+            var availableProductLocations = await FiguratorController.GetProductAvailableLocationsAsync(product.Id);
             var availableLocations = await FiguratorController.GetProductLocationsAsync(_warehouseId);
 
             var returnedValue = (product: product,
@@ -398,11 +398,12 @@ namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace
 
             try
             {
-               (product, availableProductLocations, allAvailableLocations) = await SearchArticlesAsync(query); 
+               (product, availableProductLocations, allAvailableLocations) = await SearchArticlesAsync(searchQueryProducts.buffer.OriginalParsedBarcode, searchQueryProducts.SearchField); 
             }
             catch
             {
-                // On a failed lookup the method returns early and the search box stays disabled.
+                // On a failed lookup the method returns early, with the search box enabled again.
+                searchView.Enabled = true;
                 return;
             }
            

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Linq;
+using Logistik.Models;
+
+namespace Logistik.Controllers
+{
+	public static partial class OrderHelper
+	{
+		/// <summary>One entry per order line, article, batch and serial, with the quantities added up.</summary>
+		public static List<OrderSubModule> GetUniqueCombinationsForOrderLine(List<OrderSubModule> subModules)
+		{
+			return subModules
+				.GroupBy(m => new { m.OrderLineNo, m.ArticleNo, m.Batch, m.Serial })
+				.Select(g => new OrderSubModule { OrderLineNo = g.Key.OrderLineNo, ArticleNo = g.Key.ArticleNo, Batch = g.Key.Batch, Serial = g.Key.Serial, Quantity = g.Sum(m => m.Quantity) })
+				.ToList();
+		}
+	}
+}
