@@ -39,7 +39,7 @@ namespace Logistik.Tests
 			screen.ActionBar.SetSelectedNavigationItem(1);
 			search.SetQuery("skruv", true);
 			var productId = screen.FindViewById<TextView>(Resource.Id.productId);
-			WaitFor(() => productId.Text == "A100");
+			WaitFor(() => productId.Text == "A100" && search.Enabled);
 			Assert.Equal("A100", productId.Text);
 			Assert.True(search.Enabled);
 
