@@ -50,7 +50,7 @@ namespace LogistikService
         }
 
         [DataMember]
-        public int OrderNo { get; set; }
+        public long OrderNo { get; set; }
         [DataMember]
         public string CustomerNo { get; set; }
         [DataMember]
@@ -166,7 +166,7 @@ namespace LogistikService
         }
 
         [DataMember]
-        public int OrderNo { get; set; }
+        public long OrderNo { get; set; }
         [DataMember]
         public DateTime? DeliveryDate { get; set; }
         [DataMember]
