@@ -788,4 +788,18 @@ namespace WeldeZo
             return new TEmailDispatchNoteSettings();
         }
     }
+    [Remotable(ActivatorClass = typeof(TPrintOrderAckRequest_Activator)), System.Reflection.Obfuscation(Exclude = true)]
+    public class TPrintOrderAckRequest : TGenericPrintRequest
+    {
+
+        public override void ReadComplex(Serializer aSerializer)
+        {
+            base.ReadComplex(aSerializer);
+        }
+
+        public override void WriteComplex(Serializer aSerializer)
+        {
+            base.WriteComplex(aSerializer);
+        }
+    }
 }

@@ -203,4 +203,114 @@ namespace WeldeZo
 			return new TPrintTemplateParam();
 		}
 	}
+    [Remotable(ActivatorClass = typeof(TPrintTemplateParam_Activator)), System.Reflection.Obfuscation(Exclude = true)]
+    public class TPrintTemplateParam : ComplexType
+    {
+        private string __key;
+        public virtual string key { get { return __key; } set { __key = value; TriggerPropertyChanged("key"); } }
+        private string __value;
+        public virtual string value { get { return __value; } set { __value = value; TriggerPropertyChanged("value"); } }
+
+        public override void ReadComplex(Serializer aSerializer)
+        {
+            key = aSerializer.ReadWideString("key");
+            value = aSerializer.ReadWideString("value");
+        }
+
+        public override void WriteComplex(Serializer aSerializer)
+        {
+            aSerializer.WriteWideString("key", key);
+            aSerializer.WriteWideString("value", value);
+        }
+    }
+
+    [Remotable(ActivatorClass = typeof(TPrintTemplateRow_Activator)), System.Reflection.Obfuscation(Exclude = true)]
+    public class TPrintTemplateRow : ComplexType
+    {
+        private TPrintTemplateAlignment __align;
+        public virtual TPrintTemplateAlignment align { get { return __align; } set { __align = value; TriggerPropertyChanged("align"); } }
+        private string __data;
+        public virtual string data { get { return __data; } set { __data = value; TriggerPropertyChanged("data"); } }
+        private int __fontsize;
+        public virtual int fontsize { get { return __fontsize; } set { __fontsize = value; TriggerPropertyChanged("fontsize"); } }
+        private TPrintTemplateFontStyle __fontstyle;
+        public virtual TPrintTemplateFontStyle fontstyle { get { return __fontstyle; } set { __fontstyle = value; TriggerPropertyChanged("fontstyle"); } }
+        private TPrintTemplateRowItem[] __items;
+        public virtual TPrintTemplateRowItem[] items { get { return __items; } set { __items = value; TriggerPropertyChanged("items"); } }
+        private int __maxwidth;
+        public virtual int maxwidth { get { return __maxwidth; } set { __maxwidth = value; TriggerPropertyChanged("maxwidth"); } }
+        private int __minwidth;
+        public virtual int minwidth { get { return __minwidth; } set { __minwidth = value; TriggerPropertyChanged("minwidth"); } }
+        private TPrintTemplateRowType __rowtype;
+        public virtual TPrintTemplateRowType rowtype { get { return __rowtype; } set { __rowtype = value; TriggerPropertyChanged("rowtype"); } }
+
+        public override void ReadComplex(Serializer aSerializer)
+        {
+            align = (TPrintTemplateAlignment)aSerializer.Read("align", typeof(TPrintTemplateAlignment), StreamingFormat.Default);
+            data = aSerializer.ReadWideString("data");
+            fontsize = aSerializer.ReadInt32("fontsize");
+            fontstyle = (TPrintTemplateFontStyle)aSerializer.Read("fontstyle", typeof(TPrintTemplateFontStyle), StreamingFormat.Default);
+            items = (TPrintTemplateRowItem[])aSerializer.Read("items", typeof(TPrintTemplateRowItem[]), StreamingFormat.Default);
+            maxwidth = aSerializer.ReadInt32("maxwidth");
+            minwidth = aSerializer.ReadInt32("minwidth");
+            rowtype = (TPrintTemplateRowType)aSerializer.Read("rowtype", typeof(TPrintTemplateRowType), StreamingFormat.Default);
+        }
+
+        public override void WriteComplex(Serializer aSerializer)
+        {
+            aSerializer.Write("align", align, typeof(TPrintTemplateAlignment), StreamingFormat.Default);
+            aSerializer.WriteWideString("data", data);
+            aSerializer.WriteInt32("fontsize", fontsize);
+            aSerializer.Write("fontstyle", fontstyle, typeof(TPrintTemplateFontStyle), StreamingFormat.Default);
+            aSerializer.Write("items", items, typeof(TPrintTemplateRowItem[]), StreamingFormat.Default);
+            aSerializer.WriteInt32("maxwidth", maxwidth);
+            aSerializer.WriteInt32("minwidth", minwidth);
+            aSerializer.Write("rowtype", rowtype, typeof(TPrintTemplateRowType), StreamingFormat.Default);
+        }
+    }
+
+    [Remotable(ActivatorClass = typeof(TPrintTemplateRowItem_Activator)), System.Reflection.Obfuscation(Exclude = true)]
+    public class TPrintTemplateRowItem : ComplexType
+    {
+        private TPrintTemplateAlignment __align;
+        public virtual TPrintTemplateAlignment align { get { return __align; } set { __align = value; TriggerPropertyChanged("align"); } }
+        private string __data;
+        public virtual string data { get { return __data; } set { __data = value; TriggerPropertyChanged("data"); } }
+        private string __datafield;
+        public virtual string datafield { get { return __datafield; } set { __datafield = value; TriggerPropertyChanged("datafield"); } }
+        private string __dataset;
+        public virtual string dataset { get { return __dataset; } set { __dataset = value; TriggerPropertyChanged("dataset"); } }
+        private TPrintDataTypes __datatype;
+        public virtual TPrintDataTypes datatype { get { return __datatype; } set { __datatype = value; TriggerPropertyChanged("datatype"); } }
+        private string __format;
+        public virtual string format { get { return __format; } set { __format = value; TriggerPropertyChanged("format"); } }
+        private int __maxwidth;
+        public virtual int maxwidth { get { return __maxwidth; } set { __maxwidth = value; TriggerPropertyChanged("maxwidth"); } }
+        private int __minwidth;
+        public virtual int minwidth { get { return __minwidth; } set { __minwidth = value; TriggerPropertyChanged("minwidth"); } }
+
+        public override void ReadComplex(Serializer aSerializer)
+        {
+            align = (TPrintTemplateAlignment)aSerializer.Read("align", typeof(TPrintTemplateAlignment), StreamingFormat.Default);
+            data = aSerializer.ReadWideString("data");
+            datafield = aSerializer.ReadWideString("datafield");
+            dataset = aSerializer.ReadWideString("dataset");
+            datatype = (TPrintDataTypes)aSerializer.Read("datatype", typeof(TPrintDataTypes), StreamingFormat.Default);
+            format = aSerializer.ReadWideString("format");
+            maxwidth = aSerializer.ReadInt32("maxwidth");
+            minwidth = aSerializer.ReadInt32("minwidth");
+        }
+
+        public override void WriteComplex(Serializer aSerializer)
+        {
+            aSerializer.Write("align", align, typeof(TPrintTemplateAlignment), StreamingFormat.Default);
+            aSerializer.WriteWideString("data", data);
+            aSerializer.WriteWideString("datafield", datafield);
+            aSerializer.WriteWideString("dataset", dataset);
+            aSerializer.Write("datatype", datatype, typeof(TPrintDataTypes), StreamingFormat.Default);
+            aSerializer.WriteWideString("format", format);
+            aSerializer.WriteInt32("maxwidth", maxwidth);
+            aSerializer.WriteInt32("minwidth", minwidth);
+        }
+    }
 }
