@@ -9,7 +9,7 @@ namespace MainServiceImpl
     using System.IO;
     using System.Reflection;
     using System.Linq;
-    using Updates;
+    using WeldeZo.Updates;
 
     public class MainSVC : IMainService
     {
@@ -143,14 +143,14 @@ namespace MainServiceImpl
                     // FileSize is always the whole file length, so the client can work out how
                     // many chunks to request.
                     ret.FileSize = item.Data.Length;
+                    ms.Position = MaxSizeMessage * (int)sequenceNumber;
                     if (ms.Position + MaxSizeMessage > ms.Length)
                     {
-                        int l = Convert.ToInt32(ms.Length - ms.Position);
-                        readBytes = ms.Read(retBytes, MaxSizeMessage * (int)sequenceNumber, l);
+                        int l = Convert.ToInt32(Math.Max(0, ms.Length - ms.Position));
+                        readBytes = ms.Read(retBytes, 0, l);
                     }
                     else
                     {
-                        ms.Position = MaxSizeMessage * (int)sequenceNumber;
                         readBytes = ms.Read(retBytes, 0, MaxSizeMessage);
                     }
                 }
@@ -183,16 +183,17 @@ namespace MainServiceImpl
             }
             catch (FaultException f)
             {
+                string reason;
                 try
                 {
                     var fault = f.CreateMessageFault();
-                    string reason = fault.GetDetail<string>();
-                    throw new Exception(reason);
+                    reason = fault.GetDetail<string>();
                 }
                 catch
                 {
                     throw f;
                 }
+                throw new Exception(reason);
             }
             catch (Exception)
             {

@@ -1,4 +1,4 @@
-namespace Updates
+namespace WeldeZo.Updates
 {
     using log4net;
     using System;
@@ -128,6 +128,8 @@ namespace Updates
             {
                 if (t != null)
                    t.Dispose();
+                // Cleared, so the next LoadFile starts a new timer instead of using the disposed one.
+                t = null;
             }
             catch { }
         }

@@ -1,4 +1,4 @@
-namespace Updates
+namespace WeldeZo.Updates
 {
     using System;
     public class FileCacheItem

@@ -84,12 +84,9 @@ Ok(products);
  }
        catch (System.Exception ex)
   {
-  // Fall through to return empty list
     Logger.Error("Error in SearchProducts", ex);
    InternalServerError("Error: " + ex.Message);
   }
-
-       Ok(new List<Product>());
         }
 
         /// <summary>

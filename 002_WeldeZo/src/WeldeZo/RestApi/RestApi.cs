@@ -325,8 +325,6 @@ namespace WeldeZo.RestApi
         {
             var config = TELVALIXServicesConfig.Instance;
             
-            config.Host = "localhost";
-            
             // Set up the base URL for REST API
             var uriBuilder = new UriBuilder
             {
@@ -352,11 +350,6 @@ namespace WeldeZo.RestApi
             httpListener = new HttpListener();
             httpListener.Prefixes.Add(baseUrl);
             httpListener.Prefixes.Add(localUriBuilder.ToString());
-            httpListener.Prefixes.Add("https://tunnel.example/");
-            
-            httpListener.Prefixes.Add("http://+:80/");
-            httpListener.Prefixes.Add("https://+:443/");
-            httpListener.Prefixes.Add("http://+:8733/WeldeZo/RestApi/");
             
             routes = new Dictionary<string, ControllerInfo>();
             swaggerRoutes = new Dictionary<string, SwaggerControllerInfo>();

@@ -47,7 +47,7 @@ namespace WeldeZo.Modules.Main
         
 
         #region Properties
-        public static string RootFolder { get; set; }
+        public static string RootFolder { get { return MainServiceImpl.MainSVC.RootFolder; } set { MainServiceImpl.MainSVC.RootFolder = value; } }
         #endregion
 
         #region Methods
@@ -176,14 +176,14 @@ namespace WeldeZo.Modules.Main
                     // The full file length is returned with every chunk so the client can work out
                     // how many chunks to request.
                     res.FileSize = file.Data.Length;
+                    ms.Position = ChunkSize * sequence;
                     if (ms.Position + 65536 > ms.Length)
                     {
-                        int rem = Convert.ToInt32(ms.Length - ms.Position);
-                        len = ms.Read(buffer, ChunkSize * sequence, rem);
+                        int rem = Convert.ToInt32(Math.Max(0, ms.Length - ms.Position));
+                        len = ms.Read(buffer, 0, rem);
                     }
                     else
                     {
-                        ms.Position = ChunkSize * sequence;
                         len = ms.Read(buffer, 0, ChunkSize);
                     }
                 }
@@ -223,14 +223,16 @@ namespace WeldeZo.Modules.Main
             }
             catch (System.ServiceModel.FaultException fe)
             {
+                string detail;
                 try
                 {
-                    throw new Exception(fe.CreateMessageFault().GetDetail<string>());
+                    detail = fe.CreateMessageFault().GetDetail<string>();
                 }
                 catch
                 {
                     throw fe;
                 }
+                throw new Exception(detail);
             }
             catch (Exception)
             {

@@ -66,7 +66,7 @@ namespace WeldeZo.RestApi.Swagger
 
             // The whole document is serialized in one pass, after paths, schemas and tags have
             // been built from the same route map.
-            return JsonConvert.SerializeObject(swaggerDoc, Formatting.Indented);
+            return JsonConvert.SerializeObject(swaggerDoc, Formatting.Indented, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
         }
 
         /// <summary>

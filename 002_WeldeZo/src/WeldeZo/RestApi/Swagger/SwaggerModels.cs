@@ -160,12 +160,6 @@ namespace WeldeZo.RestApi.Swagger
         public SwaggerSchema Schema { get; set; }
     }
 
-    public class SwaggerMediaType
-    {
-        [JsonProperty("schema")]
-        public SwaggerSchema Schema { get; set; }
-    }
-
     public class SwaggerSchema
     {
         [JsonProperty("type")]
@@ -175,10 +169,13 @@ namespace WeldeZo.RestApi.Swagger
         public string Format { get; set; }
 
         [JsonProperty("properties")]
-        public Dictionary<string, SwaggerSchema> Properties { get; set; }
+        public Dictionary<string, object> Properties { get; set; }
 
         [JsonProperty("items")]
-        public SwaggerSchema Items { get; set; }
+        public object Items { get; set; }
+
+        [JsonProperty("nullable")]
+        public bool? Nullable { get; set; }
 
         [JsonProperty("additionalProperties")]
         public bool? AdditionalProperties { get; set; }
@@ -191,6 +188,15 @@ namespace WeldeZo.RestApi.Swagger
 
         [JsonProperty("example")]
         public object Example { get; set; }
+    }
+
+    /// <summary>
+    /// A "$ref" to a schema under components/schemas, written where a schema would stand.
+    /// </summary>
+    public class SwaggerSchemaReference
+    {
+        [JsonProperty("$ref")]
+        public string Ref { get; set; }
     }
 
     public class SwaggerComponents

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using System.Threading;
+using CalraNor.Helpers;
+using log4net;
+using WeldeZo.Models;
+using WeldeZo.RestApi;
+
+namespace WeldeZo
+{
+    /// <summary>
+    /// WeldeZo's start (the original ran as the Windows service "WeldeZo"; here it is a console
+    /// program): loads the settings, hosts the WCF services at the addresses TELVALIXServicesConfig
+    /// gives, starts the REST API and runs until Ctrl+C or the end of its input.
+    /// "/advanced" shows the settings form instead.
+    /// </summary>
+    public static class Program
+    {
+        private static readonly ILog logger = LogManager.GetLogger(typeof(Program));
+        private static readonly List<ServiceHost> hosts = new List<ServiceHost>();
+        private static RestApiService restApi;
+
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            log4net.Config.BasicConfigurator.Configure();
+            ((log4net.Repository.Hierarchy.Hierarchy)LogManager.GetRepository()).Root.Level = log4net.Core.Level.Info;
+
+            Start();
+
+            var stopped = new ManualResetEvent(false);
+            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stopped.Set(); };
+            new Thread(() => { while (Console.In.ReadLine() != null) { } stopped.Set(); }) { IsBackground = true }.Start();
+            stopped.WaitOne();
+
+            Stop();
+        }
+
+        public static void Start()
+        {
+            // Until Globals.cs is in the build (it needs every library's settings), the start sets the
+            // two values Globals.Load gives the update service; then this becomes Globals.Instance.Load().
+            MainServiceImpl.MainSVC.RootFolder = AssemblyInfo.ExeDirectory;
+            MainServiceImpl.MainSVC.Version = typeof(Program).Assembly.GetName().Version;
+
+            var config = TELVALIXServicesConfig.Instance;
+            AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
+            AssemblyLocator.Init(null, AssemblyInfo.ExeDirectory, null);
+
+            // One line per WCF service: implementation, contract, service name in TELVALIXServicesConfig.
+            Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
+
+            restApi = new RestApiService();
+            restApi.Start();
+            logger.Info("WeldeZo is running; Ctrl+C or the end of input stops it.");
+        }
+
+        public static void Stop()
+        {
+            restApi?.Stop();
+            foreach (var host in hosts)
+            {
+                try { host.Close(); } catch { host.Abort(); }
+            }
+            hosts.Clear();
+            logger.Info("WeldeZo stopped");
+        }
+
+        private static void Host(Type service, Type contract, string name)
+        {
+            var address = TELVALIXServicesConfig.Instance.GetServiceUri(name);
+            var host = new WebServiceHost(service, address);
+            // Exact: bound at the configured Host only (Mono binds a wildcard prefix to every address,
+            // which would take the port from the REST listener). Answers in JSON, as the services'
+            // [WebInvoke] attributes say; Mono's endpoint does not read them from the implementation.
+            host.AddServiceEndpoint(contract, new WebHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "")
+                .Behaviors.Add(new System.ServiceModel.Description.WebHttpBehavior { DefaultOutgoingResponseFormat = WebMessageFormat.Json });
+            host.Open();
+            hosts.Add(host);
+            logger.Info(name + " at " + address);
+        }
+    }
+}
