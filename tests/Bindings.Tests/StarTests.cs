@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Com.Mivadex.Stario;
+using DeviceJava;
+using Xunit;
+
+namespace Bindings.Tests
+{
+    public class StarTests
+    {
+        class Callback : Java.Lang.Object, IStarProxiPRNTManagerCallback
+        {
+            public readonly List<string> Heard = new List<string> ();
+            public void OnPortDiscovered (string port, StarProxiPRNTManagerCallbackStarDeviceType type, string mac, int rssi) => Heard.Add (port + "/" + mac + "/" + rssi + (type != null ? "" : "/no type"));
+            public void OnClosestPrinterFound (string port) => Heard.Add ("printer " + port);
+            public void OnClosestCashDrawerFound (string port) => Heard.Add ("drawer " + port);
+            public void OnStateUpdated (string port, string state) => Heard.Add (port + " " + state);
+        }
+
+        [Fact] // B10
+        public void DiscoveryCallbacksReachTheManagedCallback ()
+        {
+            StarDevice.AddDevice ("BT:far", "PRINTER", "m1", -80);
+            StarDevice.AddDevice ("BT:near", "PRINTER", "m2", -40);
+            Callback callback = new Callback ();
+            StarDevice.Discover (callback.Handle);
+            Assert.Equal (new[] { "BT:far/m1/-80", "BT:near/m2/-40", "printer BT:near" }, callback.Heard);
+        }
+    }
+}
