@@ -1,8 +1,13 @@
 using System;
 using System.Text;
+using Android.App;
 using Android.Content;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Android.OS;
+using Android.Graphics;
+using Android.Util;
 using Java.Interop;
 
 namespace Com.Intermec.Aidc {

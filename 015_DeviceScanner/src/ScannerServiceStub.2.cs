@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Android.Runtime;
 using Android.OS;
+using Android.Views;
 using Java.Lang;
 
 namespace Device.Scanner
