@@ -10,7 +10,7 @@ namespace BELNOLIO.Adk
         AD_TABLE_CURRENCIES, AD_TABLE_PROFIT_CENTRES, AD_TABLE_PROJECTS, DELIVERY_TYPE, UNIT_OF_MEA_TABLE,
         ACCOUNTS, ARTICLES, ARTICLE_GROUPS, BOOKINGS, CONTACTS, COUNTRIES, CUSTOMERS, DELIVERY_ADDRESSES,
         DELIVERY_NOTES, DISPATCHERS, INVOICES, MANUAL_DELIVERY_IN, MANUAL_DELIVERY_OUT, ORDERS, PACKAGES,
-        PRICE_LISTS, PRICES, PRM, SELLERS, TERMS_OF_DELIVERY, TERMS_OF_PAYMENT,
+        PRICE_LISTS, PRICES, PRM, SELLERS, TERMS_OF_DELIVERY, TERMS_OF_PAYMENT, PACKAGE_TYPES,
     }
 }
 
@@ -68,6 +68,7 @@ namespace BELNOLIO.Adk.AdkDef
             [AdkTables.SELLERS] = Def("Seller", "Sign"),
             [AdkTables.TERMS_OF_DELIVERY] = Def("TermsOfDelivery", "Code"),
             [AdkTables.TERMS_OF_PAYMENT] = Def("TermsOfPayment", "Code"),
+            [AdkTables.PACKAGE_TYPES] = Def("PackageType", "Code", "Code", "Name", "Description"),
         };
 
         static TableDefs()
