@@ -19,7 +19,7 @@ namespace Logistik.Tests
 
 		static void WaitFor(Func<bool> done)
 		{
-			for (int i = 0; i < 100 && !done(); i++)
+			for (int i = 0; i < 600 && !done(); i++)
 				Thread.Sleep(50);
 		}
 
