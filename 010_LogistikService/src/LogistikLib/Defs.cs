@@ -115,19 +115,19 @@ namespace LogistikLib{
     }
 
     /// <summary>
-    /// Returns 0 for null, blank or non-numeric text, so the result is never null. For example,
-    /// "abc" gives 0 and " 42 " gives 42.
+    /// Returns defvalue for null, blank or non-numeric text. For example, "abc" gives defvalue
+    /// and " 42 " gives 42.
     /// </summary>
     public static int? AsInteger(this string str, int? defvalue = new int?())
     {
       int val = 0;
 
       if(string.IsNullOrWhiteSpace(str))
-        return 0;
+        return defvalue;
       if (int.TryParse(str, out val))
         return val;
       
-      return 0;
+      return defvalue;
     }
 
 

@@ -1,5 +1,3 @@
-using AdkConfig;
-using LogistikProxies;
 using System;
 using System.ComponentModel;
 
@@ -237,11 +235,7 @@ namespace LogistikLib
 		[NoClue]
 		public Logistik2sConfig.TextrowsModes GUI_ORDER_TEXTROWS_METHOD { get => (Logistik2sConfig.TextrowsModes)IniStringHelper.AsInteger(_GUI_ORDER_TEXTROWS_METHOD).GetValueOrDefault(); set { _GUI_ORDER_TEXTROWS_METHOD = ((int)value).ToString(); FirePropertyChanged(nameof(GUI_ORDER_TEXTROWS_METHOD)); } }
 
-		/// <summary>
-		/// FirePropertyChanged is called here without an explicit name, unlike every other setter
-		/// in this class.
-		/// </summary>
-		public Logistik2sConfig.DeliveryTextRowsMode DELIVERY_TEXTROWS_METHOD { get => (Logistik2sConfig.DeliveryTextRowsMode)IniStringHelper.AsInteger(_DELIVERY_TEXTROWS_METHOD).GetValueOrDefault(); set { _DELIVERY_TEXTROWS_METHOD = ((int)value).ToString(); FirePropertyChanged(); } }
+		public Logistik2sConfig.DeliveryTextRowsMode DELIVERY_TEXTROWS_METHOD { get => (Logistik2sConfig.DeliveryTextRowsMode)IniStringHelper.AsInteger(_DELIVERY_TEXTROWS_METHOD).GetValueOrDefault(); set { _DELIVERY_TEXTROWS_METHOD = ((int)value).ToString(); FirePropertyChanged(nameof(DELIVERY_TEXTROWS_METHOD)); } }
 
 		/// <summary>
 		/// Over-delivery warnings on bookings default to member 2, while under-delivery below

@@ -312,7 +312,8 @@ namespace LogistikLib
             [DescriptionAttribute("Aldrig")]
             Never,
             [DescriptionAttribute("Alltid")]
-            Always
+            Always,
+            Enabled = Always
         }
 
         public enum ArtikelSokEndastLagervaror
@@ -326,7 +327,8 @@ namespace LogistikLib
             /// Artikelsökningar ska returnera alla typer av artiklar (tjänster och varor)
             /// </summary>
             [DescriptionAttribute("Nej, alla artiklar")]
-            No
+            No,
+            disabled = Yes
         }
 
 
@@ -451,7 +453,8 @@ namespace LogistikLib
             [DescriptionAttribute("Aldrig")]
             Never,
             [DescriptionAttribute("Alltid")]
-            Always
+            Always,
+            BOOKING_SET_PRINTED_NONE = Never, BOOKING_SET_PRINTED_MARK_IT = Always
         }
 
     }

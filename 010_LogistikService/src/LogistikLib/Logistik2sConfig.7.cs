@@ -59,7 +59,8 @@ namespace LogistikLib
             [Description("Av")]
             Off,
             [Description("På")]
-            On
+            On,
+            YES = On
         }
 
         public enum DeliveryListFilterMode
@@ -69,7 +70,9 @@ namespace LogistikLib
             [Description("Följesedel")]
             DeliveryNote,
             [Description("Följesedel och extadokument")]
-            DeliveryNotAndExtraDoc
+            DeliveryNotAndExtraDoc,
+            ONLY_WITH_EXTRA_DOCUMENT = Extradocument, ONLY_WITH_DELIVERY_NOTE_PRINTED_ORDERS = DeliveryNote, WITH_DELIVERY_DOCUMENT_OR_DELIVERY_NOTE_PRINTED = DeliveryNotAndExtraDoc,
+            Källista = Extradocument, LagerleveransOrder = DeliveryNote, GARLELIASpecifikDelivery = DeliveryNotAndExtraDoc
         }
 
         public enum DeliveryPrintRecieptModes
@@ -95,7 +98,8 @@ namespace LogistikLib
             [Description("Dölj textrader")]
             Never,
             [Description("Visa textrader")]
-            Always
+            Always,
+            NO_USE = Never, ARTICLE_NEXT = Always
         }
 
         public enum DisableOrderRowsWhenNoQty
@@ -103,7 +107,8 @@ namespace LogistikLib
             [Description("Aldrig")]
             No,
             [Description("Alltid")]
-            Yes
+            Yes,
+            NONE = No, DISABLE = Yes
         }
 
         /// <summary>
@@ -118,7 +123,11 @@ namespace LogistikLib
             [Description("Lås aktiverat via kommentar fältet")]
             LockEnabledComment = 3,
             [Description("Lås aktiverat via eget fält")]
-            LockEnabledExtendedField = 4
+            LockEnabledExtendedField = 4,
+            NONE = LockDisabled,
+            LOCK_BY_CONTRACTNR_ON_ORDER = LockEnabledContractsnr,
+            LOCK_BY_LOCALREMARK_ON_ORDER = LockEnabledComment,
+            LOCK_BY_FULL_USERNAME = LockEnabledExtendedField
         }
 
         public enum DispatchNoteScannerModes
@@ -141,7 +150,8 @@ namespace LogistikLib
             [Description("Inkludera")]
             Including,
             [Description("Exkludera")]
-            Ignoring
+            Ignoring,
+            Nej = Including, Ja = Ignoring
         }
 
         public enum IncludePicklistModes
@@ -149,7 +159,8 @@ namespace LogistikLib
             [Description("Visa bara dem som är ikryssade")]
             OnlyWithPicklist,
             [Description("Nej, visa alla")]
-            All
+            All,
+            PICKLIST_MUST_BE_MARKED = OnlyWithPicklist, Ja = OnlyWithPicklist, Nej = All
         }
 
         public enum InventoryScannerModes
@@ -189,7 +200,8 @@ namespace LogistikLib
             [Description("Nej")]
             No,
             [Description("Ja")]
-            Yes
+            Yes,
+            disabled = No, enabled = Yes
         }
 
         public enum ManualDeliveryInPriceModes
@@ -264,7 +276,8 @@ namespace LogistikLib
             [Description("Inget fält")]
             None,
             [Description("Order - anteckningar")]
-            Memo
+            Memo,
+            CONFIRMATION_FIELD = Memo
         }
 
         /// <summary>
@@ -342,7 +355,8 @@ namespace LogistikLib
             [Description("Aldrig")]
             No = 0,
             [Description("Alltid")]
-            Yes = 1
+            Yes = 1,
+            ORDER_SET_FSFLAG = Yes
         }
 
         public enum OrderSetFlagEdOnCompleteModes
@@ -500,7 +514,8 @@ namespace LogistikLib
             [Description("Aldrig")]
             Never,
             [Description("Alltid")]
-            Always
+            Always,
+            Yes = Always
         }
 
         /// <summary>
@@ -638,7 +653,8 @@ namespace LogistikLib
             [Description("Visa textrader")]
             Always = 1,
             [Description("Grupperade - endast Android")]
-            Grouped = 2
+            Grouped = 2,
+            NO_USE = Never, ARTICLE_NEXT = Always
         }
 
         # endregion

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using CommonsLib;
-using CalraNor.Config;
-using CalraNor.Model;
-using CalraNor.Server;
 using Microsoft.VisualBasic;
-using AppEntitiesLib.Entity.Models;
 
 namespace LogistikLib {
     public partial class Logistik2sConfig : INotifyPropertyChanged {
@@ -273,43 +269,6 @@ namespace LogistikLib {
 
         // ord rad AI
         private string _SCANNER_ORD_ROW_AICODE_ENABLED;
-        //ord rad EAN
-        private string _SCANNER_ORD_ROW_EANCODE_ENABLED;
-        //ord rad Code39
-        private string _SCANNER_ORD_ROW_CODE39_ENABLED;
-        //ord rad Delim
-        private string _SCANNER_ORD_ROW_DELIM_ENABLED;
-
-        // ord art  AI
-        private string _SCANNER_ORD_ART_AICODE_ENABLED;
-        //ord art  EAN
-        private string _SCANNER_ORD_ART_EANCODE_ENABLED;
-        //ord art  Code39
-        private string _SCANNER_ORD_ART_CODE39_ENABLED;
-        //ord art  Delim
-        private string _SCANNER_ORD_ART_DELIM_ENABLED;
-
-        // bokning AI
-        private string _SCANNER_BOOK_AICODE_ENABLED;
-        //bokning EAN
-        private string _SCANNER_BOOK_EANCODE_ENABLED;
-        //bokning Code39
-        private string _SCANNER_BOOK_CODE39_ENABLED;
-        //bokning Delim
-        private string _SCANNER_BOOK_DELIM_ENABLED;
-
-        private string _KOLLI_DEFAULT_HEIGHT;
-        private string _KOLLI_DEFAULT_LENGTH;
-        private string _KOLLI_DEFAULT_WIDTH;
-        private string _PRINT_FS_ORDER;
-        private string _GUI_ORDER_SHOW_ORDERED_QTY;
-        private string _INVENTORY_INITIAL_VALUE;
-        private string _INVENTORY_SCANNER_MODE;
-        private string _ORDER_INITIAL_VALUE;
-        private string _GUI_ORDER_SHOW_SHIPDATE;
-        private string _PICKLIST_ORDER_MODE;
-        private string _SHOW_CHANGEWAYOFDELIVERY;
-        private string _SHOW_CHANGEDISPATCHER;
 
         //Leveranssingel defaults
         private string _MAILDN_LEV_SEND_MAIL_FLAG;
