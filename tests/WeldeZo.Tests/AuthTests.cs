@@ -1,27 +1,31 @@
 using System;
 using System.IO;
-using AuthService;
+using System.Net;
 using BELNOLIO.Utils;
 using IOLibDb;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// Log in, log out and heartbeat (A1-A3) over a users file written by AuthServiceImpl.Settings.Save:
-    /// user "Anna", password "secret" stored as Encryption gives it plus "==", as Authorize reads it.
+    /// Log in, log out and heartbeat (A1-A3) over WCF (AuthService/) and REST (RestApi/auth/) of the
+    /// running WeldeZo, with a users file written by AuthServiceImpl.Settings.Save: user "Anna",
+    /// password "secret" stored as Encryption gives it plus "==", as Authorize reads it.
     /// </summary>
+    [Collection("WeldeZo server")]
     public class AuthTests : IDisposable
     {
+        private readonly ServerFixture server;
         private readonly string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly global::AuthServiceImpl.AuthServiceImpl service = new global::AuthServiceImpl.AuthServiceImpl();
 
-        public AuthTests()
+        public AuthTests(ServerFixture server)
         {
+            this.server = server;
             var settings = global::AuthServiceImpl.Settings.Instance;
             global::AuthServiceImpl.Settings.UserDataFile = file;
             settings.Users.Clear();
-            settings.Users.Add(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com", OurRef = "AK", SalesMan = "S1", ShipmentStandardPrinter = "Lager" });
+            settings.Users.Add(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com", OurRef = "AK", ShipmentStandardPrinter = "Lager" });
             settings.Save();
             settings.Users.Clear();
             settings.Load();
@@ -29,44 +33,69 @@ namespace WeldeZo.Tests
 
         public void Dispose()
         {
-            service.LogOut(new LogoutRequest { Username = "anna" });
+            Post("AuthService/LogOut", "{\"Username\":\"anna\"}");
             File.Delete(file);
         }
 
-        private AuthorizeResponse LogIn(string username, string password, string handheld)
+        /// <summary>Posts JSON; answers the HTTP status and the body.</summary>
+        private Tuple<int, string> Post(string path, string json)
         {
-            return service.Authorize(new AuthorizeRequest { Username = username, Password = password, HandheldId = handheld });
+            using (var web = new WebClient())
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                try
+                {
+                    return Tuple.Create(200, web.UploadString(server.Url(path), json));
+                }
+                catch (WebException e) when (e.Response is HttpWebResponse r)
+                {
+                    return Tuple.Create((int)r.StatusCode, new StreamReader(r.GetResponseStream()).ReadToEnd());
+                }
+            }
+        }
+
+        private JObject LogIn(string path, string username, string password, string handheld)
+        {
+            var answer = Post(path, new JObject { ["Username"] = username, ["Password"] = password, ["HandheldId"] = handheld }.ToString());
+            var json = JObject.Parse(answer.Item2);
+            json["status"] = answer.Item1;
+            return json;
         }
 
         [Fact]
         public void A1_Right_password_logs_in_with_the_users_data_wrong_password_and_empty_name_are_refused()
         {
-            var ok = LogIn("anna", "secret", "HH1");
-            Assert.Equal(0, ok.State);
-            Assert.Equal(7, ok.Id);
-            Assert.Equal("anna@example.com", ok.Email);
-            Assert.Equal("AK", ok.Ourref);
-            Assert.Equal("Lager", ok.ShipmentStandardPrinter);
+            var wcf = LogIn("AuthService/Authorize", "anna", "secret", "HH1");
+            Assert.Equal(0, (int)wcf["State"]);
+            Assert.Equal(7, (int)wcf["Id"]);
+            Assert.Equal("anna@example.com", (string)wcf["Email"]);
+            Assert.Equal("Lager", (string)wcf["ShipmentStandardPrinter"]);
+            var rest = LogIn("RestApi/auth/authorize", "ANNA", "secret", "HH1");
+            Assert.Equal(200, (int)rest["status"]);
+            Assert.Equal("AK", (string)rest["Ourref"]);
 
-            Assert.Equal(-100, LogIn("anna", "Secret", "HH1").State);
-            Assert.Equal(-100, LogIn("", "secret", "HH1").State);
+            Assert.Equal(-100, (int)LogIn("AuthService/Authorize", "anna", "Secret", "HH1")["State"]);
+            Assert.Equal(-100, (int)LogIn("AuthService/Authorize", "", "secret", "HH1")["State"]);
+            Assert.Equal(401, (int)LogIn("RestApi/auth/authorize", "anna", "Secret", "HH1")["status"]);
         }
 
         [Fact]
         public void A2_The_same_user_on_a_second_handheld_is_refused_until_logged_out()
         {
-            Assert.Equal(0, LogIn("Anna", "secret", "HH1").State);
-            Assert.Equal(-200, LogIn("Anna", "secret", "HH2").State);
+            Assert.Equal(0, (int)LogIn("AuthService/Authorize", "Anna", "secret", "HH1")["State"]);
+            Assert.Equal(-200, (int)LogIn("AuthService/Authorize", "Anna", "secret", "HH2")["State"]);
+            Assert.Equal(401, (int)LogIn("RestApi/auth/authorize", "Anna", "secret", "HH2")["status"]);
 
-            Assert.Equal(0, service.LogOut(new LogoutRequest { Username = "ANNA" }).State);
-            Assert.Equal(0, LogIn("Anna", "secret", "HH2").State);
-            Assert.Equal(-1, service.LogOut(new LogoutRequest { Username = "Bo" }).State);
+            Assert.Equal(0, (int)JObject.Parse(Post("RestApi/auth/logout", "{\"Username\":\"ANNA\"}").Item2)["State"]);
+            Assert.Equal(0, (int)LogIn("AuthService/Authorize", "Anna", "secret", "HH2")["State"]);
+            Assert.Equal(-1, (int)JObject.Parse(Post("AuthService/LogOut", "{\"Username\":\"Bo\"}").Item2)["State"]);
         }
 
         [Fact]
         public void A3_Heartbeat_echoes_the_value()
         {
-            Assert.Equal("You entered: 42", service.HeartBeat(42));
+            Assert.Equal("\"You entered: 42\"", Post("AuthService/HeartBeat", "42").Item2);
+            Assert.Equal("\"You entered: 42\"", Post("RestApi/auth/heartbeat", "42").Item2);
         }
     }
 }

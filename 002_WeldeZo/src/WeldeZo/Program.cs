@@ -45,6 +45,12 @@ namespace WeldeZo
             // two values Globals.Load gives the update service; then this becomes Globals.Instance.Load().
             MainServiceImpl.MainSVC.RootFolder = AssemblyInfo.ExeDirectory;
             MainServiceImpl.MainSVC.Version = typeof(Program).Assembly.GetName().Version;
+            // Likewise the users file Globals.Load gives the auth service (users.dat), read when present.
+            AuthServiceImpl.Settings.UserDataFile = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, Defs.UsersFilename);
+            if (System.IO.File.Exists(AuthServiceImpl.Settings.UserDataFile))
+            {
+                AuthServiceImpl.Settings.Instance.Load();
+            }
 
             var config = TELVALIXServicesConfig.Instance;
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
@@ -52,6 +58,7 @@ namespace WeldeZo
 
             // One line per WCF service: implementation, contract, service name in TELVALIXServicesConfig.
             Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
+            Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
 
             restApi = new RestApiService();
             restApi.Start();
