@@ -257,7 +257,7 @@ namespace OrderOnlineLib.Controllers
             TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.OOI_extra_data), out extradataType);
 
             Order order = vismaModel.OrderModel;
-            OOI_Extra_Data ext = vismaModel.oOI_Extra_Data;
+            OOI_extra_data ext = vismaModel.oOI_Extra_Data;
             Article[] orderArticles = vismaModel.OrderArticleModels;
             Customer customer = vismaModel.OrderCustomer;
             TermsOfPayment orderTermsOfpayment = vismaModel.OrderTermsOfPaymentModel;

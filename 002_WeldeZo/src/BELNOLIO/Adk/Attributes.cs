@@ -22,8 +22,11 @@ namespace BELNOLIO.Adk.Attributes
 
 namespace BELNOLIO.Adk.SqlAttributes
 {
-    /// <summary>The column of the company's SQL tables that holds an ERP model's field.</summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class, AllowMultiple = false)]
+    /// <summary>
+    /// The column ("TABLE.COLUMN") of the company's SQL tables that holds an ERP model's field, for
+    /// building selects from the models (given where the project's own SQL names the column).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
     public class SqlFieldAttribute : Attribute
     {
         public SqlFieldAttribute(string name)

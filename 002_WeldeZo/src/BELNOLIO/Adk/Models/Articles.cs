@@ -1,5 +1,5 @@
-using BELNOLIO.Adk.Attributes;
 using Newtonsoft.Json;
+using BELNOLIO.Adk.SqlAttributes;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace BELNOLIO.Adk.Models
@@ -9,32 +9,57 @@ namespace BELNOLIO.Adk.Models
     {
         public Article() : base(AdkTables.ARTICLES) { }
 
+        [SqlField("ART.ARTNR")]
         public string Number { get; set; }
+        [SqlField("ART.BENAEMN")]
         public string Name { get; set; }
+        [SqlField("ART.BENAEMN_X")]
         public string Name_x { get; set; }
+        [SqlField("ART.KORTNAMN")]
         public string Short_name { get; set; }
+        [SqlField("ART.SORTBEGR")]
         public string Sort_order { get; set; }
+        [SqlField("ART.STRECKKOD")]
         public string Bar_code { get; set; }
+        [SqlField("ART.ARTGRP")]
         public string Group { get; set; }
+        [SqlField("ART.ENHKOD")]
         public string Unit_code { get; set; }
+        [SqlField("ART.ARTTYP")]
         public string Type_of_article { get; set; }
+        [SqlField("ART.LEVNR1")]
         public string Supplier_number { get; set; }
+        [SqlField("ART.LAGERPL")]
         public string Place_in_stock { get; set; }
+        [SqlField("ART.ANM1")]
         public string Remark1 { get; set; }
+        [SqlField("ART.ANM2")]
         public string Remark2 { get; set; }
         public string Document_path { get; set; }
         public string Image_path { get; set; }
+        [SqlField("ART.INAKTIV")]
         public bool Inactive { get; set; }
+        [SqlField("ART.LAGERVARA")]
         public bool Stock_goods { get; set; }
+        [SqlField("ART.ILAGER")]
         public double Quantity_in_stock { get; set; }
+        [SqlField("ART.RESANT")]
         public double Quantity_reserved { get; set; }
+        [SqlField("ART.INKBEST")]
         public double Ordered_quantity { get; set; }
+        [SqlField("ART.TMPINVANT")]
         public double Inventory_quantity { get; set; }
+        [SqlField("ART.VIKT")]
         public double Weight { get; set; }
+        [SqlField("ART.VOLYM")]
         public double Volume { get; set; }
+        [SqlField("ART.SENINKPRIS")]
         public double Last_purchase_price { get; set; }
+        [SqlField("ART.KLK_INPRIS")]
         public double Estimated_purchase_price { get; set; }
+        [SqlField("ART.KLK_FRAKT")]
         public double Estimated_cargo_fee { get; set; }
+        [SqlField("ART.KLK_OEVR")]
         public double Estimated_other { get; set; }
         public double Estimated_total_purchase_price { get; set; }
 
@@ -61,7 +86,9 @@ namespace BELNOLIO.Adk.Models
     {
         public ArticleGroup() : base(AdkTables.ARTICLE_GROUPS) { }
 
+        [SqlField("ARTGRP.ARTGRP")]
         public string Code { get; set; }
+        [SqlField("ARTGRP.BENAEMN")]
         public string Text { get; set; }
     }
 
@@ -69,6 +96,7 @@ namespace BELNOLIO.Adk.Models
     {
         public Unit() : base(AdkTables.UNIT_OF_MEA_TABLE) { }
 
+        [SqlField("ENHKOD.ENHKOD")]
         public string Code { get; set; }
         public string Text { get; set; }
         public int Decimals { get; set; }
@@ -78,7 +106,9 @@ namespace BELNOLIO.Adk.Models
     {
         public PriceList() : base(AdkTables.PRICE_LISTS) { }
 
+        [SqlField("PRISL.PRISL")]
         public string Code { get; set; }
+        [SqlField("PRISL.BENAEMN")]
         public string Text { get; set; }
         public string Currency_code { get; set; }
         public bool Including_vat { get; set; }
@@ -91,9 +121,13 @@ namespace BELNOLIO.Adk.Models
     {
         public PriceItem() : base(AdkTables.PRICES) { }
 
+        [SqlField("PRIS.ARTNR")]
         public string Article_number { get; set; }
+        [SqlField("PRIS.PRISL")]
         public string PriceList { get; set; }
+        [SqlField("PRIS.ANTAL")]
         public double Quantity { get; set; }
+        [SqlField("PRIS.PRIS")]
         public double Price { get; set; }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using BELNOLIO.Adk.SqlAttributes;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
 
@@ -9,10 +10,15 @@ namespace BELNOLIO.Adk.Models
     {
         public Order() : base(AdkTables.ORDERS) { }
 
+        [SqlField("OOF.DOKNR")]
         public long Document_number { get; set; }
+        [SqlField("OOF.DATUM1")]
         public DateTime Document_date1 { get; set; }
+        [SqlField("OOF.DATUM2")]
         public DateTime Document_date2 { get; set; }
+        [SqlField("OOF.KUNDNR")]
         public string Customer_number { get; set; }
+        [SqlField("OOF.NAMN")]
         public string Customer_name { get; set; }
         public string Mailing_address1 { get; set; }
         public string Mailing_address2 { get; set; }
@@ -27,35 +33,50 @@ namespace BELNOLIO.Adk.Models
         public string Delivery_city { get; set; }
         public string Delivery_code_of_country { get; set; }
         public string Delivery_country { get; set; }
+        [SqlField("OOF.ERORDER")]
         public string Customer_order_number { get; set; }
+        [SqlField("OOF.EROFFREF")]
         public string Customer_reference_name { get; set; }
         public string Customer_reference_sign { get; set; }
         public string Customer_invoice_vat_number { get; set; }
+        [SqlField("OOF.VAARREF")]
         public string Our_reference_name { get; set; }
+        [SqlField("OOF.KONTRAKTNR")]
         public string Contractnr { get; set; }
         public string Code_of_terms_of_delivery { get; set; }
         public string Code_of_terms_of_payment { get; set; }
+        [SqlField("OOF.LEVSAETT")]
         public string Code_of_way_of_delivery { get; set; }
+        [SqlField("OOF.SPEDITOR")]
         public string Dispatcher { get; set; }
         public string Currency_code { get; set; }
         public string Profit_centre { get; set; }
+        [SqlField("OOF.LOKALANM")]
         public string Local_remark { get; set; }
         public string Text1 { get; set; }
         public string Text2 { get; set; }
         public string Text3 { get; set; }
         public long Invoice_number { get; set; }
+        [SqlField("OOF.TOTALT")]
         public double Total_amount { get; set; }
+        [SqlField("OOF.MAKUL")]
         public bool Document_cancelled { get; set; }
+        [SqlField("OOF.UTSK")]
         public bool Document_printed { get; set; }
         public bool Extra_document_printed { get; set; }
+        [SqlField("OOF.ORDERPLOCK")]
         public bool Order_pick_printed { get; set; }
+        [SqlField("OOF.ORDERFOELJ")]
         public bool Order_delivery_note_printed { get; set; }
+        [SqlField("OOF.ORDERLEV")]
         public bool Order_delivered { get; set; }
 
         [NotMapped]
+        [SqlField("OOF.DATUM1")]
         public DateTime OrderDate { get { return Document_date1; } set { Document_date1 = value; } }
 
         [NotMapped]
+        [SqlField("OOF.DATUM2")]
         public DateTime DeliveryDate { get { return Document_date2; } set { Document_date2 = value; } }
 
         /// <summary>Sets the printed flag of order docNr; an unknown order is an error.</summary>
@@ -72,34 +93,50 @@ namespace BELNOLIO.Adk.Models
 
     public class OrderRow
     {
+        [SqlField("ARTRAD.RADNR")]
         public int Rownumber { get; set; }
+        [SqlField("ARTRAD.RADTYP")]
         public string Type_of_row { get; set; }
+        [SqlField("ARTRAD.ARTNR")]
         public string Article_number { get; set; }
+        [SqlField("ARTRAD.TXT")]
         public string Text { get; set; }
+        [SqlField("ARTRAD.ENHET")]
         public string Unit { get; set; }
+        [SqlField("ARTRAD.STRECKKOD")]
         public string Bar_code { get; set; }
+        [SqlField("ARTRAD.BATCHNR")]
         public string Batch_number { get; set; }
+        [SqlField("ARTRAD.SERIENR")]
         public string Serial_number { get; set; }
+        [SqlField("ARTRAD.BASTFORE")]
         public DateTime Best_before { get; set; }
+        [SqlField("ARTRAD.ANTAL1")]
         public double Quantity1 { get; set; }
+        [SqlField("ARTRAD.ANTAL2")]
         public double Quantity2 { get; set; }
         public double Quantity3 { get; set; }
+        [SqlField("ARTRAD.PRIS_ST_V")]
         public double Price_each_current_currency { get; set; }
         public double Amount_current_currency { get; set; }
+        [SqlField("ARTRAD.RABATT")]
         public double Discount { get; set; }
         public bool Amount_discount_flag { get; set; }
         public bool Note_of_outstanding_orders { get; set; }
         public bool Package { get; set; }
         public int PaketRad { get; set; }
         public bool Structure { get; set; }
+        [SqlField("ARTRAD.ORDNING")]
         public int Structure_order { get; set; }
 
         /// <summary>Delivered quantity.</summary>
         [NotMapped]
+        [SqlField("ARTRAD.ANTAL1")]
         public double QuantityDelivered { get { return Quantity1; } set { Quantity1 = value; } }
 
         /// <summary>Ordered quantity.</summary>
         [NotMapped]
+        [SqlField("ARTRAD.ANTAL2")]
         public double QuantityOrdered { get { return Quantity2; } set { Quantity2 = value; } }
 
         /// <summary>Text rows have type "T"; article rows none.</summary>
@@ -151,10 +188,15 @@ namespace BELNOLIO.Adk.Models
     {
         public Booking() : base(AdkTables.BOOKINGS) { }
 
+        [SqlField("BST.BSTNR")]
         public long Document_number { get; set; }
+        [SqlField("BST.BESTDAT")]
         public DateTime Date { get; set; }
+        [SqlField("BST.LEVDAT")]
         public DateTime Delivery_date { get; set; }
+        [SqlField("BST.LEVNR")]
         public string Supplier_number { get; set; }
+        [SqlField("BST.NAMN")]
         public string Supplier_name { get; set; }
         public string Mailing_address { get; set; }
         public string Mailing_address2 { get; set; }
@@ -168,12 +210,16 @@ namespace BELNOLIO.Adk.Models
         public string Delivery_city { get; set; }
         public string Delivery_code_of_country { get; set; }
         public string Delivery_country { get; set; }
+        [SqlField("BST.LEVORDNR")]
         public string Supplier_order_number { get; set; }
         public string Supplier_reference { get; set; }
         public string Our_reference { get; set; }
         public string Contractnr { get; set; }
+        [SqlField("BST.MAKUL")]
         public bool Cancelled { get; set; }
+        [SqlField("BST.LEVERERAD")]
         public bool Delivered { get; set; }
+        [SqlField("BST.UTSKR")]
         public bool Printed { get; set; }
 
         /// <summary>Sets the printed flag of booking docNr; an unknown booking is an error.</summary>
@@ -230,22 +276,29 @@ namespace BELNOLIO.Adk.Models
 
     public class DeliveryNoteRow
     {
+        [SqlField("ARTRAD.RADNR")]
         public int Rownumber { get; set; }
+        [SqlField("ARTRAD.ARTNR")]
         public string Article_number { get; set; }
         public string Supplier_article_number { get; set; }
         public string Bar_code { get; set; }
         public string Text { get; set; }
         public double Quantity1 { get; set; }
         public double Quantity2 { get; set; }
+        [SqlField("ARTRAD.BATCHNR")]
         public string Batch_number { get; set; }
+        [SqlField("ARTRAD.SERIENR")]
         public string Serial_number { get; set; }
+        [SqlField("ARTRAD.BASTFORE")]
         public DateTime Best_before { get; set; }
         public string Profit_centre { get; set; }
         public string Project { get; set; }
         public string From_type { get; set; }
         public long From_document { get; set; }
         public int From_docrow { get; set; }
+        [SqlField("ARTRAD.KOPPL_DOK")]
         public long Connection_document { get; set; }
+        [SqlField("ARTRAD.KOPPL_RAD")]
         public int Connection_docrow { get; set; }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using BELNOLIO.Adk.SqlAttributes;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace BELNOLIO.Adk.Models
@@ -7,6 +8,7 @@ namespace BELNOLIO.Adk.Models
     {
         public Customer() : base(AdkTables.CUSTOMERS) { }
 
+        [SqlField("KUND.KUNDNR")]
         public string Number { get; set; }
         public string Name { get; set; }
         public string Shortname { get; set; }
@@ -67,7 +69,9 @@ namespace BELNOLIO.Adk.Models
     {
         public DeliveryAddress() : base(AdkTables.DELIVERY_ADDRESSES) { }
 
+        [SqlField("AVVIKLEVADR.LEVADRID")]
         public string Id { get; set; }
+        [SqlField("AVVIKLEVADR.KUNDNR")]
         public string Customer_number { get; set; }
         public string Delivery_name { get; set; }
         public string Delivery_address { get; set; }
@@ -89,6 +93,7 @@ namespace BELNOLIO.Adk.Models
     {
         public Contact() : base(AdkTables.CONTACTS) { }
 
+        [SqlField("KONTAKT.KUNDNR")]
         public string Customer_number { get; set; }
         public string Sign { get; set; }
         public string Name { get; set; }
@@ -157,6 +162,7 @@ namespace BELNOLIO.Adk.Models
     {
         public Dispatcher() : base(AdkTables.DISPATCHERS) { }
 
+        [SqlField("SPEDITOR.SPEDITOR")]
         public string Id { get; set; }
         public string Text { get; set; }
         public string Our_customer_number { get; set; }
