@@ -22,6 +22,10 @@ namespace WeldeZo.Tests
             free.Start();
             TELVALIXServicesConfig.Instance.Port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
+            free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            Program.RemObjectsPort = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
 
             var app = Directory.CreateDirectory(Path.Combine(Root, "updates", "current", "wmlogistik")).FullName;
             var updateFile = new byte[150000];

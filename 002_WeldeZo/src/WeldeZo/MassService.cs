@@ -83,16 +83,17 @@ namespace WeldeZo
             }
             catch (FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (Exception ex)
             {
@@ -136,7 +137,7 @@ namespace WeldeZo
             }
             catch (Exception error)
             {
-                throw new TWideStringException(error.Message, error.Message);
+                throw new WideStringException(error.Message, error.Message);
             }
         }
 
@@ -161,7 +162,7 @@ namespace WeldeZo
 
                     var request = new GetRegisterRequest();
                     request.AccessKey = accesskey;
-                    request.Register = GetRegisterType.TransportTerms;
+                    request.Register = GetRegisterType.WayOfDelivery;
 
                     var response = srv.GetRegister(request);
 
@@ -175,16 +176,17 @@ namespace WeldeZo
             }
             catch (FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (Exception ex)
             {
@@ -234,16 +236,17 @@ namespace WeldeZo
             }
             catch (FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (Exception ex)
             {
@@ -292,16 +295,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -322,7 +326,7 @@ namespace WeldeZo
 
                     var request = new GetProjectsRequest();
                     request.AccessKey = OrderOnlineLib.Settings.OldConfig.accesskey;
-                    request.SelectionMode = urval;
+                    request.SelectionMode = (int)urval;
 
                     var res = srv.GetProjects(request);
 
@@ -351,16 +355,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -470,7 +475,7 @@ namespace WeldeZo
                             levdag = w.levdag,
                             pris = w.pris,
                             rabatt = w.rabatt,
-                            rabatttyp = w.rabatttyp,
+                            rabatttyp = (TRabattTyp)w.rabatttyp,
                             restnotera_ej = w.restnotera_ej,
                             text = w.text,
                             textrad = w.textrad,
@@ -483,16 +488,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -600,16 +606,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -636,16 +643,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -697,7 +705,7 @@ namespace WeldeZo
                         ordererk = sokdata.ordererk,
                         plocklista = sokdata.plocklista,
                     };
-                    request.SearchField = sokfalt;
+                    request.SearchField = (SearchOrderFields)sokfalt;
                     request.SearchValue = sokvarde;
                     request.UserId = userid;
 
@@ -734,16 +742,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -758,23 +767,23 @@ namespace WeldeZo
             logger.DebugFormat("Entering {0}", System.Reflection.MethodBase.GetCurrentMethod().Name);
             try
             {
-                var request = new SearchArticleRequest() { AccessKey = accesskey, SearchValue = sokvarde, Pricelist = prislista };
+                var request = new SearchArticleRequestOO() { AccessKey = accesskey, SearchValue = sokvarde, Pricelist = prislista };
                 switch (falt)
                 {
                     case TArtikelsokFalt.artnr:
-                        request.SearchField = SearchArticleFields.articlenr;
+                        request.SearchField = (int)SearchArticleFields.NrStartsWith;
                         break;
                     case TArtikelsokFalt.ben:
-                        request.SearchField = SearchArticleFields.articlename;
+                        request.SearchField = (int)SearchArticleFields.NameStartsWith;
                         break;
                     case TArtikelsokFalt.kortnamn:
-                        request.SearchField = SearchArticleFields.shortname;
+                        request.SearchField = (int)SearchArticleFields.Shortname;
                         break;
                     case TArtikelsokFalt.sortbegrepp:
-                        request.SearchField = SearchArticleFields.sortcode;
+                        request.SearchField = (int)SearchArticleFields.SortingCode;
                         break;
                     case TArtikelsokFalt.streckkod:
-                        request.SearchField = SearchArticleFields.barcode;
+                        request.SearchField = (int)SearchArticleFields.Barcode;
                         break;
                 }
 
@@ -787,14 +796,15 @@ namespace WeldeZo
                     searchresult = new TSearchResult()
                     {
                         amsg = "",
-                        hitcount = response.Items.Count(),
-                        totalcount = response.Items.Count(),
                     };
 
                     if (response.State != 0)
                     {
                         searchresult.amsg = response.ErrorMessage;
+                        return new TArtikel[0];
                     }
+                    searchresult.hitcount = response.Items.Count();
+                    searchresult.totalcount = response.Items.Count();
 
                     return response.Items.Select(w => new TArtikel()
                     {
@@ -828,16 +838,17 @@ namespace WeldeZo
             }
             catch (FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (Exception ex)
             {
@@ -922,16 +933,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -1137,16 +1149,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -1182,16 +1195,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -1223,16 +1237,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -1394,16 +1409,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     LogController.Instance.ItemError(String.Format("Misslyckades skapa order: {0}", blaExc));
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {
@@ -1428,10 +1444,10 @@ namespace WeldeZo
                         request.SearchField = SearchCustomerField.ShortName;
                         break;
                     case TKundsokFalt.kundnr:
-                        request.SearchField = SearchCustomerField.CustomerNr;
+                        request.SearchField = SearchCustomerField.NrStartsWith;
                         break;
                     case TKundsokFalt.kundnr_exakt:
-                        request.SearchField = SearchCustomerField.CustomerNrExact;
+                        request.SearchField = SearchCustomerField.NrExact;
                         break;
                     case TKundsokFalt.levadress:
                         request.SearchField = SearchCustomerField.DeliveryAddress;
@@ -1440,19 +1456,19 @@ namespace WeldeZo
                         request.SearchField = SearchCustomerField.DeliveryName;
                         break;
                     case TKundsokFalt.namn:
-                        request.SearchField = SearchCustomerField.Name;
+                        request.SearchField = SearchCustomerField.NameStartsWith;
                         break;
                     case TKundsokFalt.saljare:
                         request.SearchField = SearchCustomerField.Salesman;
                         break;
                     case TKundsokFalt.sortbegrepp:
-                        request.SearchField = SearchCustomerField.SortingCode;
+                        request.SearchField = SearchCustomerField.SortOrder;
                         break;
                     case TKundsokFalt.tele:
-                        request.SearchField = SearchCustomerField.Phone;
+                        request.SearchField = SearchCustomerField.Telephone;
                         break;
                     case TKundsokFalt.orgnr:
-                        request.SearchField = SearchCustomerField.OrgNr;
+                        request.SearchField = SearchCustomerField.OrgNo;
                         break;
                     case TKundsokFalt.orgnr_ext:
                         throw new NotImplementedException("");
@@ -1464,13 +1480,13 @@ namespace WeldeZo
 
                     var response = srv.SearchCustomer(request);
                     searchresult = new TSearchResult();
-                    searchresult.hitcount = response.Items.Count();
-                    searchresult.totalcount = response.Items.Count();
 
                     if (response.State != 0)
                     {
                         return new TKund[0];
                     }
+                    searchresult.hitcount = response.Items.Count();
+                    searchresult.totalcount = response.Items.Count();
                     searchresult.amsg = response.ErrorMessage;
                     return response.Items.Select(w => new TKund()
                     {
@@ -1521,16 +1537,17 @@ namespace WeldeZo
             }
             catch (System.ServiceModel.FaultException vEx)
             {
+                string blaExc;
                 try
                 {
-                    var blaExc = vEx.CreateMessageFault().GetDetail<string>();
+                    blaExc = vEx.CreateMessageFault().GetDetail<string>();
                     logger.Error("Method:" + System.Reflection.MethodBase.GetCurrentMethod().Name, vEx);
-                    throw new Exception(blaExc);
                 }
                 catch
                 {
                     throw vEx;
                 }
+                throw new Exception(blaExc);
             }
             catch (System.Exception e)
             {

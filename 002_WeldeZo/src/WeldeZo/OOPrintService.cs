@@ -94,9 +94,9 @@ namespace WeldeZo
 			}
 			catch(Exception ex)
 			{
-                // Any failure is rethrown as a TWideStringException carrying only the message, so
+                // Any failure is rethrown as a WideStringException carrying only the message, so
                 // the original exception type is not sent to the client.
-                throw new TWideStringException(ex.Message, ex.Message);
+                throw new WideStringException(ex.Message, ex.Message);
 			}
 		}
 		#endregion

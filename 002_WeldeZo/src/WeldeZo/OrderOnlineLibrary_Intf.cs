@@ -2426,13 +2426,21 @@ namespace WeldeZo
     [Remotable(ActivatorClass = typeof(TPrinterResponse_Activator)), System.Reflection.Obfuscation(Exclude = true)]
     public class TPrinterResponse : ComplexType
     {
+        private string __DefaultPrinter;
+        public virtual string DefaultPrinter { get { return __DefaultPrinter; } set { __DefaultPrinter = value; TriggerPropertyChanged("DefaultPrinter"); } }
+        private string[] __Printers;
+        public virtual string[] Printers { get { return __Printers; } set { __Printers = value; TriggerPropertyChanged("Printers"); } }
 
         public override void ReadComplex(Serializer aSerializer)
         {
+            DefaultPrinter = aSerializer.ReadWideString("DefaultPrinter");
+            Printers = (string[])aSerializer.Read("Printers", typeof(string[]), StreamingFormat.Default);
         }
 
         public override void WriteComplex(Serializer aSerializer)
         {
+            aSerializer.WriteWideString("DefaultPrinter", DefaultPrinter);
+            aSerializer.Write("Printers", Printers, typeof(string[]), StreamingFormat.Default);
         }
     }
 

@@ -12,7 +12,7 @@ namespace WeldeZo
 	/// </summary>
 	[StandardClassFactory]
 	[Service(Name = "OrderOnlineService", ActivatorClass = typeof(OrderOnlineService_Activator), InvokerClass = typeof(OrderOnlineService_Invoker))]
-	public class OrderOnlineService : MassService
+	public class OrderOnlineService : MassService, IOrderOnlineService
 	{
 
 
@@ -25,6 +25,17 @@ namespace WeldeZo
 			: base()
 		{
 			InitializeComponent();
+		}
+
+		public virtual TDocumentSettingsResponse GetDocumentSettings(TDocumentSettingsRequest Request)
+		{
+			return new WeldeZo.Controllers.SettingsController().GetSettings(Request);
+		}
+
+		public virtual TPrinterResponse GetPrinters(TPrinterRequest request)
+		{
+			var printers = new OrderOnlineLib.Controllers.PrinterController().GetLocalPrinters(new OO4Service.WCFPrinterRequest());
+			return new TPrinterResponse { Printers = printers.Printers, DefaultPrinter = printers.DefaultPrinter };
 		}
 
 		#region Component Designer generated code

@@ -22,6 +22,10 @@ namespace WeldeZo
         private static readonly ILog logger = LogManager.GetLogger(typeof(Program));
         private static readonly List<ServiceHost> hosts = new List<ServiceHost>();
         private static RestApiService restApi;
+        private static RemObjects.SDK.Server.IpHttpServerChannel remObjectsChannel;
+
+        /// <summary>The RemObjects channel's port (8099, where the handhelds' Logistik entry points).</summary>
+        public static int RemObjectsPort { get; set; } = 8099;
 
         [STAThread]
         public static void Main(string[] args)
@@ -62,12 +66,17 @@ namespace WeldeZo
 
             restApi = new RestApiService();
             restApi.Start();
+
+            // The RemObjects services of the older clients, registered by their [Service] attributes.
+            remObjectsChannel = new RemObjects.SDK.Server.IpHttpServerChannel { Host = config.Host, Port = RemObjectsPort };
+            remObjectsChannel.Open();
             logger.Info("WeldeZo is running; Ctrl+C or the end of input stops it.");
         }
 
         public static void Stop()
         {
             restApi?.Stop();
+            remObjectsChannel?.Close();
             foreach (var host in hosts)
             {
                 try { host.Close(); } catch { host.Abort(); }

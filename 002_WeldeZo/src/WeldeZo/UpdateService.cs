@@ -7,7 +7,6 @@ using RemObjects.SDK;
 using RemObjects.SDK.Server.ClassFactories;
 using WeldeZo.Updates;
 using System.Windows.Forms;
-using GaltaLia;
 using log4net;
 
 namespace WeldeZo
@@ -44,17 +43,13 @@ namespace WeldeZo
             {
                 if (components != null)
                     components.Dispose();
-
-                if (Cache != null)
-                    Cache.Dispose();
             }
 
             base.Dispose(aDisposing);
         }
 
         /// <summary>
-        /// Static, so every service instance shares one cache across requests; disposing any one
-        /// instance disposes it for all.
+        /// Static, so every service instance shares one cache across requests.
         /// </summary>
         private static WeldeZo.Updates.FileCache Cache = new FileCache();
 
@@ -198,9 +193,8 @@ namespace WeldeZo
                     // 0 and 34464 for sequence 1.
                     if (ms.Position + 65536 > ms.Length)
                     {
-                        // A sequence past the end sets Position beyond Length, so this count goes
-                        // negative.
-                        int bytesleft = System.Convert.ToInt32(ms.Length - ms.Position);
+                        // A sequence past the end sets Position beyond Length: an empty chunk.
+                        int bytesleft = System.Convert.ToInt32(Math.Max(0, ms.Length - ms.Position));
                         filedata.ReadFromStream(ms, bytesleft);
                     }
                     else
