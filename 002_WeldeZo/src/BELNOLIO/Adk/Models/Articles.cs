@@ -1,5 +1,8 @@
 using Newtonsoft.Json;
 using BELNOLIO.Adk.SqlAttributes;
+using BeltaVex.Extensions;
+using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace BELNOLIO.Adk.Models
@@ -100,6 +103,15 @@ namespace BELNOLIO.Adk.Models
         public string Code { get; set; }
         public string Text { get; set; }
         public int Decimals { get; set; }
+
+        /// <summary>Every unit by its code (any case), read in the current sort order.</summary>
+        public Dictionary<string, UnitLookupModel> ToDictCode()
+        {
+            var result = new Dictionary<string, UnitLookupModel>(StringComparer.OrdinalIgnoreCase);
+            for (bool found = AdkNavFirst(); found; found = AdkNavNext())
+                result[Code] = new UnitLookupModel { Decimals = Decimals };
+            return result;
+        }
     }
 
     public class PriceList : AdkModel
