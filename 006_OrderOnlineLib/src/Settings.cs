@@ -28,7 +28,7 @@ namespace OrderOnlineLib
             return !string.IsNullOrWhiteSpace(CommonFiles) ? CommonFiles : Properties.Settings.Default.CommonFiles;
         }
 
-        public static List<DocumentSettings.DocumentSetting> DocumentSettings { get; set; }
+        public static List<DataTypes.Settings.DocumentSettings.DocumentSetting> DocumentSettings { get; set; }
         public static IntegrationSqlAuthModes CompanySqlAuthMode { get; set; }
         public static string CompanySqlUsername { get; set; }
         public static string CompanySQLPassword { get; set; }

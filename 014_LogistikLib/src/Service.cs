@@ -1,13 +1,9 @@
 using CommonsLib;
-using BelnolioSvcLib;
-using Zendenor.Logistik.Schema;
 using LogistikLib.Controllers;
-using LogistikLib.Mappers;
 using LogistikLib.Properties;
 using log4net;
 using LogistikService;
-using OrderOnlineLib.Controllers;
-using PrintLib.Controllers;
+using PrinterController = OrderOnlineLib.Controllers.PrinterController;
 using System;
 using System.Reflection;
 using System.Threading;
@@ -331,6 +327,18 @@ namespace LogistikLib
             {
                 throw new TimeoutException("Failed to lock item");
             }
+        }
+
+        /// <summary>
+        /// Counts the orders ready for picking: the search of GetOrdersForPick (under its lock),
+        /// all hits, not only those under the list cap. A failed search throws.
+        /// </summary>
+        public int GetPickCount(LogistikService.GetOrdersForPickRequest req)
+        {
+            var resp = GetOrdersForPick(req);
+            if (resp.State != (int)ServiceStates.NoErrors)
+                throw new Exception(resp.ErrorMessage);
+            return resp.TotalCount;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace LogistikServiceImpl
   using System.Diagnostics;
   using System.Reflection;
 
-  public class LogistikServiceImplementation
+  public class LogistikServiceImplementation : ILogistikService
   {
 
     private static readonly log4net.ILog logger = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);

@@ -63,6 +63,7 @@ namespace WeldeZo
             // One line per WCF service: implementation, contract, service name in TELVALIXServicesConfig.
             Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
             Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
+            Host(typeof(LogistikServiceImpl.LogistikServiceImplementation), typeof(LogistikService.ILogistikService), TELVALIXServicesConfig.Logistik);
 
             restApi = new RestApiService();
             restApi.Start();

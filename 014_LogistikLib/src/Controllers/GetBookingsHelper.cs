@@ -46,6 +46,7 @@ namespace LogistikLib.Controllers
             TGetBookingsSearchFields_SupplierName = 2,
             TGetBookingsSearchFields_SupplierOrderNo = 3,
             TGetBookingsSearchFields_All = 200,
+            TGetBookingsSearchFields_Unknown = -1,
         }
 
         #region Internal Methods

@@ -1,8 +1,8 @@
 using BELNOLIO.Adk;
 using BELNOLIO.Adk.Models;
-using LogistikLib.Logistik2sConfig;
+using static LogistikLib.Logistik2sConfig;
 using LogistikLib.Models;
-using LogistikLib.Settings;
+using static LogistikLib.Settings;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Data.Entity;
 using System.Data;
+using AppContext = AppEntitiesLib.AppContext;
 
 namespace LogistikLib.Controllers
 {
@@ -19,7 +20,7 @@ namespace LogistikLib.Controllers
         {
             try
             {
-                using (var ctx = new AppContext())
+                using (var ctx = AppContext.Create())
                 {
                     // The parameter is bound, not concatenated, so documentNo never becomes part
                     // of the SQL text.
@@ -47,7 +48,7 @@ namespace LogistikLib.Controllers
                     sendDate = null;
                 }
 
-                using (var ctx = new AppContext())
+                using (var ctx = AppContext.Create())
                 {
                     // With no send date, ExtraDate1 is stamped with local DateTime.Now.
                     ctx.Orders.Add(new Order { ExtraDate1 = sendDate ?? DateTime.Now, OrderNo = documentNo });
@@ -65,7 +66,7 @@ namespace LogistikLib.Controllers
         {
             try
             {
-                using (var ctx = new AppContext())
+                using (var ctx = AppContext.Create())
                 {
                     // One SqlParameter is made per command, since each ExecuteSqlCommand call
                     // takes its own parameter object.
@@ -93,7 +94,7 @@ namespace LogistikLib.Controllers
 
             try
             {
-                using (var ctx = new AppContext())
+                using (var ctx = AppContext.Create())
                 {
                     // Dimensions are divided by 100 before storing, e.g. a height of 250 becomes
                     // 2.5; the zero check below keeps this from dividing by zero.
@@ -174,7 +175,7 @@ namespace LogistikLib.Controllers
         {
             try
             {
-                using (var ctx = new AppContext())
+                using (var ctx = AppContext.Create())
                 {
                     // Article numbers match case-insensitively; items with a null Artnr make
                     // ToUpper fail if evaluated in memory.

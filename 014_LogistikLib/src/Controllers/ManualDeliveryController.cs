@@ -1,8 +1,8 @@
 using BELNOLIO.Adk.Models;
 using LogistikService;
 using System;
-using LogistikLib.Logistik2sConfig;
-using LogistikLib.Settings;
+using static LogistikLib.Logistik2sConfig;
+using static LogistikLib.Settings;
 using CommonsLib;
 
 namespace LogistikLib.Controllers

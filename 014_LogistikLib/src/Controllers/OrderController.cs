@@ -18,7 +18,7 @@ using System.IO;
 
 namespace LogistikLib.Controllers
 {
-    internal class OrderController
+    internal partial class OrderController
     {
         private static log4net.ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 

@@ -1,6 +1,6 @@
 using LogistikLib;
-using LogistikLib.Logistik2sConfig;
-using LogistikLib.Settings;
+using static LogistikLib.Logistik2sConfig;
+using static LogistikLib.Settings;
 using log4net;
 using System;
 using System.Diagnostics;

@@ -1,6 +1,6 @@
 using BELNOLIO.Adk.Models;
-using LogistikLib.Logistik2sConfig;
-using LogistikLib.Settings;
+using static LogistikLib.Logistik2sConfig;
+using static LogistikLib.Settings;
 using LogistikService;
 using System;
 using System.Collections.Generic;
