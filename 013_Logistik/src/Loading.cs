@@ -264,9 +264,8 @@ namespace Logistik
 				if (servertate)
 				{
 					logistikActive = ServiceHelper.GetActiveServer();
-					// This writes to the global settings object that already exists, before it is
-					// replaced. If that object is null, this line throws into the outer catch.
-					Globals.Instance.ServerGeneralSettings.WifiState = true;
+					// The Wi-Fi state goes on the new settings object, which is published below.
+					settingsController.WifiState = true;
 					if (ActiveServerType.IsActiveServerTypeVisma(null))
 					{
 						// The OO4 server is only looked up for Visma servers. For any other server
@@ -600,7 +599,7 @@ namespace Logistik
 				{
 					logistikActive = ServiceHelper.GetActiveServer();
 					OO4Active = ServiceHelper.GetActiveOO4Server();
-					Globals.Instance.ServerGeneralSettings.WifiState = true;
+					settingsController.WifiState = true;
 
 					if (!string.IsNullOrEmpty(logistikActive?.ServersFullAddress))
 					{

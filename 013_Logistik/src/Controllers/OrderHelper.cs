@@ -1,11 +1,17 @@
 using System.Collections.Generic;
 using System.Linq;
 using Logistik.Models;
+using Logistik.Models.OrderEntry;
 
 namespace Logistik.Controllers
 {
-	public static partial class OrderHelper
+	public static class OrderHelper
 	{
+		public static SettingsModel CreateSettingsModelFromResponse(OO4Service.GetSettingsResponse response)
+		{
+			return new SettingsModel { Settings = response };
+		}
+
 		/// <summary>One entry per order line, article, batch and serial, with the quantities added up.</summary>
 		public static List<OrderSubModule> GetUniqueCombinationsForOrderLine(List<OrderSubModule> subModules)
 		{

@@ -13,6 +13,7 @@ namespace Logistik.Controllers
 	/// <summary>Operations of the Logistik service; the name is the operation's path segment.</summary>
 	public enum LogistikMethods
 	{
+		GetAccounts,
 		GetCustomer,
 		GetDispatchers,
 		GetLicenseFeatures,
@@ -21,7 +22,8 @@ namespace Logistik.Controllers
 		GetSettings,
 		SearchArticle,
 		SetArticleBarcode,
-		SetArticleStockplace
+		SetArticleStockplace,
+		GetWaysOfDelivery
 	}
 
 	/// <summary>Operations of the OrderOnline (OO4Svc) service; the name is the operation's path segment.</summary>

@@ -8,7 +8,6 @@ using Logistik.Erp.Figurator;
 using Logistik.Models;
 using Logistik.Models.OrderEntry.View.Order;
 using Logistik.Models.PrintModels;
-using Logistik.Models.PurchaseEntry.View;
 using Newtonsoft.Json;
 using OOApplication;
 using PrintService;

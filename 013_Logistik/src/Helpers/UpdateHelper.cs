@@ -1,5 +1,4 @@
 using System;
-using System.Json;
 using System.Threading.Tasks;
 using Flurl.Http;
 using MainService;
