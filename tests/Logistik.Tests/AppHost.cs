@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Figurator.Server;
 using Logistik.Controllers;
 using Logistik.Enums;
@@ -11,11 +13,22 @@ using Xunit;
 
 namespace Logistik.Tests
 {
-	/// <summary>A device for the tests: its own database, and one Figurator server entry that is active.</summary>
+	/// <summary>A device for the tests: its own database and server entries, the Figurator stand-in, and a WeldeZo double.</summary>
 	static class AppHost
 	{
 		static FiguratorServer figurator;
+		static readonly SettingsServerModel figuratorEntry = new SettingsServerModel { OurServer = "Logistik", ServerType = ServerType.Figurator, AccessKey = "key", WarehouseId = "W1" };
 
+		static int FreePort()
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
+		}
+
+		/// <summary>The Figurator stand-in, with the Figurator entry made the active Logistik server.</summary>
 		public static FiguratorServer Figurator
 		{
 			get
@@ -23,19 +36,41 @@ namespace Logistik.Tests
 				if (figurator == null)
 				{
 					SQLiteController.DatabasePath = Path.Combine(Path.GetTempPath(), "logistik-tests-" + Guid.NewGuid().ToString("N") + ".db3");
-					var l = new TcpListener(IPAddress.Loopback, 0);
-					l.Start();
-					int port = ((IPEndPoint)l.LocalEndpoint).Port;
-					l.Stop();
-					figurator = new FiguratorServer(port);
-					SQLiteController.SaveServerAddress(new SettingsServerModel
-					{
-						ActiveOne = true, OurServer = "Logistik", ServerType = ServerType.Figurator,
-						ServersFullAddress = figurator.Address, AccessKey = "key", WarehouseId = "W1"
-					});
+					figurator = new FiguratorServer(FreePort());
+					figuratorEntry.ServersFullAddress = figurator.Address;
 				}
+				figuratorEntry.ActiveOne = true;
+				SQLiteController.SaveServerAddress(figuratorEntry);
 				return figurator;
 			}
+		}
+
+		/// <summary>
+		/// Makes a WeldeZo at localhost the active Logistik and OrderOnline server; it answers each
+		/// operation with the JSON answer(service, operation) gives (404 for null).
+		/// </summary>
+		public static void WeldeZo(Func<string, string, string> answer)
+		{
+			_ = Figurator;
+			int port = FreePort();
+			var listener = new HttpListener();
+			listener.Prefixes.Add("http://localhost:" + port + "/");
+			listener.Start();
+			Task.Run(async () =>
+			{
+				while (true)
+				{
+					var ctx = await listener.GetContextAsync();
+					string[] p = ctx.Request.Url.AbsolutePath.Trim('/').Split('/');
+					string json = p.Length == 3 ? answer(p[1], p[2]) : null;
+					ctx.Response.StatusCode = json == null ? 404 : 200;
+					var bytes = Encoding.UTF8.GetBytes(json ?? "");
+					ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+					ctx.Response.Close();
+				}
+			});
+			SQLiteController.SaveServerAddress(new SettingsServerModel { ActiveOne = true, OurServer = "Logistik", Protocol = "http", ServerAddress = "localhost", Port = "8099", Port1 = port.ToString(), Suffix = "json/" });
+			SQLiteController.SaveServerAddress(new SettingsServerModel { ActiveOne = true, OurServer = "OrderOnline", Protocol = "http", ServerAddress = "localhost", Port = port.ToString() });
 		}
 	}
 }

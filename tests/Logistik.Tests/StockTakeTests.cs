@@ -39,8 +39,7 @@ namespace Logistik.Tests
 			WaitFor(() => list.ChildCount == 10);
 			Assert.Equal(10, list.ChildCount);
 
-			list.ScrollBy(0, 100);
-			WaitFor(() => list.ChildCount == 12);
+			WaitFor(() => { list.ScrollBy(0, 100); return list.ChildCount == 12; });
 			Assert.Equal(12, list.ChildCount);
 
 			list.GetChildAt(11).PerformClick();

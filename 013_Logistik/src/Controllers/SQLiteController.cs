@@ -34,7 +34,7 @@ namespace Logistik.Controllers
 			prefix == ServerStaticPrefix.OO4Svc ? Defs.Activity_Request_ScannerBuffer_Settings.OrderOnline : Defs.Activity_Request_ScannerBuffer_Settings.Logistik;
 
 		/// <summary>
-		/// The active entry of the module that serves the given service. A Logistik entry's own
+		/// The active entry of the module that serves the given service. A WeldeZo (Visma) Logistik entry's own
 		/// address is its RemObjects channel; the WeldeZo service is reached at
 		/// protocol://address:Port1/WeldeZo/&lt;service&gt;/. An OrderOnline entry's address already names OO4Svc.
 		/// </summary>
@@ -42,7 +42,7 @@ namespace Logistik.Controllers
 		{
 			string module = ModuleOf(prefix).ToString();
 			var server = Use(db => db.Table<SettingsServerModel>().Where(s => s.ActiveOne && s.OurServer == module).FirstOrDefault());
-			if (server != null && module == Defs.Activity_Request_ScannerBuffer_Settings.Logistik.ToString())
+			if (server != null && server.ServerType == ServerType.Visma && module == Defs.Activity_Request_ScannerBuffer_Settings.Logistik.ToString())
 				server.ServersFullAddress = server.Protocol + "://" + server.ServerAddress + ":" + server.Port1 + "/WeldeZo/" + prefix + "/";
 			return server;
 		}
@@ -86,7 +86,7 @@ namespace Logistik.Controllers
 						s.ActiveOne = false;
 						db.Update(s);
 					}
-				return db.InsertOrReplace(server);
+				return server.Id == 0 ? db.Insert(server) : db.Update(server);
 			});
 		}
 
