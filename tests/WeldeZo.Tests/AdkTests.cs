@@ -5,6 +5,7 @@ using Xunit;
 
 namespace WeldeZo.Tests
 {
+    [Collection("ERP company")]
     public class AdkTests
     {
         static AdminController Open(string company)
@@ -49,8 +50,30 @@ namespace WeldeZo.Tests
                 Assert.Equal(2, order.Nrows);
                 Assert.True(order.rows[0].IsArticleRow);
                 Assert.Equal("A1", order.rows[0].Article_number);
+                Assert.Equal(2, order.rows[1].Rownumber);
                 Assert.False(order.rows[1].IsArticleRow);
                 Assert.False(order.MatchOnKeyField("2"));
+
+                Assert.True(order.MatchOnKeyField("1"));
+                order.AddRows(1);
+                order.LoadRows();
+                order.rows[2].Article_number = "A2";
+                order.UpdateRecord();
+                Assert.True(order.MatchOnKeyField("1"));
+                order.LoadRows();
+                Assert.Equal(new[] { 1, 2, 3 }, System.Linq.Enumerable.Select(order.rows, r => r.Rownumber));
+                Assert.Equal("A2", order.rows[2].Article_number);
+            }
+        }
+
+        [Fact]
+        public void AMissingCompanyFolderIsNotOpened()
+        {
+            using (var admin = new AdminController())
+            {
+                AdminController.CompanyPath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Assert.ThrowsAny<System.Exception>(() => admin.ConnectToAdk());
+                Assert.False(admin.ConnectedToAdk);
             }
         }
 

@@ -38,7 +38,7 @@ namespace BELNOLIO.Adk.Models
 
         public void AddRows(int count)
         {
-            JArray a = RowsField();
+            JArray a = new JArray(RowsField());
             for (int i = 0; i < count; i++) a.Add(new JObject());
             rows = null;
             SetField("Rows", a);
@@ -62,7 +62,12 @@ namespace BELNOLIO.Adk.Models
 
         protected override void WriteRows()
         {
-            if (rows != null) SetFieldRaw("Rows", new JArray(rows.Select(r => Mapper.WriteNew(r))));
+            if (rows == null) return;
+            JObject[] recs = rows.Select(r => Mapper.WriteNew(r)).ToArray();
+            // Rows get their numbers when stored, as the ERP numbers them: next after the highest.
+            int last = recs.Max(r => (int?)r.Value<int?>("Rownumber")) ?? 0;
+            foreach (var r in recs.Where(r => r["Rownumber"] != null && r.Value<int>("Rownumber") == 0)) r["Rownumber"] = ++last;
+            SetFieldRaw("Rows", new JArray(recs));
         }
 
         JArray RowsField()

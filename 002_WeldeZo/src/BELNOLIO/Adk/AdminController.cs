@@ -8,7 +8,7 @@ namespace BELNOLIO.Adk
     /// <summary>
     /// The connection to the ERP company. The statics are set from the server's settings (Globals);
     /// the kit holds one open company per process, so the company stays open while any controller
-    /// is connected.
+    /// is connected. (Tests that open companies share that one kit: xunit collection "ERP company".)
     /// </summary>
     public class AdminController : IDisposable
     {
@@ -61,7 +61,8 @@ namespace BELNOLIO.Adk
             if (ConnectedToAdk) return;
             lock (sync)
             {
-                if (connections == 0)
+                // Opened by the first connection, and again when the settings name another company.
+                if (connections == 0 || Api.AdkCompanyPath != CompanyPath)
                 {
                     Api.ADKERROR rc = AdkConnect1.Open(CommonFiles, CompanyPath);
                     if (rc.lRc != Api.ADKE_OK)
