@@ -168,7 +168,9 @@ namespace RemObjects.SDK
         /// <summary>Writes a failed call in place of a response.</summary>
         public void WriteException(Stream aStream, Exception exception)
         {
-            var envelope = new JObject { ["Exception"] = new JObject { ["Class"] = exception.GetType().Name, ["Message"] = exception.Message } };
+            var fields = new JObject();
+            foreach (var field in FieldsOf(exception.GetType())) fields[field.Name] = JToken.FromObject(field.GetValue(exception) ?? "");
+            var envelope = new JObject { ["Exception"] = new JObject { ["Class"] = exception.GetType().Name, ["Message"] = exception.Message, ["Fields"] = fields } };
             byte[] data = Encoding.UTF8.GetBytes(envelope.ToString(Formatting.None));
             aStream.Write(data, 0, data.Length);
         }
@@ -178,7 +180,7 @@ namespace RemObjects.SDK
             string text = new StreamReader(aStream, Encoding.UTF8).ReadToEnd();
             var reader = new JsonTextReader(new StringReader(text.Length == 0 ? "{}" : text)) { DateParseHandling = DateParseHandling.None };
             var envelope = JObject.Load(reader);
-            if (envelope["Exception"] is JObject error) throw CreateException((string)error["Class"], (string)error["Message"]);
+            if (envelope["Exception"] is JObject error) throw CreateException((string)error["Class"], (string)error["Message"], error["Fields"] as JObject);
             libraryName = (string)envelope["Library"];
             InterfaceName = (string)envelope["Interface"];
             MessageName = (string)envelope["Message"];
@@ -186,12 +188,23 @@ namespace RemObjects.SDK
         }
 
         /// <summary>Raises the server's exception class where this side knows it, else a ServerException.</summary>
-        private static Exception CreateException(string className, string message)
+        private static Exception CreateException(string className, string message, JObject fields)
         {
             Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(LoadableTypes)
                 .FirstOrDefault(t => t.Name == className && typeof(ServerException).IsAssignableFrom(t)
                                      && t.GetConstructor(new[] { typeof(string), typeof(bool) }) != null);
-            return type != null ? (Exception)Activator.CreateInstance(type, message, true) : new ServerException(message, true);
+            if (type == null) return new ServerException(message, true);
+            var exception = (Exception)Activator.CreateInstance(type, message, true);
+            foreach (var field in FieldsOf(type))
+                if (fields?[field.Name] != null) field.SetValue(exception, fields[field.Name].ToObject(field.PropertyType));
+            return exception;
+        }
+
+        /// <summary>The fields an exception class adds (its own settable properties), sent beside the message.</summary>
+        private static PropertyInfo[] FieldsOf(Type type)
+        {
+            return type.GetProperties().Where(p => p.CanWrite && p.DeclaringType != typeof(Exception) && p.DeclaringType != typeof(ServerException)
+                                                   && (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string))).ToArray();
         }
 
         internal static Type[] LoadableTypes(Assembly assembly)
