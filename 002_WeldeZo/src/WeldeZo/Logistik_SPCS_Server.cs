@@ -742,7 +742,7 @@ namespace WeldeZo
                         CreateMode = (int) mode,
                         SupplierNo = bestallning.BestHuvud.levnr,
                         SupplierOrderNo = bestallning.BestHuvud.levorder,
-                        BookingDate = bestallning.BestHuvud.bestdatum,
+                        BookingDate = bestallning.BestHuvud.bestdatum.GetValueOrDefault(),
                         OurReference = bestallning.BestHuvud.varref,
                         YourReference = bestallning.BestHuvud.erref,
                         InvoiceAddress = (bestallning.BestHuvud.fakturaadress != null) ? new LogistikService.GenericAddress { Name = bestallning.BestHuvud.fakturaadress.namn, Address1 = bestallning.BestHuvud.fakturaadress.adress, Address2 = bestallning.BestHuvud.fakturaadress.adress2, City = bestallning.BestHuvud.fakturaadress.ort, ZipCode = bestallning.BestHuvud.fakturaadress.postnr, Country = bestallning.BestHuvud.fakturaadress.land, CountryCode = bestallning.BestHuvud.fakturaadress.landskod } : new LogistikService.GenericAddress(),
