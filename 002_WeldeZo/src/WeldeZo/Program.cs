@@ -64,6 +64,7 @@ namespace WeldeZo
             Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
             Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
             Host(typeof(LogistikServiceImpl.LogistikServiceImplementation), typeof(LogistikService.ILogistikService), TELVALIXServicesConfig.Logistik);
+            Host(typeof(OO4ServiceImpl.OO4ServiceImpl), typeof(OO4Service.IOO4Service), TELVALIXServicesConfig.OO4);
 
             restApi = new RestApiService();
             restApi.Start();

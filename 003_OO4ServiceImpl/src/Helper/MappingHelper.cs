@@ -1,5 +1,4 @@
 using OO4Service;
-using OO4ServiceImpl.Connections;
 using OrderOnlineLib.DataTypes;
 using QuaraTia;
 

@@ -3,11 +3,8 @@ using OrderOnlineLib.DataTypes;
 using OrderOnlineLib;
 using OO4Service;
 using OO4Service.Settings;
-using OO4ServiceImpl.Modules;
 using CommonsLib;
 using log4net;
-using OrderOnlineLib.Util;
-using OO4ServiceImpl.Connections;
 using System.Linq;
 
 namespace OO4ServiceImpl.Helper
@@ -74,11 +71,10 @@ namespace OO4ServiceImpl.Helper
             model.PicklistExistingDefaultPrinterName = pdaprefs.PRINT_PL_DEFAULT_PRINTER ?? "";
             model.PicklistNewPrintDefaultValue = (int)pdaprefs.PRINT_PLN_PRINT;
             model.PicklistExistingPrinterDefaultValue = (int)pdaprefs.PRINT_PLE_PRINT;
-            // The picklist change-printer switches come from the order acknowledgement's
-            // PRINT_OEN_SHOW_PRINTERS and not from a picklist field. Changing that one stored
-            // value affects both documents.
-            model.PicklistNewAllowChangePrinter = (int)pdaprefs.PRINT_OEN_SHOW_PRINTERS != 0 ? true : false;
-            model.PicklistExistingAllowChangePrinter = (int)pdaprefs.PRINT_OEN_SHOW_PRINTERS != 0 ? true : false;
+            // The picklist change-printer switches come from PRINT_PLN_SHOW_PRINTER, as in the
+            // legacy settings mapping.
+            model.PicklistNewAllowChangePrinter = (int)pdaprefs.PRINT_PLN_SHOW_PRINTER != 0 ? true : false;
+            model.PicklistExistingAllowChangePrinter = (int)pdaprefs.PRINT_PLN_SHOW_PRINTER != 0 ? true : false;
             model.PicklistNewAllowPrint = true;
             model.PicklistNewDefualtPrinterName = pdaprefs.PRINT_PL_DEFAULT_PRINTER ?? "";
             model.EmailPicklistkExistingBCC = pdaprefs.MAILPLA_BCC ?? "";

@@ -1,5 +1,6 @@
 using static AdkNet4Wrapper.Api;
 using BELNOLIO.Adk;
+using DataModelExtentions = BELNOLIO.Adk.DataModelExtentions;
 using BELNOLIO.Adk.Models;
 using BeltaVex;
 using log4net;
@@ -124,7 +125,7 @@ namespace OrderOnlineLib.Controllers
 					res.Items.ForEach(w =>
 					{
 						w.Prices = new List<GetArticlePriceItem>();
-						var artNr = w.Nr.ToUpper();
+						var artNr = (w.Nr ?? string.Empty).ToUpper();
 						if (dict.ContainsKey(artNr))
 						{
 							// Unlike the single-article path, every quantity tier is kept here,

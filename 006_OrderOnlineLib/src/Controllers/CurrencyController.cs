@@ -1,7 +1,6 @@
 using static AdkNet4Wrapper.Api;
 using BELNOLIO.Adk.AdkDef;
 using BELNOLIO.Adk.Models;
-using BeltaVex.Models;
 using log4net;
 using OrderOnlineLib.Models;
 using System;

@@ -690,10 +690,10 @@ namespace OrderOnlineLib.Controllers
                     switch (req.SelectionMode)
                     {
                         case 0:
-                        case 1://Alla
+                        case 2://Alla
                             controller.AdkSortOrder = AdkNet4Wrapper.Api.ADK_SORT_ORDER.ADK_PROJECT_NUMBER;
                             break;
-                        case 2://Aktiva
+                        case 1://Aktiva
                             controller.AdkSortOrder = AdkNet4Wrapper.Api.ADK_SORT_ORDER.ADK_PROJECT_NUMBER_BY_CLOSED;
 
                             break;

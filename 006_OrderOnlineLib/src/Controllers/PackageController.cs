@@ -60,7 +60,7 @@ namespace OrderOnlineLib.Controllers
                     kolliitem.PackageType = packageModel.Package_type;
                     kolliitem.PackageIdentity_SSCC = packageModel.Ident;
                     kolliitem.BatchNumber = packageModel.Batch_number;
-                    kolliitem.BestBefore = packageModel.Best_before;
+                    kolliitem.BestBefore = packageModel.Best_before.ToString("yyyy-MM-dd");
                     kolliitem.BruttoWeight = Convert.ToDecimal(packageModel.Gross_weight);
                     kolliitem.BruttoVolume = Convert.ToDecimal(packageModel.Gross_volume);
                     kolliitem.NettoWeight = Convert.ToDecimal(packageModel.Net_weight);
@@ -100,7 +100,7 @@ namespace OrderOnlineLib.Controllers
                     Quantity = Convert.ToDecimal(row.Quantity),
                     SerieNr = row.Serial_nr,
                     BatchNr=row.Batch_nr,
-                    BastFore=row.Best_before,
+                    BastFore=row.Best_before.ToString("yyyy-MM-dd"),
                     Order_Row_Nr=row.Order_row_nr,
                     ArticleName=row.Row_name
                 });

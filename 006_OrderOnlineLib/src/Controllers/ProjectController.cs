@@ -1,5 +1,4 @@
 using static AdkNet4Wrapper.Api;
-using BeltaVex.Models;
 using OrderOnlineLib.Models;
 using System;
 using System.Globalization;

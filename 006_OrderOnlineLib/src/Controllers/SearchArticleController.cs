@@ -1,4 +1,5 @@
 using BELNOLIO.Adk;
+using DataModelExtentions = BELNOLIO.Adk.DataModelExtentions;
 using CalraNor.Logging;
 using OO4Service;
 using System;

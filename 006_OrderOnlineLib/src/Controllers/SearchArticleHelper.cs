@@ -31,8 +31,8 @@ namespace OrderOnlineLib.Controllers
         {
             StringBuilder sq = new StringBuilder();
 
-            sq.AppendLine($"{Article_TELVALIX.PackageBarcode_SqlField()} = ? or ");
-            sq.AppendLine($"{Article_TELVALIX.PalletBarcode_SqlField()} = ? or ");
+            sq.AppendLine($"upper({Article_TELVALIX.PackageBarcode_SqlField()}) like ? or ");
+            sq.AppendLine($"upper({Article_TELVALIX.PalletBarcode_SqlField()}) like ? or ");
 
             return sq.ToString();
         }

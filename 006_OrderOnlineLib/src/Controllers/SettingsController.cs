@@ -6,8 +6,7 @@ namespace OrderOnlineLib.Controllers
     using OO4Service;
     using OO4Service.Settings;
     using OrderOnlineLib.DataTypes;
-    using OrderOnlineLib.Enums;
-    using System;
+        using System;
     using System.Collections.Generic;
 
     public partial class SettingsController
@@ -88,11 +87,11 @@ namespace OrderOnlineLib.Controllers
             // Null printer names become "" so the client always receives a string.
             orderAckSettings.OrderAckExistingDefaultPrinterName = pdasettings.PRINT_OE_DEFAULT_PRINTER ?? "";
             // The print default is sent as the integer value of the enum.
-            orderAckSettings.OrderAckExistingPrintDefaultValue = (int)pdasettings.PRINT_OEN_PRINT;
+            orderAckSettings.OrderAckExistingPrintDefaultValue = (int)pdasettings.PRINT_OEE_PRINT;
             orderAckSettings.OrderAckNewAllowChangePrinter = pdasettings.PRINT_OEN_SHOW_PRINTERS != 0;
             orderAckSettings.OrderAckNewAllowPrint = true;
             orderAckSettings.OrderAckNewDefaultPrinterName = pdasettings.PRINT_OE_DEFAULT_PRINTER ?? "";
-            orderAckSettings.OrderAckNewPrintDefaultValue = (int)pdasettings.PRINT_OEE_PRINT;
+            orderAckSettings.OrderAckNewPrintDefaultValue = (int)pdasettings.PRINT_OEN_PRINT;
             orderAckSettings.EmailOrderAckExistingBCC = pdasettings.MAILOAN_BCC ?? "";
             orderAckSettings.EmailOrderAckExistingIncludeUserEmailBCC = (int)pdasettings.MAILOAE_USE_USER_MAIL;
 

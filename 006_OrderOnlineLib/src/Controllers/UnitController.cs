@@ -1,6 +1,5 @@
 using static AdkNet4Wrapper.Api;
 using BELNOLIO.Adk.AdkDef;
-using BeltaVex.Models;
 using OrderOnlineLib.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("Logistik.Tests")]
-[assembly: InternalsVisibleTo("LogistikExample")]

@@ -70,6 +70,20 @@ namespace BELNOLIO.Adk.Models
         public bool Order_delivery_note_printed { get; set; }
         [SqlField("OOF.ORDERLEV")]
         public bool Order_delivered { get; set; }
+        public bool Not_done { get; set; }
+        public bool Invoiced { get; set; }
+        public string Salesman { get; set; }
+        public string Project_code { get; set; }
+        public string Email { get; set; }
+        public string Fax { get; set; }
+        public string Electronic_reference { get; set; }
+        public int Rating { get; set; }
+        /// <summary>Tax reduction (ROT or RUT) of the order, split over Tax_reduction_persons.</summary>
+        public bool Tax_reduction { get; set; }
+        public bool Tax_reduction_rot { get; set; }
+        public string Property_designation { get; set; }
+        public string Housing_association_org_number { get; set; }
+        public TaxReductionPerson[] Tax_reduction_persons { get; set; }
 
         [NotMapped]
         [SqlField("OOF.DATUM1")]
@@ -128,6 +142,9 @@ namespace BELNOLIO.Adk.Models
         public bool Structure { get; set; }
         [SqlField("ARTRAD.ORDNING")]
         public int Structure_order { get; set; }
+        public bool Own_price { get; set; }
+        public bool Work_cost { get; set; }
+        public DateTime? Delivery_date { get; set; }
 
         /// <summary>Delivered quantity.</summary>
         [NotMapped]
@@ -141,6 +158,13 @@ namespace BELNOLIO.Adk.Models
 
         /// <summary>Text rows have type "T"; article rows none.</summary>
         public bool IsArticleRow { get { return string.IsNullOrEmpty(Type_of_row); } }
+    }
+
+    public class TaxReductionPerson
+    {
+        public string Text { get; set; }
+        public string Person_number { get; set; }
+        public double Amount { get; set; }
     }
 
     /// <summary>Who locked, picked, delivered and created an order (its TELVALIX extended fields).</summary>

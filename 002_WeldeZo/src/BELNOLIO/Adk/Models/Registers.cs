@@ -51,6 +51,7 @@ namespace BELNOLIO.Adk.Models
         public string BGiro { get; set; }
         public string PGiro { get; set; }
         public double Credit_Limit { get; set; }
+        public int Rating { get; set; }
         public string Notes { get; set; }
         public string Remark1 { get; set; }
         public string Remark2 { get; set; }
