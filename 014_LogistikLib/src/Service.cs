@@ -622,6 +622,9 @@ namespace LogistikLib
                     // Returns the default success response built above.
                     return response;
                 }
+                response.ErrorMessage = "No signature data";
+                response.Success = false;
+                response.State = -1;
             }
             catch (Exception e)
             {

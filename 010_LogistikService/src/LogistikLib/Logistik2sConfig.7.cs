@@ -212,10 +212,6 @@ namespace LogistikLib
             Always
         }
 
-        /// <summary>
-        /// DontReportDirect and AskToReport share the value 1, so a stored 1 cannot tell them apart
-        /// and converting 1 back to a name gives only one of the two.
-        /// </summary>
         public enum OrderAutomatedPick
         {
             [Description("Report direkt to Visma")]
@@ -223,7 +219,7 @@ namespace LogistikLib
             [Description("Låt orderraden ligga kvar")]
             DontReportDirect = 1,
             [Description("Fråga om order skall rapporteras")]
-            AskToReport = 1
+            AskToReport = 2
         }
 
         /// <summary>

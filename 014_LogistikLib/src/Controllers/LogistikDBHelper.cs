@@ -154,7 +154,7 @@ namespace LogistikLib.Controllers
                                 Serial = ki.Serial,
                                 BatchNo = ki.BatchNo,
                                  BestBeforeDate = !string.IsNullOrWhiteSpace(ki.DueDate) ? (DateTime?)DateTime.ParseExact(ki.DueDate, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) : null,
-                                ItemsPerPallet = (decimal)ki.ItemsPerPallet,
+                                ItemsPerPallet = (decimal?)ki.ItemsPerPallet,
                             }).ToArray();
 
                         ctx.Kolli.Add(newKolli);

@@ -133,8 +133,6 @@ namespace LogistikLib.Controllers
                     if (cur.MatchOnKeyField(filter) == false)
                         throw new Exception($"Order not found: {req.OrderNo}");
 
-                    // The combined filter mode appears in both branches, but else-if means only
-                    // the delivery note printed check is applied for it.
                     if (Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.ONLY_WITH_DELIVERY_NOTE_PRINTED_ORDERS || Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.WITH_DELIVERY_DOCUMENT_OR_DELIVERY_NOTE_PRINTED)
                     {
                         if (!cur.Order_delivery_note_printed)
@@ -142,7 +140,7 @@ namespace LogistikLib.Controllers
                             throw new Exception("Order has not delivery note printed set");
                         }
                     }
-                    else if (Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.ONLY_WITH_EXTRA_DOCUMENT || Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.WITH_DELIVERY_DOCUMENT_OR_DELIVERY_NOTE_PRINTED)
+                    if (Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.ONLY_WITH_EXTRA_DOCUMENT || Settings.LogistikSettings.DELIVERY_LIST_FILTER == Logistik2sConfig.DeliveryListFilterMode.WITH_DELIVERY_DOCUMENT_OR_DELIVERY_NOTE_PRINTED)
                     {
                         if (!cur.Extra_document_printed)
                         {
@@ -565,6 +563,11 @@ namespace LogistikLib.Controllers
 
                 string lockByFullUserValue = string.Empty;
 
+                if (dt.Rows.Count == 0)
+                {
+                    throw new Exception($"Order not found: {req.OrderNo}");
+                }
+
                 // No unneeded calls here to the database!
                 res.OrderNo = Convert.ToInt32(dt.Rows[0]["doknr"]);
                 res.CustomerNo = (dt.Rows[0]["kundnr"] == DBNull.Value ? string.Empty : dt.Rows[0]["kundnr"].ToString()).Trim();
@@ -585,12 +588,6 @@ namespace LogistikLib.Controllers
                 bool orderPicked = dt.Rows[0]["plockat"] == DBNull.Value ? false : Convert.ToBoolean(dt.Rows[0]["plockat"]);
                 bool ifs = dt.Rows[0]["foljesedel"] == DBNull.Value ? false : Convert.ToBoolean(dt.Rows[0]["foljesedel"]);
                 bool delivered = dt.Rows[0]["levererad"] == DBNull.Value ? false : Convert.ToBoolean(dt.Rows[0]["levererad"]);
-
-                // This check only runs after the query and the header read have succeeded.
-                if (req.OrderNo == 0)
-                {
-                    throw new Exception($"Order not found: {req.OrderNo}");
-                }
 
                 // Check if pklist is marked
                 if (Settings.LogistikSettings.ORDER_INCLUDE_PICKLIST == Logistik2sConfig.IncludePicklistModes.PICKLIST_MUST_BE_MARKED)
@@ -617,23 +614,28 @@ namespace LogistikLib.Controllers
 
                 // Check if order is locked
                 var lockVal = string.Empty;
+                // The requesting user in the form LockOrder stores the holder.
+                var holder = string.IsNullOrWhiteSpace(req.Username) ? null : req.Username.Replace(" ", string.Empty);
 
                 if (Settings.LogistikSettings.DISABLE_LOCK_USING_REMARK == Logistik2sConfig.DisableUseLocalRemarModes.LOCK_BY_CONTRACTNR_ON_ORDER)
                 {
                     lockVal = contractNo;
+                    holder = CommonsLib.Helpers.StringTruncateHelper.Truncate(holder ?? "Plockad", 15);
                 }
                 else if (Settings.LogistikSettings.DISABLE_LOCK_USING_REMARK == Logistik2sConfig.DisableUseLocalRemarModes.LOCK_BY_LOCALREMARK_ON_ORDER)
                 {
                     lockVal = localRemark;
+                    holder = holder == null ? "Plockad av handdator" : "Plockad av " + holder;
                 }
                 else if (Settings.LogistikSettings.DISABLE_LOCK_USING_REMARK == Logistik2sConfig.DisableUseLocalRemarModes.LOCK_BY_FULL_USERNAME)
                 {
                     lockVal = lockByFullUserValue;
+                    holder = holder ?? "handdator";
                 }
 
                 // The lock owner is compared case-insensitively. An empty lock value means the
                 // order is free, and the owner may reopen their own order.
-                if (!string.IsNullOrEmpty(lockVal) && req.Username.ToLower() != lockVal.ToLower())
+                if (!string.IsNullOrEmpty(lockVal) && !string.Equals(holder, lockVal, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new Exception($"Order {req.OrderNo} is being picked by \"{lockVal}\".");
                 }
@@ -1070,7 +1072,7 @@ namespace LogistikLib.Controllers
                     ord.LoadRows();
 
                     // Cache rows so that we can retain some data the client does not send back
-                    RowCache = ord.rows.OrderBy(x => x.Rownumber).Select((w, index) => new RowCacheItem() { Index = index, Price = w.Price_each_current_currency, RowNo = w.Rownumber, Unit = w.Unit }).ToDictionary(w => w.RowNo);
+                    RowCache = ord.rows.Select((w, index) => new RowCacheItem() { Index = index, Price = w.Price_each_current_currency, RowNo = w.Rownumber, Unit = w.Unit }).ToDictionary(w => w.RowNo);
 
                     // The record is reset and matched again before rows are appended, so AddRows
                     // works on a freshly loaded order rather than on the one whose printed flags
@@ -1269,10 +1271,10 @@ namespace LogistikLib.Controllers
 
                         ord.LoadRows();
 
-                        // RowNo is treated as a 1-based position in ord.rows. Only the upper bound
-                        // is checked here. For example, with 4 rows, RowNo 5 is rejected and RowNo
-                        // 4 maps to index 3.
-                        if (req.RowNo > ord.rows.Count() && req.RowNo > ord.rows.Count())
+                        // RowNo is treated as a 1-based position in ord.rows (0 only when a split adds
+                        // a new row). For example, with 4 rows, RowNo 5 is rejected and RowNo 4 maps
+                        // to index 3.
+                        if (req.RowNo > ord.rows.Count() || (req.RowNo < 1 && (ReportPicklistRowRequestModes)req.Mode == ReportPicklistRowRequestModes.QUANTITY_ONLY))
                         {
                             throw new Exception($"Row {req.RowNo} does not exist, Rowcount is {ord.rows.Count()} ");
                         }
@@ -2047,15 +2049,12 @@ namespace LogistikLib.Controllers
                         {
                             var username = string.IsNullOrWhiteSpace(req.Username) ? "Plockad" : req.Username.Replace(" ", string.Empty);
                             // The user name is truncated to 15 characters to fit the contract
-                            // number field. That truncated value is what GetSinglePicklist later
-                            // compares against the requesting user.
+                            // number field.
                             ord.Contractnr = CommonsLib.Helpers.StringTruncateHelper.Truncate(username, 15);
                         }
                         else if (Settings.LogistikSettings.DISABLE_LOCK_USING_REMARK == Logistik2sConfig.DisableUseLocalRemarModes.LOCK_BY_LOCALREMARK_ON_ORDER)
                         {
-                            // The local remark holds "Plockad av " plus the user, so a plain
-                            // user-name comparison against it only matches if the user name itself
-                            // has that form.
+                            // The local remark holds "Plockad av " plus the user.
                             var username = string.IsNullOrWhiteSpace(req.Username) ? "Plockad av handdator" : "Plockad av " + req.Username.Replace(" ", string.Empty);
                             ord.Local_remark = username;
                         }
@@ -2239,7 +2238,7 @@ namespace LogistikLib.Controllers
         }
 
         /// <summary>
-        /// Holds a row's position after sorting by row number, together with the price and unit
+        /// Holds a row's position in the order's rows, together with the price and unit
         /// that the client does not send back.
         /// </summary>
         private class RowCacheItem

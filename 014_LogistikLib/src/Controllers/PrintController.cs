@@ -43,7 +43,7 @@ namespace LogistikLib.Controllers
                     // below turns it into an error response.
                     if (!order.MatchOnKeyField(req.OrderNo.ToString()))
                     {
-                        throw new Exception("Could not find order" + order.ToString());
+                        throw new Exception("Could not find order" + req.OrderNo.ToString());
                     }
 
                     using (Prm f = new BELNOLIO.Adk.Models.Prm())

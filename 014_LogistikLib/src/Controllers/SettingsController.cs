@@ -51,10 +51,10 @@ namespace LogistikLib.Controllers
                 {
                     Barcode = new LogistikService.GetSettingsResponseBarcodeInfo
                     {
-                        IsAiCodeEnabled = prefs.SCANNER_ARTINFO_AICODE_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
-                        IsCode38Enabled = prefs.SCANNER_ARTINFO_CODE39_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
-                        IsDelimitedEnabled = prefs.SCANNER_ARTINFO_DELIM_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
-                        IsEANEnabled = prefs.SCANNER_ARTINFO_EANCODE_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
+                        IsAiCodeEnabled = prefs.SCANNER_BOOK_AICODE_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
+                        IsCode38Enabled = prefs.SCANNER_BOOK_CODE39_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
+                        IsDelimitedEnabled = prefs.SCANNER_BOOK_DELIM_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
+                        IsEANEnabled = prefs.SCANNER_BOOK_EANCODE_ENABLED == LogistikLib.Logistik2sConfig.ScannerAiCodeEnabledModes.Yes,
                     },
                     DefaultCreateBookingmode = 0
                 },

@@ -72,7 +72,7 @@ namespace LogistikLib.Controllers
                     ret.TotalCount = dataTable.Rows.Count;
                     ret.HitCount = 0;
                     // A cap of -1 means no limit.
-                    var maxcount = LogistikLib.Settings.LogistikSettings.ORDER_MAX_COUNT == 0 ? 500 : //som i Emil4Android version 5.xx och lägre
+                    var maxcount = LogistikLib.Settings.LogistikSettings.AntalSokTraffarLeverantorer == 0 ? 500 : //som i Emil4Android version 5.xx och lägre
                         LogistikLib.Settings.LogistikSettings.AntalSokTraffarLeverantorer;
 
                     // Returns before the loop, so SearchMessage stays empty.

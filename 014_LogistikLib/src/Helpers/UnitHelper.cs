@@ -23,7 +23,7 @@ namespace LogistikLib.Helpers
 				var unitToUpper = (unit ?? string.Empty).ToUpper();
 
 				// The first match wins when the table holds duplicate FromUnit entries.
-				var mapping = Settings.UnitConversion.FirstOrDefault(w => (w.FromUnit.ToUpper() ?? string.Empty.ToUpper()) == unitToUpper);
+				var mapping = Settings.UnitConversion.FirstOrDefault(w => (w.FromUnit ?? string.Empty).ToUpper() == unitToUpper);
 				if (mapping != null)
 				{
 					return mapping.ToUnit;
