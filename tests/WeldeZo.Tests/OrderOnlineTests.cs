@@ -245,5 +245,32 @@ namespace WeldeZo.Tests
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, rows.Select(w => (int)w["Rownumber"]));
             Assert.Equal("st", (string)rows[0]["Unit"]);
         }
+
+        private JToken Rest(string method, string route, object body)
+        {
+            using (var web = new WebClient())
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.Encoding = System.Text.Encoding.UTF8;
+                return JToken.Parse(web.UploadString(server.Url("RestApi/" + route), method, JObject.FromObject(body).ToString()));
+            }
+        }
+
+        [Fact]
+        public void REST_routes_reach_the_same_customers_orders_registers_and_favourites()
+        {
+            string nr = (string)Rest("POST", "customers/create", new { Name = "Rest Kund" })["CustomerNr"];
+            Assert.Equal(nr, (string)Rest("PUT", "customers/update", new { Nr = nr, Name = "Rest Kund 2" })["CustomerNo"]);
+            Assert.Equal("Rest Kund 2", (string)Rest("POST", "customers/get", new { Nr = nr })["namn"]);
+            long order = (long)Rest("POST", "orders/create", new { CustomerNr = nr, Rows = new[] { Row("A2", 3, price: 2m) } })["Nr"];
+            Rest("PUT", "orders/update", new { DocumentNumber = order, CustomerNr = nr, LocalRemark = "ring", Rows = new[] { new { ArticleNr = "A2", QtyOrdered = 5m, RowNo = 1 } } });
+            Assert.Equal("ring", (string)Rest("POST", "orders/get", new { OrderNr = order })["OrderHead"]["anteckning"]);
+            Assert.Equal(order, (long)Rest("POST", "orders/search", new { SearchField = SearchOrderFields.Ordernr, SearchValue = order.ToString() })["Items"].Single()["Ordernr"]);
+            Assert.Equal("Bil", (string)Rest("POST", "settings/register", new { Register = GetRegisterType.WayOfDelivery })["Items"][0]["Name"]);
+            Assert.Equal("Bygget", (string)Rest("POST", "reference/oo4-projects", new { SelectionMode = 1 })["Items"][0]["Name"]);
+            Rest("POST", "articles/favorites/save", new { AccessKey = "r", favoritesTemplate = OrderFavoritesTemplate.Paper2 });
+            Assert.Equal(0, (int)Rest("POST", "articles/favorites/get", new { AccessKey = "r", favoritesTemplate = OrderFavoritesTemplate.Paper2 })["State"]);
+            Assert.Equal(10, (double)Records("Order").Single()["Total_amount"]);
+        }
     }
 }

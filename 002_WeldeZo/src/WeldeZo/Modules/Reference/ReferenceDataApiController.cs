@@ -178,19 +178,19 @@ namespace WeldeZo.Modules.Reference
         /// </summary>
         [HttpPost("oo4-projects")]
         [SwaggerSummary("Get OO4 Projects", "Retrieves OO4Service projects with detailed information including customer details, dates, and remarks")]
-        [SwaggerRequestBody(typeof(GetRegisterRequest), "Request parameters for getting OO4 projects", true)]
-        [SwaggerResponse(200, "Returns a list of detailed OO4 projects", typeof(GetRegisterResponse))]
+        [SwaggerRequestBody(typeof(OO4Service.GetProjectsRequest), "Request parameters for getting OO4 projects", true)]
+        [SwaggerResponse(200, "Returns a list of detailed OO4 projects", typeof(OO4Service.GetProjectsResponse))]
         [SwaggerResponse(401, "Authentication failed", typeof(ErrorResponse))]
         [SwaggerResponse(400, "Invalid request data", typeof(ErrorResponse))]
         [SwaggerResponse(500, "An error occurred while processing the request", typeof(ErrorResponse))]
         public void GetOO4Projects()
         {
             // The same route name, GetProjects, is reached here through MiscController with a
-            // register request, unlike the /projects route, which uses the Logistik service.
+            // projects request, unlike the /projects route, which uses the Logistik service.
             try
             {
                 // Read the request body
-                var request = ReadJsonBody<GetRegisterRequest>();
+                var request = ReadJsonBody<OO4Service.GetProjectsRequest>();
 
                 // Validate authentication using OO4Service validation
                 if (!ValidateAuthenticationOrderOnline(request))
