@@ -120,7 +120,7 @@ namespace WeldeZo
 
         private static string GetUpdatesFolder()
         {
-            string executingPath = WeldeZo.Helpers.FileSystemHelper.GetExecutingFolder();
+            string executingPath = MainServiceImpl.MainSVC.RootFolder;
             return System.IO.Path.Combine(System.IO.Path.Combine(executingPath, "updates"), "current");
         }
 
