@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using log4net;
 using Seagull.BarTender.Print;
+using Seagull.BarTender.Print.Database;
 
 namespace SeagullWrapper
 {
@@ -95,6 +96,13 @@ namespace SeagullWrapper
             var dbConnection = Document.DatabaseConnections[p1];
 
             dbConnection.SQLStatement = p2;
+        }
+
+        public void SetFile(int p1, string p2)
+        {
+            var dbConnection = (TextFile)Document.DatabaseConnections[p1];
+
+            dbConnection.FileName = p2;
         }
     }
 }

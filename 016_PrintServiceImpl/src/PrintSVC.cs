@@ -71,7 +71,6 @@ namespace PrintServiceImpl
         /// Returns only display fields. Filename, folders and price list settings stay server-side.
         /// Template.DefaultPrinter carries PrintTemplate.Printer.
         /// </summary>
-        [WebInvoke(Method = "GET", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public Template[] GetTemplates()
         {
             return Settings.Templates.Select(
@@ -105,7 +104,6 @@ namespace PrintServiceImpl
             return document;
         }
 
-        [WebInvoke(Method = "GET", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public string[] GetPrinters()
         {
             // InstalledPrinters is a StringCollection, so it is copied into an array the JSON
@@ -113,11 +111,11 @@ namespace PrintServiceImpl
             var printers = PrinterSettings.InstalledPrinters;
             var items = new string[printers.Count];
 
-            printers.CopyTo(items, 0);
+            // Copied by index: Mono's StringCollection does not implement CopyTo.
+            for (int i = 0; i < items.Length; i++) items[i] = printers[i];
             return items;
         }
 
-        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public PrintResponse Print(PrintRequest req)
         {
             return new PrintResponse
@@ -131,7 +129,6 @@ namespace PrintServiceImpl
         /// Result states: 0 success (left at default), -3 unknown template, -2 the engine threw, 1
         /// building the job threw.
         /// </summary>
-        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public PrintResponse PrintArticle(PrintArticleRequest req)
         {
             logger.Info($"Skriver ut artikel.");
@@ -196,7 +193,7 @@ namespace PrintServiceImpl
                             try
                             {
                                 var s = new SeagullController();
-                                s.Print(template, job);
+                                r = s.Print(template, job);
                             }
                             catch (Exception ex)
                             {
@@ -240,7 +237,6 @@ namespace PrintServiceImpl
             return r;
         }
 
-        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public PrintResponse PrintManualDeliveryIn(PrintManualDeliveryInRequest req)
         {
             logger.Info($"Skriver ut manuell inleverans.");
@@ -291,7 +287,7 @@ namespace PrintServiceImpl
                             try
                             {
                                 var s = new SeagullController();
-                                s.Print(template, job);
+                                r = s.Print(template, job);
                             }
                             catch (Exception ex)
                             {
@@ -326,7 +322,6 @@ namespace PrintServiceImpl
             return r;
         }
 
-        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public PrintResponse PrintOrder(PrintOrderRequest req)
         {
             // Reads req before any try, so a null request throws NullReferenceException without
@@ -445,7 +440,7 @@ namespace PrintServiceImpl
                             try
                             {
                                 var s = new SeagullController();
-                                s.Print(template, job);
+                                r = s.Print(template, job);
                             }
                             catch (Exception ex)
                             {
@@ -489,13 +484,16 @@ namespace PrintServiceImpl
             return r;
         }
 
-        [WebInvoke(Method = "POST", RequestFormat = WebMessageFormat.Json, ResponseFormat = WebMessageFormat.Json)]
         public PrintResponse RawPrint(RawPrintRequest req)
         {
             // Always uses the Seagull engine, whatever the template's EngineType. Only Design is
             // taken from the request.
             var s = new SeagullController();
             var t = req.GetTemplateClone();
+            if (t == null)
+            {
+                return new PrintResponse { State = -3, ErrorMessage = "Ogiltlig mall " + req.Template };
+            }
             t.Design = req.Design;
             return s.PrintRaw(t, req);
         }

@@ -1,6 +1,4 @@
-using BELNOLIO.Helpers.FormatFields;
 using BELNOLIO.Helpers.ODBC;
-using BELNOLIO.Helpers.Winforms;
 using BELNOLIO.Utils;
 using PrintService;
 using PrintServiceImpl.Controllers;
@@ -19,6 +17,7 @@ namespace PrintServiceImpl
         /// </summary>
         [System.ComponentModel.Description("Bartender")]
         Bartender,
+        Seagull = Bartender,
         [System.ComponentModel.Description("Fastreport")]
         FastReports
     }

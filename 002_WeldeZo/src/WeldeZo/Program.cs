@@ -56,6 +56,10 @@ namespace WeldeZo
                 AuthServiceImpl.Settings.Instance.Load();
             }
 
+            // Likewise the print service's templates (PrintService.xml), as Globals.LoadPrinterServiceSettings loads them.
+            PrintServiceImpl.PrintSVC.WorkFolder = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, "PrintService");
+            PrintServiceImpl.PrintSVC.Load();
+
             var config = TELVALIXServicesConfig.Instance;
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
             AssemblyLocator.Init(null, AssemblyInfo.ExeDirectory, null);
@@ -65,6 +69,7 @@ namespace WeldeZo
             Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
             Host(typeof(LogistikServiceImpl.LogistikServiceImplementation), typeof(LogistikService.ILogistikService), TELVALIXServicesConfig.Logistik);
             Host(typeof(OO4ServiceImpl.OO4ServiceImpl), typeof(OO4Service.IOO4Service), TELVALIXServicesConfig.OO4);
+            Host(typeof(PrintServiceImpl.PrintSVC), typeof(PrintService.IPrintService), TELVALIXServicesConfig.Print);
 
             restApi = new RestApiService();
             restApi.Start();

@@ -21,27 +21,27 @@ namespace PrintServiceImpl.Attributes
         /// Values from the source property fill in first. Explicit arguments override them when
         /// they are not blank.
         /// </summary>
-        public MappableFieldAttribute(string serializableName = null, Type source = null, string prop = null, string category = null,string title = null, string description = null)
+        public MappableFieldAttribute(string serializableName = null, Type typeFromAdk = null, string prop = null, string displayFolder = null,string displayName = null, string desc = null)
         {
             SerializableName = serializableName;
-            InheritedFrom = source;
+            InheritedFrom = typeFromAdk;
             InheritedPropertyName = prop;
-            Category = category;
-            if(source != null && !string.IsNullOrWhiteSpace(prop))
+            Category = displayFolder;
+            if(typeFromAdk != null && !string.IsNullOrWhiteSpace(prop))
             {
 
-                var ac = source.GetCustomAttributes(typeof(CategoryAttribute), true);
+                var ac = typeFromAdk.GetCustomAttributes(typeof(CategoryAttribute), true);
                 if (ac != null && ac.Length > 0)
                     Category = (ac[0] as CategoryAttribute).Category;
 
                 // GetProperty returns null for an unknown prop name, which makes the constructor
                 // throw.
-                var aa = source.GetProperty(prop).GetCustomAttributes(typeof(DisplayAttribute), true);
+                var aa = typeFromAdk.GetProperty(prop).GetCustomAttributes(typeof(DisplayAttribute), true);
                 if (aa != null && aa.Length > 0)
                     Title = (aa[0] as DisplayAttribute).Name;
 
 
-                var ab = source.GetProperty(prop).GetCustomAttributes(typeof(DescriptionAttribute), true);
+                var ab = typeFromAdk.GetProperty(prop).GetCustomAttributes(typeof(DescriptionAttribute), true);
                 if (ab != null && ab.Length > 0)
                     Description = (ab[0] as DescriptionAttribute).Description;
 
@@ -49,14 +49,14 @@ namespace PrintServiceImpl.Attributes
 
             
 
-            if (!string.IsNullOrWhiteSpace(title))
-                Title = title;
-            if (!string.IsNullOrWhiteSpace(description))
-                Description = description;
+            if (!string.IsNullOrWhiteSpace(displayName))
+                Title = displayName;
+            if (!string.IsNullOrWhiteSpace(desc))
+                Description = desc;
 
             // An explicit category overrides the category attribute of the source type.
-            if (!string.IsNullOrWhiteSpace(category))
-                Category = category; 
+            if (!string.IsNullOrWhiteSpace(displayFolder))
+                Category = displayFolder; 
 
 
 

@@ -55,9 +55,8 @@ namespace PrintServiceImpl.Controllers
             string cimgf = CompanyFolder;
             foreach (FolderPriorityItem item in ImagePriority)
             {
-                // Stops at the first unused item. Any later items are skipped even if they are in
-                // use.
-                if (!item.InUse) break;
+                // Unused items are skipped; later items in use are still tried.
+                if (!item.InUse) continue;
                 
                 string path = string.Empty;
 
@@ -127,10 +126,6 @@ namespace PrintServiceImpl.Controllers
             }
         }
 
-        /// <summary>
-        /// Undotted entries give names like "123jpg", and dotted ones give "123.jpg". Both forms
-        /// are tried.
-        /// </summary>
-        public static string[] ImageFormats = new string[] { "bmp", "jpg", "png",".bmp",".jpg", ".png" };
+        public static string[] ImageFormats = new string[] { ".bmp", ".jpg", ".png" };
     }
 }

@@ -2,7 +2,6 @@ using BeltaVex.Helpers;
 using BELNOLIO.Adk.Attributes;
 using log4net;
 using PrintServiceImpl.Helpers;
-using PrintServiceImpl.Loaders;
 using PrintServiceImpl.Models;
 using System.Data.OleDb;
 

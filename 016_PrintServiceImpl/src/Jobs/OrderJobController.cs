@@ -31,6 +31,7 @@ namespace PrintServiceImpl.Jobs
                     data.DeliveryAddress.Address2 = data.Head.Delivery_mailing_address2;
                     data.DeliveryAddress.ZipCode = data.Head.Delivery_zipcode;
                     data.DeliveryAddress.City = data.Head.Delivery_city;
+                    data.DeliveryAddress.Code_of_country = data.Head.Delivery_code_of_country;
                     data.DeliveryAddress.Country = data.Head.Delivery_country;
                 }
                 else
@@ -40,7 +41,6 @@ namespace PrintServiceImpl.Jobs
                     data.DeliveryAddress.Address2 = data.Head.Mailing_address2;
                     data.DeliveryAddress.ZipCode = data.Head.Zipcode;
                     data.DeliveryAddress.City = data.Head.City;
-                    // Country code is copied only in this branch.
                     data.DeliveryAddress.Code_of_country =data.Head.Code_of_country;
                     data.DeliveryAddress.Country = data.Head.Country;
 

@@ -52,11 +52,7 @@ namespace PrintServiceImpl.Models
         [BELNOLIO.Adk.Attributes.ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_address")]
         [MappableField("COMP.LEVADR1", typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_address")]
         public string DeliveryAddress1 { get; set; }
-        /// <summary>
-        /// DeliveryAddress2 connects to Delivery_address, the same member as DeliveryAddress1,
-        /// while its MappableField names Delivery_address2.
-        /// </summary>
-        [BELNOLIO.Adk.Attributes.ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_address")]
+        [BELNOLIO.Adk.Attributes.ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_address2")]
         [MappableField("COMP.LEVADR2", typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_address2")]
         public string DeliveryAddress2 { get; set; }
         [BELNOLIO.Adk.Attributes.ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Prm), "Delivery_city")]

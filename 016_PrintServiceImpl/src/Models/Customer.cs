@@ -23,14 +23,10 @@ namespace PrintServiceImpl.Models
         [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "Category")]
         [MappableField("CUS.CCAT", typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "Category")]
         public string Category { get; set; }
-        /// <summary>
-        /// Keep the ConnectedField and MappableField member names in mind when editing. City and
-        /// CodeOfCountry name different business-system members in their two attributes.
-        /// </summary>
-        [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "Category")]
+        [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "City")]
         [MappableField("CUS.CCITY", typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "City")]
         public string City { get; set; }
-        [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "Category")]
+        [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "CodeOfCountry")]
         [MappableField("CUS.CCTRYC", typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "CodeOfCountry")]
         public string CodeOfCountry { get; set; }
         [ConnectedField(typeFromAdk: typeof(BELNOLIO.Adk.Models.Customer), "Country")]

@@ -6,7 +6,6 @@ using BELNOLIO.Adk.Models;
 using System.Data.OleDb;
 using System.Data;
 using BeltaVex.Helpers;
-using PrintServiceImpl.Loaders;
 
 namespace PrintServiceImpl.Models
 {

@@ -5,6 +5,7 @@ using PrintServiceImpl.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Customer = PrintServiceImpl.Models.Customer;
 
 namespace PrintServiceImpl.Engines.FastReports
 {

@@ -41,6 +41,7 @@ namespace PrintServiceImpl.Engines.Seagull
                 logger.Error("Failed to open bartender file " + bpath, er);
                 pr.ErrorMessage = "Misslyckades att öppna Bartender fil.";
                 pr.State = PrintService.State.BartenderOpenFail;
+                wrapper.Dispose();
                 return pr;
             }
 
@@ -55,6 +56,7 @@ namespace PrintServiceImpl.Engines.Seagull
                 logger.Error("Failed to st printer " + template.Printer, er);
                 pr.ErrorMessage = "Misslyckades att välja skrivare.";
                 pr.State = PrintService.State.BartenderPrinterSetFail;
+                wrapper.Dispose();
                 return pr;
             }
 
@@ -73,10 +75,12 @@ namespace PrintServiceImpl.Engines.Seagull
                 // Failure text comes from the wrapper messages, not from the exception.
                 pr.ErrorMessage = string.Join(",", wrapper.Messages.ToArray());
                 pr.State =  PrintService.State.BartenderPrintFail;
+                wrapper.Dispose();
                 return pr;
             }
             pr.ErrorMessage = string.Join(",", wrapper.Messages.ToArray());
             pr.State = PrintService.State.OK;
+            wrapper.Dispose();
             return pr;
         }
         

@@ -62,7 +62,7 @@ namespace WeldeZo.Modules.Print
         {
             try
             {
-                var request = ReadJsonBody<PrintRequest>();
+                var request = ReadJsonBody<RawPrintRequest>();
                 Logger.Debug($"Print called with Template: {request.Template}, Printer: {request.Printer}");
 
                 var svc = new PrintSVC();

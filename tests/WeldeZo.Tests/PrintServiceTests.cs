@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using PrintServiceImpl;
+using Xunit;
+
+namespace WeldeZo.Tests
+{
+    /// <summary>
+    /// The print service (PrintSVC) over WCF at PrintService/ of the running WeldeZo: templates and
+    /// printers listed (P6, P7), a label template printed as is through the BarTender stand-in into
+    /// the file its printer names (P11), templates saved and loaded (P12).
+    /// </summary>
+    [Collection("WeldeZo server")]
+    public class PrintServiceTests : IDisposable
+    {
+        private readonly ServerFixture server;
+        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "print-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public PrintServiceTests(ServerFixture server)
+        {
+            this.server = server;
+            PrintSVC.WorkFolder = folder;
+            File.WriteAllText(Path.Combine(folder, "shelf.btw"), "SHELF LABEL 50x30");
+            PrintSVC.Settings = new ServiceSettings();
+            PrintSVC.Settings.Templates.Add(new ArticlePrintTemplate
+            {
+                Code = "SHELF", DisplayName = "Hyllkant", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.Article,
+                Filename = Path.Combine(folder, "shelf.btw"), Printer = Path.Combine(folder, "zebra.prn"), NumberOfCopies = 3
+            });
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void P6_P7_Templates_and_printers_are_listed()
+        {
+            var template = server.Get("PrintService/GetTemplates").Single();
+            Assert.Equal("SHELF", (string)template["Code"]);
+            Assert.Equal("Hyllkant", (string)template["DisplayName"]);
+            Assert.Equal(3, (int)template["NumberOfCopies"]);
+            Assert.Equal(Path.Combine(folder, "zebra.prn"), (string)template["DefaultPrinter"]);
+
+            Assert.IsType<JArray>(server.Get("PrintService/GetPrinters"));
+        }
+
+        [Fact]
+        public void P11_Raw_print_writes_the_label_to_its_printer_an_unknown_template_is_refused()
+        {
+            var answer = server.Post("PrintService/RawPrint", new { Template = "shelf" });
+            Assert.Equal(0, (int)answer["State"]);
+            var printed = File.ReadAllText(Path.Combine(folder, "zebra.prn"));
+            Assert.Contains("SHELF LABEL 50x30", printed);
+            Assert.Contains("Copies: 3", printed);
+
+            Assert.Equal(-3, (int)server.Post("PrintService/RawPrint", new { Template = "NONE" })["State"]);
+        }
+
+        [Fact]
+        public void P12_Settings_are_saved_and_loaded()
+        {
+            PrintSVC.WorkFolder = Path.Combine(folder, "PrintService");
+            PrintSVC.Save();
+            PrintSVC.Settings = new ServiceSettings();
+            PrintSVC.Load();
+
+            var template = Assert.IsType<ArticlePrintTemplate>(PrintSVC.Settings.Templates.Single());
+            Assert.Equal("SHELF", template.Code);
+            Assert.Equal(3, template.NumberOfCopies);
+        }
+    }
+}
