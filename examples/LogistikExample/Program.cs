@@ -17,6 +17,8 @@ using Logistik;
 using Logistik.Controllers;
 using Logistik.Enums;
 using Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace;
+using Logistik.WS;
+using Newtonsoft.Json;
 
 static class Program
 {
@@ -24,6 +26,15 @@ static class Program
 	{
 		for (int i = 0; i < 600 && !done(); i++)
 			Thread.Sleep(50);
+	}
+
+	/// <summary>One call of the app's WS helpers against the WeldeZo: its reply as JSON, or why there is none.</summary>
+	static void Call(string name, Func<System.Threading.Tasks.Task<object>> call)
+	{
+		string reply;
+		try { reply = JsonConvert.SerializeObject(call().GetAwaiter().GetResult()); }
+		catch (Exception e) { reply = "no reply: " + e.Message; }
+		Console.WriteLine(name + ": " + (reply.Length > 160 ? reply.Substring(0, 160) + "..." : reply));
 	}
 
 	static int Main(string[] args)
@@ -49,6 +60,14 @@ static class Program
 			return 1;
 		var next = Host.Start(Host.StartedIntents[0]);
 		Console.WriteLine("next screen: " + next.GetType().FullName);
+
+		Console.WriteLine("The app's service calls against the same WeldeZo:");
+		Call("log in", async () => await AuthHelper.Login(new AuthService.AuthorizeRequest { Username = "demo", Password = "demo", HandheldId = "example" }));
+		Call("dispatchers", async () => await DispatcherHelper.GetDispatchers());
+		Call("customer", async () => await LogistikCustomerHelper.GetCustomerAsync("1001"));
+		Call("article search", async () => await ArticleHelper.SearchArticle("100", TLogArtikelsokFalt.artnr_fuzzy));
+		Call("print templates", async () => await PrintHelper.GetTemplates());
+		Call("order entry settings", async () => await OO4Helper.GetSettingsOO4(""));
 
 		var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
 		free.Start();

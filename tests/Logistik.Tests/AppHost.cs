@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -17,6 +18,8 @@ namespace Logistik.Tests
 	static class AppHost
 	{
 		static FiguratorServer figurator;
+		/// <summary>The last request body the WeldeZo double got, by "service/operation".</summary>
+		public static readonly ConcurrentDictionary<string, string> Requests = new ConcurrentDictionary<string, string>();
 		static readonly SettingsServerModel figuratorEntry = new SettingsServerModel { OurServer = "Logistik", ServerType = ServerType.Figurator, AccessKey = "key", WarehouseId = "W1" };
 
 		static int FreePort()
@@ -62,6 +65,8 @@ namespace Logistik.Tests
 				{
 					var ctx = await listener.GetContextAsync();
 					string[] p = ctx.Request.Url.AbsolutePath.Trim('/').Split('/');
+					if (p.Length == 3)
+						Requests[p[1] + "/" + p[2]] = new StreamReader(ctx.Request.InputStream).ReadToEnd();
 					string json = p.Length == 3 ? answer(p[1], p[2]) : null;
 					ctx.Response.StatusCode = json == null ? 404 : 200;
 					var bytes = Encoding.UTF8.GetBytes(json ?? "");
@@ -70,7 +75,7 @@ namespace Logistik.Tests
 				}
 			});
 			SQLiteController.SaveServerAddress(new SettingsServerModel { ActiveOne = true, OurServer = "Logistik", Protocol = "http", ServerAddress = "localhost", Port = "8099", Port1 = port.ToString(), Suffix = "json/" });
-			SQLiteController.SaveServerAddress(new SettingsServerModel { ActiveOne = true, OurServer = "OrderOnline", Protocol = "http", ServerAddress = "localhost", Port = port.ToString() });
+			SQLiteController.SaveServerAddress(new SettingsServerModel { ActiveOne = true, OurServer = "OrderOnline", Protocol = "http", ServerAddress = "localhost", Port = port.ToString(), ServersFullAddress = "http://localhost:" + port + "/WeldeZo/OO4Svc/" });
 		}
 	}
 }

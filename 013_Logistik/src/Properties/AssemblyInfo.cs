@@ -1,3 +1,4 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("Logistik.Tests")]
+[assembly: InternalsVisibleTo("LogistikExample")]

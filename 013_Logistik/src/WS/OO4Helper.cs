@@ -353,7 +353,7 @@ namespace Logistik.WS
         /// </summary>
         internal static async Task<SearchArticleResponseOO> SearchArticles(OO4Service.SearchArticleRequestOO req)
         {
-            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.Searcharticle);
+            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.SearchArticle);
             string json = AccessHelper.ToJSON(req);
 
             var respObj = await ServiceHelper.PostRequestAsync(url, json);
@@ -370,7 +370,7 @@ namespace Logistik.WS
         /// </summary>
         internal static async Task<OO4Service.GetArticlesResponse> GetArticles(OO4Service.GetArticlesRequest req)
         {
-            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.Getarticles);
+            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.GetArticles);
             string json = AccessHelper.ToJSON(req);
 
             var respObj = await ServiceHelper.PostRequestAsync(url, json);
@@ -387,7 +387,7 @@ namespace Logistik.WS
         /// </summary>
         internal static async Task<OO4Service.GetArticleResponse> GetArticle(OO4Service.GetArticleRequest req)
         {
-            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.Getarticle);
+            var url = AccessHelper.GetURIAndSetAccessKey(req, ERPMethods.GetArticle);
             string json = AccessHelper.ToJSON(req);
 
             var respObj = await ServiceHelper.PostRequestAsync(url, json);
