@@ -62,6 +62,8 @@ static class Program
 		Console.WriteLine("next screen: " + next.GetType().FullName);
 
 		Console.WriteLine("The app's service calls against the same WeldeZo:");
+		Call("server version", async () => await ServiceHelper.GetServerVersion(ServiceHelper.GetActiveServer().ServersFullAddress));
+		Call("licence answer", async () => await LicenceHelper.GetLicences(loading));
 		Call("log in", async () => await AuthHelper.Login(new AuthService.AuthorizeRequest { Username = "demo", Password = "demo", HandheldId = "example" }));
 		Call("dispatchers", async () => await DispatcherHelper.GetDispatchers());
 		Call("customer", async () => await LogistikCustomerHelper.GetCustomerAsync("1001"));
