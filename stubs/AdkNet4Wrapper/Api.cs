@@ -43,12 +43,17 @@ namespace AdkNet4Wrapper
             internal string SortKey;
             internal JObject Buffer = new JObject();
             internal JObject Current;
+            internal int Pos;
             internal int FilterField = -1;
             internal string Filter;
+            internal List<JObject> View;
+            internal string ViewKey;
+            internal int ViewVersion = -1;
         }
 
         static readonly object sync = new object();
         static string companyPath;
+        static int version;
         static readonly Dictionary<string, List<JObject>> tables = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
 
         public static string AdkCompanyPath { get { return companyPath; } }
@@ -61,13 +66,14 @@ namespace AdkNet4Wrapper
                     return Error(ADKE_BAD_PATH, "Company folder not found: " + company);
                 companyPath = company;
                 tables.Clear();
+                version++;
                 return Ok();
             }
         }
 
         public static void AdkClose()
         {
-            lock (sync) { companyPath = null; tables.Clear(); }
+            lock (sync) { companyPath = null; tables.Clear(); version++; }
         }
 
         public static AdkData AdkCreateData(string table, string[] fieldsById, string primaryKey)
@@ -125,25 +131,24 @@ namespace AdkNet4Wrapper
         /// <summary>Finds the record whose sort key equals (or, without fullMatch, starts with) the buffer's key.</summary>
         public static ADKERROR AdkFind(AdkData data, bool fullMatch)
         {
-            lock (sync)
-            {
-                if (companyPath == null) return Error(ADKE_NOT_OPEN, "No company open");
-                if (data.SortKey == null) return Error(ADKE_NOT_FOUND, "Table " + data.Table + " has no key");
-                string key = Text(data.Buffer[data.SortKey]);
-                var rec = View(data).FirstOrDefault(r => fullMatch
-                    ? Compare(Text(r[data.SortKey]), key) == 0
-                    : Text(r[data.SortKey]).StartsWith(key, StringComparison.OrdinalIgnoreCase));
-                return Move(data, rec);
-            }
+            if (data.SortKey == null) return Error(ADKE_NOT_FOUND, "Table " + data.Table + " has no key");
+            string key = Text(data.Buffer[data.SortKey]);
+            return Nav(data, v => v.FindIndex(r => fullMatch
+                ? Compare(Text(r[data.SortKey]), key) == 0
+                : Text(r[data.SortKey]).StartsWith(key, StringComparison.OrdinalIgnoreCase)));
         }
 
-        public static ADKERROR AdkFirst(AdkData data) { return Nav(data, v => v.FirstOrDefault()); }
+        public static ADKERROR AdkFirst(AdkData data) { return Nav(data, v => 0); }
 
-        public static ADKERROR AdkLast(AdkData data) { return Nav(data, v => v.LastOrDefault()); }
+        public static ADKERROR AdkLast(AdkData data) { return Nav(data, v => v.Count - 1); }
 
         public static ADKERROR AdkNext(AdkData data)
         {
-            return Nav(data, v => { int i = v.IndexOf(data.Current); return i < 0 || i + 1 >= v.Count ? null : v[i + 1]; });
+            return Nav(data, v =>
+            {
+                int i = data.Pos < v.Count && v[data.Pos] == data.Current ? data.Pos : v.IndexOf(data.Current);
+                return i < 0 ? -1 : i + 1;
+            });
         }
 
         public static ADKERROR AdkAdd(AdkData data)
@@ -164,6 +169,7 @@ namespace AdkNet4Wrapper
                 table.Add(rec);
                 data.Current = rec;
                 Save(data.Table);
+                version++;
                 return Ok();
             }
         }
@@ -180,6 +186,7 @@ namespace AdkNet4Wrapper
                 table[i] = rec;
                 data.Current = rec;
                 Save(data.Table);
+                version++;
                 return Ok();
             }
         }
@@ -192,30 +199,32 @@ namespace AdkNet4Wrapper
                     return Error(ADKE_NO_RECORD, "No current record");
                 data.Current = null;
                 Save(data.Table);
+                version++;
                 return Ok();
             }
         }
 
-        static ADKERROR Nav(AdkData data, Func<List<JObject>, JObject> pick)
+        /// <summary>Moves the cursor to the record at the index pick gives in the table's view.</summary>
+        static ADKERROR Nav(AdkData data, Func<List<JObject>, int> pick)
         {
             lock (sync)
             {
                 if (companyPath == null) return Error(ADKE_NOT_OPEN, "No company open");
-                return Move(data, pick(View(data)));
+                var view = View(data);
+                int i = pick(view);
+                if (i < 0 || i >= view.Count) return Error(ADKE_NOT_FOUND, "Record not found in " + data.Table);
+                data.Current = view[i];
+                data.Pos = i;
+                data.Buffer = (JObject)view[i].DeepClone();
+                return Ok();
             }
         }
 
-        static ADKERROR Move(AdkData data, JObject rec)
-        {
-            if (rec == null) return Error(ADKE_NOT_FOUND, "Record not found in " + data.Table);
-            data.Current = rec;
-            data.Buffer = (JObject)rec.DeepClone();
-            return Ok();
-        }
-
-        /// <summary>The table's records that pass the filter, ordered by the sort key.</summary>
+        /// <summary>The table's records that pass the filter, ordered by the sort key (kept until the next write).</summary>
         static List<JObject> View(AdkData data)
         {
+            string key = data.SortKey + "|" + data.FilterField + "|" + data.Filter;
+            if (data.View != null && data.ViewVersion == version && data.ViewKey == key) return data.View;
             IEnumerable<JObject> recs = Load(data.Table);
             if (data.FilterField >= 0)
             {
@@ -225,8 +234,11 @@ namespace AdkNet4Wrapper
                     ? Compare(Text(r[f]), value) == 0
                     : Text(r[f]).StartsWith(value, StringComparison.OrdinalIgnoreCase));
             }
-            return data.SortKey == null ? recs.ToList()
+            data.View = data.SortKey == null ? recs.ToList()
                 : recs.OrderBy(r => Text(r[data.SortKey]), Comparer<string>.Create(Compare)).ToList();
+            data.ViewKey = key;
+            data.ViewVersion = version;
+            return data.View;
         }
 
         /// <summary>Numbers compare as numbers, other text without regard to case.</summary>

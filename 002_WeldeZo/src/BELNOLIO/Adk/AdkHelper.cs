@@ -3,6 +3,7 @@ using BELNOLIO.Adk.AdkDef;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Globalization;
@@ -176,6 +177,8 @@ namespace BELNOLIO.Adk
     internal static class Mapper
     {
         static readonly Dictionary<Type, PropertyInfo[]> cache = new Dictionary<Type, PropertyInfo[]>();
+        static readonly ConcurrentDictionary<PropertyInfo, string> names = new ConcurrentDictionary<PropertyInfo, string>();
+        static readonly ConcurrentDictionary<Type, object> defaults = new ConcurrentDictionary<Type, object>();
 
         internal static PropertyInfo[] Fields(Type type, Type stopAt)
         {
@@ -197,8 +200,11 @@ namespace BELNOLIO.Adk
 
         internal static string Name(PropertyInfo p)
         {
-            var a = p.GetCustomAttribute<JsonPropertyAttribute>();
-            return a != null && a.PropertyName != null ? a.PropertyName : p.Name;
+            return names.GetOrAdd(p, q =>
+            {
+                var a = q.GetCustomAttribute<JsonPropertyAttribute>();
+                return a != null && a.PropertyName != null ? a.PropertyName : q.Name;
+            });
         }
 
         internal static void Read(object target, PropertyInfo[] props, JObject rec)
@@ -235,10 +241,18 @@ namespace BELNOLIO.Adk
         {
             Type inner = Nullable.GetUnderlyingType(type);
             if (t == null || t.Type == JTokenType.Null || (t.Type == JTokenType.String && (string)t == "" && type != typeof(string)))
-                return type == typeof(string) ? string.Empty : (type.IsValueType && inner == null ? Activator.CreateInstance(type) : null);
+                return type == typeof(string) ? string.Empty : (type.IsValueType && inner == null ? defaults.GetOrAdd(type, Activator.CreateInstance) : null);
             if (type == typeof(string)) return Text(t);
-            if ((inner ?? type) == typeof(bool) && t.Type == JTokenType.String)
+            Type plain = inner ?? type;
+            if (plain == typeof(bool) && t.Type == JTokenType.String)
                 return Text(t) == "1" || Text(t).Equals("true", StringComparison.OrdinalIgnoreCase);
+            if (t is JValue && t.Type != JTokenType.String)
+            {
+                if (plain == typeof(double)) return (double)t;
+                if (plain == typeof(int)) return (int)t;
+                if (plain == typeof(long)) return (long)t;
+                if (plain == typeof(bool)) return (bool)t;
+            }
             return t.ToObject(type);
         }
 
