@@ -93,16 +93,4 @@ namespace BeltaVex.Extensions
                 yield return new SellerItem { Code = model.Sign, Name = model.Name, IsReference = model.Is_reference, IsSeller = model.Is_seller };
         }
     }
-
-    public static class UnitHelperExtension
-    {
-        /// <summary>Every unit by its code in upper case (as UnitHelper looks them up), with its decimals.</summary>
-        public static Dictionary<string, UnitLookupModel> ToDictCode(this Unit model)
-        {
-            var units = new Dictionary<string, UnitLookupModel>();
-            for (bool found = model.AdkNavFirst(); found; found = model.AdkNavNext())
-                units[(model.Code ?? string.Empty).ToUpper()] = new UnitLookupModel { Decimals = model.Decimals };
-            return units;
-        }
-    }
 }
