@@ -2372,15 +2372,15 @@ namespace WeldeZo
         public virtual bool AllowPrint { get { return __AllowPrint; } set { __AllowPrint = value; TriggerPropertyChanged("AllowPrint"); } }
         private string __DefaultPrinterName;
         public virtual string DefaultPrinterName { get { return __DefaultPrinterName; } set { __DefaultPrinterName = value; TriggerPropertyChanged("DefaultPrinterName"); } }
-        private bool __PrintDefaultValue;
-        public virtual bool PrintDefaultValue { get { return __PrintDefaultValue; } set { __PrintDefaultValue = value; TriggerPropertyChanged("PrintDefaultValue"); } }
+        private int __PrintDefaultValue;
+        public virtual int PrintDefaultValue { get { return __PrintDefaultValue; } set { __PrintDefaultValue = value; TriggerPropertyChanged("PrintDefaultValue"); } }
 
         public override void ReadComplex(Serializer aSerializer)
         {
             AllowChangePrinter = aSerializer.ReadBoolean("AllowChangePrinter");
             AllowPrint = aSerializer.ReadBoolean("AllowPrint");
             DefaultPrinterName = aSerializer.ReadWideString("DefaultPrinterName");
-            PrintDefaultValue = aSerializer.ReadBoolean("PrintDefaultValue");
+            PrintDefaultValue = aSerializer.ReadInt32("PrintDefaultValue");
         }
 
         public override void WriteComplex(Serializer aSerializer)
@@ -2388,7 +2388,7 @@ namespace WeldeZo
             aSerializer.WriteBoolean("AllowChangePrinter", AllowChangePrinter);
             aSerializer.WriteBoolean("AllowPrint", AllowPrint);
             aSerializer.WriteWideString("DefaultPrinterName", DefaultPrinterName);
-            aSerializer.WriteBoolean("PrintDefaultValue", PrintDefaultValue);
+            aSerializer.WriteInt32("PrintDefaultValue", PrintDefaultValue);
         }
     }
 

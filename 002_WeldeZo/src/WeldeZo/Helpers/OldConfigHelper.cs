@@ -112,17 +112,17 @@ namespace WeldeZo.Helpers
             // Reading these typed settings can throw, for example when the stored text does not
             // map to the target enum. The catch keeps the migration going and falls back to the
             // most permissive value.
-            try { item.WebDefaultSendEmail = pdaprefs.WEB_DEFAULT_SEND_EMAIL; }
+            try { item.WebDefaultSendEmail = (TWebDefaultSendEmailMode)pdaprefs.WEB_DEFAULT_SEND_EMAIL; }
             catch { item.WebDefaultSendEmail = TWebDefaultSendEmailMode.Always; }
 
-            try { item.WebDefaultShowPrices = pdaprefs.WEB_SHOW_CUSTOMER_PRICE; }
+            try { item.WebDefaultShowPrices = (TWebShowCustomerPrices)pdaprefs.WEB_SHOW_CUSTOMER_PRICE; }
             catch { item.WebDefaultShowPrices = TWebShowCustomerPrices.Always; }
 
             // Unlike the two reads above, a failure here is logged, and the fallback still allows
             // editing or adding the duplicate row.
-            try { item.OrderDuplicateArticleMode = pdaprefs.ORDER_DUPLICATE_ARTICLE_MODE; }
+            try { item.OrderDuplicateArticleMode = (TOrderDuplicateArticleMode)pdaprefs.ORDER_DUPLICATE_ARTICLE_MODE; }
             catch (Exception ex) { item.OrderDuplicateArticleMode = TOrderDuplicateArticleMode.EditOrAdd; logger.Error("Misslyckades hantera orderDuplicateArticleMode", ex); }
-            try { item.WebUseBarcodeMode = pdaprefs.WEB_ORDER_ENABLE_BARCODE; }
+            try { item.WebUseBarcodeMode = (TWebUseBarcodeMode)pdaprefs.WEB_ORDER_ENABLE_BARCODE; }
             catch (Exception ex) { item.WebUseBarcodeMode = TWebUseBarcodeMode.No; logger.Error("Misslyckades hantera WebUseBarcodeMode", ex); }
 
             // Every printer field gets a default first. Each read that follows can then fail on
@@ -145,22 +145,22 @@ namespace WeldeZo.Helpers
             item.PrinterSettings.PrintCopies = pdaprefs.ORDER_PRINT_COPIES.AsInteger() ?? 1;
 
             item.OrderRequiredFields = new TOrderRequiredFields();
-            try { item.OrderRequiredFields.ProfitCentre = pdaprefs.ORDER_REQUIRE_PROFIT_CENTRE; }
+            try { item.OrderRequiredFields.ProfitCentre = (TRequiredFieldMode)pdaprefs.ORDER_REQUIRE_PROFIT_CENTRE; }
             catch (Exception ex) { item.OrderRequiredFields.ProfitCentre = TRequiredFieldMode.NeverRequired; logger.Error("Failed on item.OrderRequiredFields.ProfitCentre", ex); }
 
 
             // Each of the next blocks sets its fallback before the try, so a failed read leaves
             // that fallback in place instead of a type default.
             item.ArtShowInprices = TArtShowInpriceMode.Never;
-            try { item.ArtShowInprices = pdaprefs.ART_SHOW_INPRICES; }
+            try { item.ArtShowInprices = (TArtShowInpriceMode)pdaprefs.ART_SHOW_INPRICES; }
             catch (Exception ex) { logger.Error("Failed on item.ArtShowInprices", ex); }
 
             item.TaxReductionMode = TTaxReductionMode.Disabled;
-            try { item.TaxReductionMode = pdaprefs.ORDER_ALLOW_TAX_REDUCTION; }
+            try { item.TaxReductionMode = (TTaxReductionMode)pdaprefs.ORDER_ALLOW_TAX_REDUCTION; }
             catch (Exception ex) { logger.Error("Failed on item.TaxReductionMode", ex); }
 
             item.EmailQuestionMode = TEmailQuestionMode.Ask;
-            try { item.EmailQuestionMode = pdaprefs.ORDER_EMAIL_QUESTION_MODE; }
+            try { item.EmailQuestionMode = (TEmailQuestionMode)pdaprefs.ORDER_EMAIL_QUESTION_MODE; }
             catch (Exception ex) { logger.Error("Failed on item.EmailQuestionMode", ex); }
 
             item.SignaturesMode = TSignaturesMode.Disabled;
@@ -171,7 +171,7 @@ namespace WeldeZo.Helpers
 
 
             item.WebShowInvoiceLink = TWebShowInvoiceLinkMode.Never;
-            try { item.WebShowInvoiceLink = pdaprefs.WEB_SHOW_INVOICE_LINK; }
+            try { item.WebShowInvoiceLink = (TWebShowInvoiceLinkMode)pdaprefs.WEB_SHOW_INVOICE_LINK; }
             catch (Exception ex) { logger.Error("Failed on item.WebShowInvoiceLink", ex); }
 
 
@@ -190,16 +190,16 @@ namespace WeldeZo.Helpers
             // Existing documents inherit every new-document rule except the send flag, which comes
             // from the separate existing-document setting on the next line.
             item.EmailSettings.OrderAckSettings.OnExistingDocument = CreateOnNewOrderOrderAckEmailPrefs(pdaprefs);
-            item.EmailSettings.OrderAckSettings.OnExistingDocument.SendEmailFlag = pdaprefs.MAILOAE_SEND_MAIL_FLAG;
+            item.EmailSettings.OrderAckSettings.OnExistingDocument.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILOAE_SEND_MAIL_FLAG;
 
             item.EmailSettings.PicklistSettings.OnNewDocument = CreateOnNewPicklistEmailPrefs(pdaprefs);
             item.EmailSettings.PicklistSettings.OnExistingDocument = CreateOnNewPicklistEmailPrefs(pdaprefs);
-            item.EmailSettings.PicklistSettings.OnExistingDocument.SendEmailFlag = pdaprefs.MAILPLE_SEND_MAIL_FLAG;
+            item.EmailSettings.PicklistSettings.OnExistingDocument.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILPLE_SEND_MAIL_FLAG;
 
 
             item.EmailSettings.DispatchNoteSettings.OnNewDocument = CreateOnNewDispatchNoteEmailPrefs(pdaprefs);
             item.EmailSettings.DispatchNoteSettings.OnExistingDocument = CreateOnNewDispatchNoteEmailPrefs(pdaprefs);
-            item.EmailSettings.DispatchNoteSettings.OnExistingDocument.SendEmailFlag = pdaprefs.MAILDNE_SEND_MAIL_FLAG;
+            item.EmailSettings.DispatchNoteSettings.OnExistingDocument.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILDNE_SEND_MAIL_FLAG;
 
 
             item.EmailSettings.InvoiceSettings.OnNewDocument = CreateOnNewInvoiceEmailPrefs(pdaprefs);
@@ -381,19 +381,19 @@ namespace WeldeZo.Helpers
         {
             TEmailPreferences item = new TEmailPreferences();
             item.OnSendMailEmailEmpty = TEmailBehaviourModes.Ask;
-            try { item.OnSendMailEmailEmpty = pdaprefs.MAILDNA_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILDNA_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailEmpty = pdaprefs.MAILDNA_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILDNA_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailNotEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailNotEmpty = pdaprefs.MAILDNA_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailNotEmpty = (TEmailBehaviourModes)pdaprefs.MAILDNA_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.SendEmailFlag = TSendEmailFlagModes.WhenEmailAvailable;
-            try { item.SendEmailFlag = pdaprefs.MAILDNA_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILDNA_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
             // A missing BCC becomes an empty string, so later code never sees null here.
             item.BCC = pdaprefs.MAILDNA_BCC ?? String.Empty;
             item.DefaultRecipient = TDefaultRecipientModes.CustomerMail;
-            try { item.DefaultRecipient = pdaprefs.MAILDNA_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.DefaultRecipient = (TDefaultRecipientModes)pdaprefs.MAILDNA_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.IncludeUserEmailBCC = TIncludeUserMailModes.Always;
-            try { item.IncludeUserEmailBCC = pdaprefs.MAILDNA_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.IncludeUserEmailBCC = (TIncludeUserMailModes)pdaprefs.MAILDNA_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
 
             // The fallback value of 1 is kept whenever the stored setting cannot be cast.
             item.OnSendMailEmailEmptyHasBccSendAnyway = 1;
@@ -408,18 +408,18 @@ namespace WeldeZo.Helpers
         {
             TEmailPreferences item = new TEmailPreferences();
             item.OnSendMailEmailEmpty = TEmailBehaviourModes.Ask;
-            try { item.OnSendMailEmailEmpty = pdaprefs.MAILPLA_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILPLA_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailEmpty = pdaprefs.MAILPLA_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILPLA_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailNotEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailNotEmpty = pdaprefs.MAILPLA_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailNotEmpty = (TEmailBehaviourModes)pdaprefs.MAILPLA_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.SendEmailFlag = TSendEmailFlagModes.WhenEmailAvailable;
-            try { item.SendEmailFlag = pdaprefs.MAILPLA_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILPLA_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.BCC = pdaprefs.MAILPLA_BCC ?? String.Empty;
             item.DefaultRecipient = TDefaultRecipientModes.CustomerMail;
-            try { item.DefaultRecipient = pdaprefs.MAILPLA_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.DefaultRecipient = (TDefaultRecipientModes)pdaprefs.MAILPLA_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.IncludeUserEmailBCC = TIncludeUserMailModes.Always;
-            try { item.IncludeUserEmailBCC = pdaprefs.MAILPLA_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.IncludeUserEmailBCC = (TIncludeUserMailModes)pdaprefs.MAILPLA_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
 
             item.OnSendMailEmailEmptyHasBccSendAnyway = 1;
             try { item.OnSendMailEmailEmptyHasBccSendAnyway = (int)pdaprefs.MAILPLA_EMPTY_HAS_BCC_SEND; } catch (Exception ex) { logger.Error("Failed", ex); }
@@ -435,18 +435,18 @@ namespace WeldeZo.Helpers
         {
             TEmailPreferences item = new TEmailPreferences();
             item.OnSendMailEmailEmpty = TEmailBehaviourModes.Ask;
-            try { item.OnSendMailEmailEmpty = pdaprefs.MAILOAN_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILOAN_ONSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailEmpty = pdaprefs.MAILOAN_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailEmpty = (TEmailBehaviourModes)pdaprefs.MAILOAN_ONNOSEND_MAIL_EMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.OnDontSendMailEmailNotEmpty = TEmailBehaviourModes.DoNothing;
-            try { item.OnDontSendMailEmailNotEmpty = pdaprefs.MAILOAN_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.OnDontSendMailEmailNotEmpty = (TEmailBehaviourModes)pdaprefs.MAILOAN_ONNOSEND_MAIL_NOTEMPTY; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.SendEmailFlag = TSendEmailFlagModes.WhenEmailAvailable;
-            try { item.SendEmailFlag = pdaprefs.MAILOAN_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.SendEmailFlag = (TSendEmailFlagModes)pdaprefs.MAILOAN_SEND_MAIL_FLAG; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.BCC = pdaprefs.MAILOAN_BCC ?? String.Empty;
             item.DefaultRecipient = TDefaultRecipientModes.CustomerMail;
-            try { item.DefaultRecipient = pdaprefs.MAILOAN_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.DefaultRecipient = (TDefaultRecipientModes)pdaprefs.MAILOAN_DEFAULT_RECIPIENT; } catch (Exception ex) { logger.Error("Failed", ex); }
             item.IncludeUserEmailBCC = TIncludeUserMailModes.Always;
-            try { item.IncludeUserEmailBCC = pdaprefs.MAILOAN_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
+            try { item.IncludeUserEmailBCC = (TIncludeUserMailModes)pdaprefs.MAILOAN_USE_USER_MAIL; } catch (Exception ex) { logger.Error("Failed", ex); }
 
             item.OnSendMailEmailEmptyHasBccSendAnyway = 1;
             try { item.OnSendMailEmailEmptyHasBccSendAnyway = (int)pdaprefs.MAILOAN_EMPTY_HAS_BCC_SEND; } catch (Exception ex) { logger.Error("Failed", ex); }
