@@ -122,10 +122,10 @@ namespace OO4ServiceImpl
                         return new OO4Service.PrintOrderAckResponse
                         {
                             ContaintsPrintData = false,
-                            EmailSuccess = result.MailSent == true,
-                            PrintSuccess = result.Printed == true,
+                            EmailSuccess = result?.MailSent == true,
+                            PrintSuccess = result?.Printed == true,
                             State = 0,
-                            Success = result.MailSent == true || result.Printed == true
+                            Success = result?.MailSent == true || result?.Printed == true
                         };
                     }
                     finally
@@ -221,7 +221,7 @@ namespace OO4ServiceImpl
                         {
                             result = new OrderOnlineLib.Controllers.JobController().PrintDeliveryNote(jobRequest);
                         }
-                        else
+                        else if (req.SendEmail)
                         {
                             result = new OrderOnlineLib.Controllers.JobController().MailDeliveryNote(jobRequest);
                         }
@@ -229,10 +229,10 @@ namespace OO4ServiceImpl
                         return new OO4Service.PrintDeliveryNoteResponse
                         {
                             ContaintsPrintData = false,
-                            EmailSuccess = result.MailSent == true,
-                            PrintSuccess = result.Printed == true,
+                            EmailSuccess = result?.MailSent == true,
+                            PrintSuccess = result?.Printed == true,
                             State = 0,
-                            Success = result.MailSent == true || result.Printed == true
+                            Success = result?.MailSent == true || result?.Printed == true
                         };
                     }
                     finally
@@ -331,16 +331,16 @@ namespace OO4ServiceImpl
                             logger.Debug($"About to print delivery claim for document number {jobRequest.Job.DocNr} (originally docno {req.DocumentNo})");
                             result = new OrderOnlineLib.Controllers.JobController().PrintDeliveryClaim(jobRequest);
                         }
-                        else
+                        else if (req.SendEmail)
                         {
                             logger.Debug($"About to mail delivery claim for document number {jobRequest.Job.DocNr} (originally docno {req.DocumentNo})");
                             result = new OrderOnlineLib.Controllers.JobController().MailDeliveryClaim(jobRequest);
                         }
 
-                        response.EmailSuccess = result.MailSent == true;
-                        response.PrintSuccess = result.Printed == true;
+                        response.EmailSuccess = result?.MailSent == true;
+                        response.PrintSuccess = result?.Printed == true;
                         response.State = 0;
-                        response.Success = result.MailSent == true || result.Printed == true;
+                        response.Success = result?.MailSent == true || result?.Printed == true;
 
                         return response;
                     }
@@ -441,7 +441,7 @@ namespace OO4ServiceImpl
                         {
                             result = new OrderOnlineLib.Controllers.JobController().PrintPicklist(jobRequest);
                         }
-                        else
+                        else if (req.SendEmail)
                         {
                             result = new OrderOnlineLib.Controllers.JobController().MailPicklist(jobRequest);
                         }
@@ -449,10 +449,10 @@ namespace OO4ServiceImpl
                         return new OO4Service.PrintPickListResponse
                         {
                             ContaintsPrintData = false,
-                            EmailSuccess = result.MailSent == true,
-                            PrintSuccess = result.Printed == true,
+                            EmailSuccess = result?.MailSent == true,
+                            PrintSuccess = result?.Printed == true,
                             State = 0,
-                            Success = result.MailSent == true || result.Printed == true
+                            Success = result?.MailSent == true || result?.Printed == true
                         };
                     }
                     finally

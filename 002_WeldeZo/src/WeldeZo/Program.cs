@@ -59,6 +59,8 @@ namespace WeldeZo
             // Likewise the print service's templates (PrintService.xml), as Globals.LoadPrinterServiceSettings loads them.
             PrintServiceImpl.PrintSVC.WorkFolder = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, "PrintService");
             PrintServiceImpl.PrintSVC.Load();
+            // and the report types' repository (Globals' constructor), which JobController's documents fill.
+            OrderOnlineLib.TypeRepository.TypeRepos = new Dictionary<string, Type>();
 
             var config = TELVALIXServicesConfig.Instance;
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);

@@ -10,10 +10,9 @@ using System.Drawing;
 using OrderOnlineLib.Models;
 using System.Reflection;
 using OrderOnlineLib.Models.Visma;
-using LogistikLib.Settings;
+using static LogistikLib.Settings;
 using LogistikLib.Controllers;
 using LogistikLib;
-using OrderOnlineLib.Models.Report.AlletorReport;
 
 namespace OrderOnlineLib.Controllers
 {

@@ -1,5 +1,4 @@
 using WeldeZo.Controllers;
-using WeldeZo.JobService;
 using OO4Service;
 using System;
 using System.Linq;
