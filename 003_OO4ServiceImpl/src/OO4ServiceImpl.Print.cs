@@ -284,6 +284,9 @@ namespace OO4ServiceImpl
 
                         if (req.SendEmail)
                         {
+                            // The user's e-mail goes to BCC as the delivery note's setting says.
+                            if (OrderOnlineLib.Settings.PdaSettings.MAILDNA_USE_USER_MAIL == OrderOnlineLib.DataTypes.OOPDASettings.SendEmail_UserMailModes.AlwaysAllocateUserMailToBackupCopyWithSeparator)
+                            {
                             var userMail = AuthServiceImpl.Settings.Instance.Users.Where(x => x.Id == req.UserId).Select(x => x.Email).FirstOrDefault();
                             var bcc = new System.Text.StringBuilder();
 
@@ -295,6 +298,7 @@ namespace OO4ServiceImpl
 
                             bcc.Append(userMail ?? string.Empty);
                             req.Bcc = bcc.ToString();
+                            }
 
                             job.MailProperties = new OO4Service.WCFJobMailProperties
                             {

@@ -38,6 +38,8 @@ namespace WeldeZo.Tests
             Table("Prm", "{'Name':'Bolaget AB','Organisation_number':'556000-0000','Telephone':'08-1'}");
             Table("DeliveryAddress", "{'Id':'1','Customer_number':'K1','Delivery_address':'Lager 2','City':'Ort'}");
             Table("WayOfDelivery", "{'Code':'B','Text':'Bil'}");
+            Table("Contact", "{'Customer_number':'K1','Sign':'PE','Name':'Per','Email':'per@k1.se'},{'Customer_number':'K2','Sign':'AN','Name':'Anna'}");
+            Table("Package", "{'Package_number':1,'Ident':'SSCC1','Package_type':'PALL','Quantity':1,'Connection_document':7,'Rows':[{'Order_row_nr':1,'Article_nr':'A1','Quantity':4}]}");
             AdminController.CompanyPath = company;
             AdminController.CommonFiles = company;
             OrderOnlineLib.Defs.BaseFolder = company;
@@ -146,6 +148,43 @@ namespace WeldeZo.Tests
             Assert.Equal("K1", (string)Call("GetProject", new { ProjectNo = "100" })["CustomerNo"]);
             Assert.Equal("SEK", (string)Call("GetPricelists", new { })["Items"].Single()["CurrencyCode"]);
             Assert.Equal("Bolaget AB", (string)Call("GetCompanyInfo", new { })["CompanyName"]);
+        }
+
+        [Fact]
+        public void O7_GetContacts_gives_the_customers_contacts()
+        {
+            Assert.Equal("per@k1.se", (string)Call("GetContacts", new { CustomerNr = "k1" })["ContactsItems"].Single()["Email"]);
+        }
+
+        [Fact]
+        public void O19_GetPackagesForOrder_gives_the_orders_packages_with_rows()
+        {
+            var package = Call("GetPackagesForOrder", new { Ordernr = "7" })["Packages"].Single();
+            Assert.Equal("SSCC1", (string)package["PackageIdentity_SSCC"]);
+            Assert.Equal(4m, (decimal)package["PackageRows"].Single()["Quantity"]);
+        }
+
+        [Fact]
+        public void O25_O26_GetSettings_maps_the_pda_settings_and_the_old_list_carries_every_key()
+        {
+            var ini = Path.Combine(company, "pdasettings.ini");
+            File.WriteAllText(ini, "[pdasettings]\nPRINT_OEN_PRINT=1\nPRINT_OEE_PRINT=0\nPRINT_OEN_SHOW_PRINTERS=0\nPRINT_PLN_SHOW_PRINTER=1\nPRINT_PL_DEFAULT_PRINTER=Lager\n");
+            OrderOnlineLib.Settings.PdaSettings = OrderOnlineLib.DataTypes.OOPDASettings.Get(ini);
+            File.WriteAllText(Path.Combine(company, "MassSrv.ini"), "[MassSrv]\nMassProjekt=100\n");
+            OrderOnlineLib.Settings.OldConfig = OrderOnlineLib.DataTypes.OOMassSrvIni.Get(Path.Combine(company, "MassSrv.ini"));
+
+            var res = Call("GetSettings", new { });
+            Assert.Equal("", (string)res["ErrorMessage"]);
+            Assert.Equal(1, (int)res["OrderAck"]["OrderAckNewPrintDefaultValue"]);
+            Assert.Equal(0, (int)res["OrderAck"]["OrderAckExistingPrintDefaultValue"]);
+            Assert.False((bool)res["OrderAck"]["OrderAckNewAllowChangePrinter"]);
+            Assert.True((bool)res["Picklist"]["PicklistNewAllowChangePrinter"]);
+            Assert.Equal("Lager", (string)res["Picklist"]["PicklistNewDefualtPrinterName"]);
+            Assert.Equal("100", (string)res["Order"]["Standard_Project"]);
+
+            var old = SettingsController.GetSettings_Old(OrderOnlineLib.Settings.PdaSettings).ToList();
+            Assert.Equal("1", old.Single(w => w.Key == "PRINT_PLN_SHOW_PRINTER").Value);
+            Assert.Equal("FEATURE_OFFERT", old.Last().Key);
         }
 
         [Fact]

@@ -57,7 +57,9 @@ namespace OrderOnlineLib.Controllers
             {
                 CurrencyCode = helper.AsString(0),
                 Text = helper.AsString(1),
-                ExchangeRate = helper.AsDouble(4)
+                ExchangeRate = helper.AsDouble(4),
+                // A currency of the register is one in use.
+                Active = true
             };
         }
 

@@ -19,10 +19,11 @@ namespace OrderOnlineLib.Controllers
             {
                 PrinterSettings.StringCollection printerNames = PrinterSettings.InstalledPrinters;
                 // CopyTo needs a destination of exactly Count slots. With no printers installed
-                // this gives an empty array, not null.
+                // this gives an empty array, not null. (Through ICollection: Mono's typed CopyTo
+                // is not implemented.)
                 string[] nameArray = new string[printerNames.Count];
 
-                printerNames.CopyTo(nameArray, 0);
+                ((System.Collections.ICollection)printerNames).CopyTo(nameArray, 0);
 
                 // A new PrinterSettings starts out on the default printer, so its PrinterName is
                 // the default printer's name.
