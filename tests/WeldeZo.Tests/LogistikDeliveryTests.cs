@@ -72,6 +72,17 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void L12_GetDispatchNotePrintData_fills_the_template_with_the_order()
+        {
+            var res = server.Call("GetDispatchNotePrintData", new { OrderNo = 7 });
+
+            Assert.Equal(0, (int)res["State"]);
+            Assert.Equal("K1", (string)res["Headers"][0]["Items"][0]["Data"]);
+            Assert.Equal(new[] { "A1", "A2" }, res["Rows"].Select(r => (string)r["Items"][0]["Data"]));
+            Assert.Equal("Lager AB", (string)res["Footers"][0]["Items"][0]["Data"]);
+        }
+
+        [Fact]
         public void L28_GetCustomer_reads_the_customer()
         {
             var res = server.Call("GetCustomer", new { Nr = "K1" });
