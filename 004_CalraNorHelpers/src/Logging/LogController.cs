@@ -6,7 +6,8 @@ namespace CalraNor.Logging
     /// <summary>
     /// The program's log. Everything goes to log4net: Log is the logger itself, Instance writes
     /// messages and errors, and categories mark the start and end of a unit of work (as 006's
-    /// LogLog does). WeldeZo.Controllers.LogController is this class under the server's name.
+    /// LogLog did). WeldeZo.Controllers.LogController and OrderOnlineLib.Controllers.LogLog are this
+    /// class under the server's and order entry's names.
     /// </summary>
     public class LogController
     {
@@ -31,6 +32,11 @@ namespace CalraNor.Logging
         public void ItemDebug(string message)
         {
             Log.Debug(message);
+        }
+
+        public void ItemWarn(string message)
+        {
+            Log.Warn(message);
         }
 
         public void ItemError(string message)
