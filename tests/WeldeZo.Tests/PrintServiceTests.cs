@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using PrintServiceImpl;
+using PrintServiceImpl.Jobs;
+using PrintServiceImpl.Models;
 using Xunit;
 
 namespace WeldeZo.Tests
@@ -46,6 +48,7 @@ namespace WeldeZo.Tests
             Assert.Equal(Path.Combine(folder, "zebra.prn"), (string)template["DefaultPrinter"]);
 
             Assert.IsType<JArray>(server.Get("PrintService/GetPrinters"));
+            Assert.Equal("SHELF", (string)server.Get("RestApi/print/templates").Single()["Code"]);
         }
 
         [Fact]
@@ -58,6 +61,34 @@ namespace WeldeZo.Tests
             Assert.Contains("Copies: 3", printed);
 
             Assert.Equal(-3, (int)server.Post("PrintService/RawPrint", new { Template = "NONE" })["State"]);
+        }
+
+        [Fact]
+        public void P8_P9_P10_An_unknown_template_is_refused_before_the_ERP_is_read()
+        {
+            Assert.Equal(-3, (int)server.Post("PrintService/PrintArticle", new { Template = "NONE", ArticleNo = "A1" })["State"]);
+            Assert.Equal(-3, (int)server.Post("PrintService/PrintManualDeliveryIn", new { Template = "NONE", DocumentNo = 1 })["State"]);
+            Assert.Equal(-3, (int)server.Post("PrintService/PrintOrder", new { Template = "NONE", DocumentNo = 1 })["State"]);
+        }
+
+        [Fact]
+        public void P10_Order_label_data_is_one_line_per_row_with_the_orders_fields_not_their_type_names()
+        {
+            var order = new OrderData();
+            order.Head.OrderNo = 4711;
+            order.Head.CustomerName = "Kund Ett";
+            order.Meta.Extra1 = "Hylla 3";
+            order.Rows.Add(new OrderRowData { ArticleNo = "A1", Text = "Skruv" });
+            order.Rows.Add(new OrderRowData { ArticleNo = "A2", Text = "Mutter" });
+
+            var lines = new OrderPrintJob { Items = new[] { order } }.Serialize().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+
+            Assert.Equal(3, lines.Length);
+            Assert.Equal(lines[0].Split('|').Length, lines[2].Split('|').Length);
+            Assert.Contains("|4711|Kund Ett|", lines[1]);
+            Assert.StartsWith("Hylla 3|", lines[2]);
+            Assert.Contains("|A2|Mutter|", lines[2]);
+            Assert.DoesNotContain("PrintServiceImpl.", string.Join("\n", lines));
         }
 
         [Fact]

@@ -19,8 +19,10 @@ namespace PrintServiceImpl.Jobs
         public IEnumerable<OrderData> Items { get; set; }
 
         /// <summary>
-        /// Writes one header line taken from the first item, then one line per item. An empty job
-        /// gives an empty string. The price-list flag is ignored and false is always passed.
+        /// Writes one header line taken from the first item, then one line per order row: the
+        /// order's meta, head, customer and delivery address fields followed by the row's (an order
+        /// without rows gives one line with empty row fields). An empty job gives an empty string.
+        /// The price-list flag is ignored and false is always passed.
         /// </summary>
         public string Serialize(string separator = "|", bool usePriceList = false)
         {
@@ -31,11 +33,14 @@ namespace PrintServiceImpl.Jobs
                     return String.Empty;
                 }
                 StringBuilder sb = new StringBuilder();
-                sb.AppendLine(SerializationHelper.SerializedHeader(Items.First(), separator,false));
+                sb.AppendLine(string.Join(separator, Parts(Items.First(), new OrderRowData()).Select(p => SerializationHelper.SerializedHeader(p, separator, false))));
 
                 foreach (var item in Items)
                 {
-                    sb.AppendLine(SerializationHelper.SerializeLine(item, separator,false));
+                    foreach (var row in item.Rows.DefaultIfEmpty(new OrderRowData()))
+                    {
+                        sb.AppendLine(string.Join(separator, Parts(item, row).Select(p => SerializationHelper.SerializeLine(p, separator, false))));
+                    }
                 }
                 return sb.ToString();
             }
@@ -44,6 +49,11 @@ namespace PrintServiceImpl.Jobs
                 logger.Error("Serialization failed:", e);
                 throw;
             }
+        }
+
+        private static object[] Parts(OrderData item, OrderRowData row)
+        {
+            return new object[] { item.Meta, item.Head, item.Customer, item.DeliveryAddress, row };
         }
     }
 
