@@ -1,3 +1,9 @@
+using System;
+using System.IO;
+using BELNOLIO.Adk;
+using BELNOLIO.Utils;
+using IOLibDb;
+using OrderOnlineLib.Controllers;
 using RemObjects.SDK;
 using Xunit;
 
@@ -5,16 +11,35 @@ namespace WeldeZo.Tests
 {
     /// <summary>
     /// The RemObjects services, called through their generated proxies over the channel the start
-    /// opens (localhost, Program.RemObjectsPort).
+    /// opens (localhost, Program.RemObjectsPort), on a company folder with one way of delivery and a
+    /// users file with "anna" (password "secret").
     /// </summary>
     [Collection("WeldeZo server")]
-    public class RemObjectsTests
+    public class RemObjectsTests : IDisposable
     {
         private readonly ServerFixture server;
+        private readonly string company = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ro-" + Guid.NewGuid().ToString("N"))).FullName;
+        private readonly string usersFile = AuthServiceImpl.Settings.UserDataFile;
 
         public RemObjectsTests(ServerFixture server)
         {
             this.server = server;
+            File.WriteAllText(Path.Combine(company, "WayOfDelivery.json"), "[{\"Code\":\"B\",\"Text\":\"Bil\"}]");
+            AdminController.CompanyPath = company;
+            AdminController.CommonFiles = company;
+            AuthServiceImpl.Settings.UserDataFile = Path.Combine(company, "users.dat");
+            var users = AuthServiceImpl.Settings.Instance;
+            users.Users.Clear();
+            users.Users.Add(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com" });
+            users.Save();
+        }
+
+        public void Dispose()
+        {
+            server.Post("AuthService/LogOut", new { Username = "anna" });
+            VismaController.Instance.Dispose();
+            AuthServiceImpl.Settings.UserDataFile = usersFile;
+            Directory.Delete(company, true);
         }
 
         private static IClientChannel Channel()
@@ -30,6 +55,27 @@ namespace WeldeZo.Tests
             Assert.Equal(new[] { 2, 1, 3, 4 }, new[] { info.version.major, info.version.minor, info.version.build, info.version.revision });
             Assert.Equal("app.apk", info.files[0].filename);
             Assert.Equal(150000, info.files[0].size);
+        }
+    
+
+        [Fact]
+        public void MassService_logs_a_user_in_and_refuses_a_wrong_password()
+        {
+            var service = new MassService_Proxy(new JsonMessage(), Channel());
+
+            var user = service.LogIn("", "anna", "secret");
+            Assert.Equal(7, user.UserID);
+            Assert.Equal("anna@example.com", user.email);
+            Assert.Equal(-1, service.LogIn("", "anna", "Secret").UserID);
+        }
+
+        [Fact]
+        public void OrderOnlineService_lists_the_ways_of_delivery_of_the_company()
+        {
+            var ways = CoOrderOnlineService.Create(new JsonMessage(), Channel()).HamtaLeveranssatt("");
+
+            Assert.Equal("B", ways[0].Kod);
+            Assert.Equal("Bil", ways[0].Namn);
         }
     }
 }

@@ -1,10 +1,8 @@
-using BELNOLIO.Setup.Interfaces;
 using WeldeZo.Helpers;
 using WeldeZo.Models.Setup;
 using log4net;
 using OrderOnlineLib.DataTypes.Settings.DocumentSettings;
 using OrderOnlineLib.DataTypes.Settings.Enums;
-using OrderOnlineLib.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using WeldeZo;
-using LogistikLib.DataTypes;
 using OrderOnlineLib.DataTypes;
 using System;
 using System.Collections.Generic;
