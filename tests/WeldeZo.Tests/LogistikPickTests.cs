@@ -57,6 +57,27 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void L5_ReportPicklist_finishes_the_order_and_answers_state_3_when_the_delivery_note_does_not_print()
+        {
+            var settings = LogistikLib.Settings.LogistikSettings;
+            server.Call("ReportPicklistRow", new { OrderNo = 10, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 2 });
+            settings.PRINT_FS = LogistikLib.Logistik2sConfig.PrintFSModes.Always;
+            settings.PRINT_FS_FRXFILE = "Saknas";
+            try
+            {
+                var res = server.Call("ReportPicklist", new { DocumentNo = 10, Printername = "Lager", SendDate = new System.DateTime(2026, 12, 28, 0, 0, 0, System.DateTimeKind.Utc) });
+
+                Assert.Equal(3, (int)res["State"]);
+                Assert.Contains("Saknas", (string)res["ErrorMessage"]);
+                Assert.Equal(new System.DateTime(2026, 12, 28), ((System.DateTime)server.Order(10)["Document_date2"]).Date);
+            }
+            finally
+            {
+                settings.PRINT_FS = LogistikLib.Logistik2sConfig.PrintFSModes.Never;
+            }
+        }
+
+        [Fact]
         public void L6_CancelPicklistOrder_releases_the_lock_the_delivery_view_took()
         {
             server.Call("GetDeliveryOrder", new { OrderNo = 4, Username = "Bo Ek" });

@@ -186,8 +186,12 @@ namespace LogistikLib.Controllers
         /// </summary>
         private static string PrintDeliveryNote(ReportPicklistRequest req, string printer)
         {
-            // The print service (016, issue 10) is not in this build yet.
-            return $"Följesedel för order {req.DocumentNo} kunde inte skrivas ut på {printer}: utskriftstjänsten saknas";
+            var cfg = Settings.LogistikSettings;
+            var resp = new PrintServiceImpl.PrintSVC().PrintOrder(new PrintService.PrintOrderRequest
+            {
+                DocumentNo = req.DocumentNo, Template = cfg.PRINT_FS_FRXFILE, Printer = printer, Copies = cfg.PRINT_FS_NO_COPIES, Username = req.Username
+            });
+            return resp.State == 0 ? null : $"Följesedel för order {req.DocumentNo} kunde inte skrivas ut: {resp.ErrorMessage}";
         }
     }
 }
