@@ -91,6 +91,8 @@ namespace WeldeZo
                 try { host.Close(); } catch { host.Abort(); }
             }
             hosts.Clear();
+            // The BarTender engines the print service keeps open per label file.
+            PrintServiceImpl.Engines.Seagull.SeagullController.DisposeAllBartenders();
             logger.Info("WeldeZo stopped");
         }
 
