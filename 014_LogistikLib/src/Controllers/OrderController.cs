@@ -399,10 +399,10 @@ namespace LogistikLib.Controllers
                             TotalAmount = (row["totalt"] == DBNull.Value ? (double)0 : Convert.ToDouble(row["totalt"])),
                             Dispatcher = (row["speditor"] == DBNull.Value ? string.Empty : row["speditor"].ToString()).Trim(),
                             WayOfDeliveryCode = (row["levsaett"] == DBNull.Value ? string.Empty : row["levsaett"].ToString()).Trim(),
-                            LockedBy = (row["lockedby"] == DBNull.Value ? string.Empty : row["lockedby"].ToString()).Trim(),
-                            PickedBy = (row["pickedby"] == DBNull.Value ? string.Empty : row["pickedby"].ToString()).Trim(),
-                            DeliveredBy = (row["deliveredby"] == DBNull.Value ? string.Empty : row["deliveredby"].ToString()).Trim(),
-                            OrderCreatedBy = (row["ordercreatedby"] == DBNull.Value ? string.Empty : row["ordercreatedby"].ToString()).Trim()
+                            LockedBy = (!row.Table.Columns.Contains("lockedby") || row["lockedby"] == DBNull.Value ? string.Empty : row["lockedby"].ToString()).Trim(),
+                            PickedBy = (!row.Table.Columns.Contains("pickedby") || row["pickedby"] == DBNull.Value ? string.Empty : row["pickedby"].ToString()).Trim(),
+                            DeliveredBy = (!row.Table.Columns.Contains("deliveredby") || row["deliveredby"] == DBNull.Value ? string.Empty : row["deliveredby"].ToString()).Trim(),
+                            OrderCreatedBy = (!row.Table.Columns.Contains("ordercreatedby") || row["ordercreatedby"] == DBNull.Value ? string.Empty : row["ordercreatedby"].ToString()).Trim()
                         });
                     }
 
@@ -503,10 +503,10 @@ namespace LogistikLib.Controllers
                             WayOfDeliveryCode = (row["levsaett"] == DBNull.Value ? string.Empty : row["levsaett"].ToString()).Trim(),
                             ContractNo = (row["kontraktnr"] == DBNull.Value ? string.Empty : row["kontraktnr"].ToString()).Trim(),
                             CommentField = (row["lokalanm"] == DBNull.Value ? string.Empty : row["lokalanm"].ToString()).Trim(),
-                            LockedBy = (row["lockedby"] == DBNull.Value ? string.Empty : row["lockedby"].ToString()).Trim(),
-                            PickedBy = (row["pickedby"] == DBNull.Value ? string.Empty : row["pickedby"].ToString()).Trim(),
-                            DeliveredBy = (row["deliveredby"] == DBNull.Value ? string.Empty : row["deliveredby"].ToString()).Trim(),
-                            OrderCreatedBy = (row["ordercreatedby"] == DBNull.Value ? string.Empty : row["ordercreatedby"].ToString()).Trim()
+                            LockedBy = (!row.Table.Columns.Contains("lockedby") || row["lockedby"] == DBNull.Value ? string.Empty : row["lockedby"].ToString()).Trim(),
+                            PickedBy = (!row.Table.Columns.Contains("pickedby") || row["pickedby"] == DBNull.Value ? string.Empty : row["pickedby"].ToString()).Trim(),
+                            DeliveredBy = (!row.Table.Columns.Contains("deliveredby") || row["deliveredby"] == DBNull.Value ? string.Empty : row["deliveredby"].ToString()).Trim(),
+                            OrderCreatedBy = (!row.Table.Columns.Contains("ordercreatedby") || row["ordercreatedby"] == DBNull.Value ? string.Empty : row["ordercreatedby"].ToString()).Trim()
                         });
                     }
 

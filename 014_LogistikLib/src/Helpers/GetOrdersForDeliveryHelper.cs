@@ -121,13 +121,10 @@ namespace LogistikLib.Helpers
 								SQL_ORDER);
 					}
 
-					// This fallback uses the speditor placeholders, not the order-number ones. The
-					// two parameters that GetParameters builds for OrderNr are bound to them by
-					// position.
 					return string.Format(" select {0} where {1} {2} order by {3} ",
 					GetSelectStatement(OrderOnlineLib.Settings.CompanyPath.ExtendedFieldsAvailible()),
 					SQL_WHERE_BASE,
-					SQL_WHERE_SPEDITOR,
+					SQL_WHERE_ORDERNR,
 					SQL_ORDER);
 				default:
 					throw new Exception("Query not implemented: " + f.ToString());

@@ -47,10 +47,13 @@ namespace LogistikLib.Helpers
 		{
 			StringBuilder bld = new StringBuilder();
 			bld.Append(" doknr, datum2, namn, kundnr, totalt, levsaett, speditor, kontraktnr, txt1, txt2, txt3, ");
-			bld.Append(Order_TELVALIX.LockedBy_SqlField() + " as lockedby, ");
-			bld.Append(Order_TELVALIX.PickedBy_SqlField() + " as pickedby, ");
-			bld.Append(Order_TELVALIX.DeliveredBy_SqlField() + " as deliveredby, ");
-			bld.Append(Order_TELVALIX.OrderCreatedBy_SqlField() + " as ordercreatedby, ");
+			if (includeExtendedFields)
+			{
+				bld.Append(Order_TELVALIX.LockedBy_SqlField() + " as lockedby, ");
+				bld.Append(Order_TELVALIX.PickedBy_SqlField() + " as pickedby, ");
+				bld.Append(Order_TELVALIX.DeliveredBy_SqlField() + " as deliveredby, ");
+				bld.Append(Order_TELVALIX.OrderCreatedBy_SqlField() + " as ordercreatedby, ");
+			}
 			bld.Append("lokalanm ");
 			bld.Append(" from oof ");
 
