@@ -37,6 +37,15 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void L15_the_REST_route_reaches_the_same_service()
+        {
+            var res = server.Post("RestApi/articles/barcode", new { ArticleNo = "A1", Barcode = "7310000000019" });
+
+            Assert.Equal(0, (int)res["State"]);
+            Assert.Equal("7310000000019", (string)Article("A1")["Bar_code"]);
+        }
+
+        [Fact]
         public void L16_SetArticleStockplace_writes_the_place_and_refuses_an_unknown_article()
         {
             Assert.Equal(0, (int)server.Call("SetArticleStockplace", new { ArticleNo = "A1", Stockplace = "H7" })["State"]);

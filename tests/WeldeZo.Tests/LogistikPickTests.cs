@@ -43,6 +43,7 @@ namespace WeldeZo.Tests
             Assert.Equal("PL", (string)package["Package_type"]);
             Assert.Equal(12.5, (double)package["Gross_weight"]);
             Assert.Equal(4.0, (double)package["Rows"][0]["Quantity"]);
+            Assert.Equal("ST", (string)server.Order(2)["Rows"][0]["Unit"]);
             Assert.Equal(new System.DateTime(2026, 12, 24), ((System.DateTime)server.Order(2)["Document_date2"]).Date);
         }
 
