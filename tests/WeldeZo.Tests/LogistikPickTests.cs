@@ -79,6 +79,30 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void L5_ReportPicklist2_makes_a_package_of_each_line_for_a_listed_customer_category()
+        {
+            server.Call("ReportPicklistRow", new { OrderNo = 11, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
+            server.Call("ReportPicklistRow", new { OrderNo = 11, RowNo = 2, Mode = 0, ArticleNo = "A2", Quantity = 2 });
+            LogistikLib.Settings.LogistikSettings.CustomerCategoriesThatGenerateSeparatePackages = "INR;EXP";
+            try
+            {
+                var res = server.Call("ReportPicklist2", new
+                {
+                    DocumentNo = 11,
+                    KolliData = new[] { new { Number = 1, Quantity = 1, Lines = new[] { new { RowNo = 1, ArticleNo = "A1", Quantity = 4.0 }, new { RowNo = 2, ArticleNo = "A2", Quantity = 2.0 } } } }
+                });
+
+                Assert.Equal(0, (int)res["State"]);
+                var packages = server.Table("Package").Where(p => (int)p["Connection_document"] == 11).ToList();
+                Assert.Equal(new[] { 1, 2 }, packages.Select(p => (int)p["Rows"].Single()["Order_row_nr"]));
+            }
+            finally
+            {
+                LogistikLib.Settings.LogistikSettings.CustomerCategoriesThatGenerateSeparatePackages = null;
+            }
+        }
+
+        [Fact]
         public void L6_CancelPicklistOrder_releases_the_lock_the_delivery_view_took()
         {
             server.Call("GetDeliveryOrder", new { OrderNo = 4, Username = "Bo Ek" });
