@@ -29,7 +29,7 @@ namespace WeldeZo.Tests
         {
             this.server = server;
             Table("Customer", "{'Number':'K1','Name':'Kund Ett','PriceList':'B','Salesman':'S1','Mailingadress1':'Gatan 1','City':'Ort','Phone1':'0101'},{'Number':'K2','Name':'Annan','Salesman':'S2'}");
-            Table("Article", "{'Number':'A1','Name':'Skruv','Unit_code':'st'},{'Number':'A2','Name':'Mutter','Unit_code':'st'}");
+            Table("Article", "{'Number':'A1','Name':'Skruv','Unit_code':'st','Quantity_in_stock':10,'Quantity_reserved':3},{'Number':'A2','Name':'Mutter','Unit_code':'st'}");
             Table("PriceItem", "{'Article_number':'A1','PriceList':'B','Quantity':0,'Price':10},{'Article_number':'A1','PriceList':'B','Quantity':10,'Price':8}");
             Table("PriceList", "{'Code':'B','Text':'Bas','Currency_code':'SEK'}");
             Table("Unit", "{'Code':'st','Text':'Styck','Decimals':0},{'Code':'kg','Text':'Kilo','Decimals':3}");
@@ -185,6 +185,26 @@ namespace WeldeZo.Tests
             var old = SettingsController.GetSettings_Old(OrderOnlineLib.Settings.PdaSettings).ToList();
             Assert.Equal("1", old.Single(w => w.Key == "PRINT_PLN_SHOW_PRINTER").Value);
             Assert.Equal("FEATURE_OFFERT", old.Last().Key);
+        }
+
+        [Fact]
+        public void O28_an_invoice_is_read_with_its_rows()
+        {
+            Table("Invoice", "{'Document_number':55,'Type_of_invoice':'K','Customer_number':'K1','Total_amount':125,'Rows':[{'Rownumber':1,'Article_number':'A1','Quantity1':2,'Quantity2':3,'Account_number':'3001'}]}");
+            var get = typeof(WeldeZo.Controllers.InvoiceController).GetMethod("GetInvoice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var invoice = (WeldeZo.TInvoice)get.Invoke(new WeldeZo.Controllers.InvoiceController(), new object[] { 55 });
+            Assert.Equal(WeldeZo.TInvoiceType.Credit, invoice.Head.InvoiceType);
+            Assert.Equal(125m, invoice.Head.Total);
+            Assert.Equal(3001, invoice.Rows.Single().Account);
+        }
+
+        [Fact]
+        public void O14_O15_GetArticle_and_a_batch_where_an_unknown_article_fails_only_itself()
+        {
+            Assert.Equal(7m, (decimal)Call("GetArticle", new { Nr = "A1" })["QtyDisposable"]);
+            var items = Call("GetArticles", new { Nrs = new[] { new { Nr = "A2" }, new { Nr = "X9" } } })["Items"];
+            Assert.Equal(new[] { 0, -1 }, items.Select(w => (int)w["State"]));
+            Assert.Equal("Mutter", (string)items[0]["Name"]);
         }
 
         [Fact]
