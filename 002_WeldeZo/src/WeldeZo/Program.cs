@@ -66,7 +66,8 @@ namespace WeldeZo
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
             AssemblyLocator.Init(null, AssemblyInfo.ExeDirectory, null);
 
-            // One line per WCF service: implementation, contract, service name in TELVALIXServicesConfig.
+            // One line per WCF service, each service's issue adds its own:
+            // Host(implementation, contract, TELVALIXServicesConfig.Main / Auth / Logistik / OO4 / Print).
             Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
             Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
             Host(typeof(LogistikServiceImpl.LogistikServiceImplementation), typeof(LogistikService.ILogistikService), TELVALIXServicesConfig.Logistik);

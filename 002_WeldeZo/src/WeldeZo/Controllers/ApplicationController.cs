@@ -1,4 +1,3 @@
-using DP.Setup.Models.ClientSvc.EntityContext;
 using log4net;
 using OrderOnlineLib.DataTypes.Settings;
 using System;
