@@ -1,16 +1,22 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using Newtonsoft.Json.Linq;
+using WeldeZo.DataTypes.Settings;
+using WeldeZo.Dialogs;
 using WeldeZo.Models;
 using Xunit;
 
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// Starts WeldeZo once (Program.Start) at a free localhost port, with an updates folder holding
-    /// one application, "wmlogistik", version 2.1.3.4 and a 150000-byte file.
+    /// Starts WeldeZo once (Program.Start) at a free localhost port on a data folder of its own
+    /// (WeldeZo.config with the company user "lager"), with an updates folder holding one
+    /// application, "wmlogistik", version 2.1.3.4 and a 150000-byte file.
     /// </summary>
     public class ServerFixture : IDisposable
     {
@@ -34,8 +40,10 @@ namespace WeldeZo.Tests
             File.WriteAllText(Path.Combine(app, "info.xml"),
                 "<info><version>2.1.3.4</version><files><file><description>App</description><filelocation>app.apk</filelocation></file></files></info>");
 
+            TELVALIXServicesConfig.Instance.DataPath = Root;
+            StdAppSettings.SerializeToXML(new List<StdAppSettings> { new StdAppSettings { CompanyUsername = "lager", CompanySQLUsername = "sa" } }, Path.Combine(Root, "WeldeZo.config"));
+
             Program.Start();
-            MainServiceImpl.MainSVC.RootFolder = Root;
         }
 
         public string Url(string path)
@@ -65,7 +73,7 @@ namespace WeldeZo.Tests
         }
     }
 
-    [CollectionDefinition("WeldeZo server")]
+    [CollectionDefinition("WeldeZo server", DisableParallelization = true)]
     public class ServerCollection : ICollectionFixture<ServerFixture>
     {
     }
@@ -85,6 +93,101 @@ namespace WeldeZo.Tests
         {
             Assert.Equal(MainServiceImpl.MainSVC.Version.Major, (int)server.Get("MainService/GetServerVersion")["Major"]);
             Assert.Equal("ok", (string)server.Get("RestApi/main/ping")["status"]);
+        }
+
+        [Fact]
+        public void S2_Load_reads_the_data_folder_and_gives_every_library_its_settings()
+        {
+            Globals.Instance.Load();
+
+            Assert.Equal("lager", Globals.Instance.Settings.CompanyUsername);
+            Assert.Equal("lager", BELNOLIO.Adk.AdminController.CompanyUsername);
+            Assert.Equal("lager", OrderOnlineLib.Settings.CompanyUsername);
+            Assert.Equal("lager", LogistikLib.Settings.CompanyUsername);
+            Assert.Equal("lager", PrintServiceImpl.ServiceSettings.CompanyUsername);
+            Assert.Equal("sa", BELNOLIO.Adk.AdminController.SqlUserName);
+            Assert.Equal(Path.Combine(server.Root, "users.dat"), AuthServiceImpl.Settings.UserDataFile);
+            Assert.NotNull(MainServiceImpl.MainSVC.RootFolder);
+        }
+
+        [Fact]
+        public void S3_Save_writes_the_settings_back_to_the_data_folder()
+        {
+            Globals.Instance.Load();
+            Globals.Instance.Settings.CompanySQLUsername = "lagersql";
+
+            Globals.Instance.Save();
+
+            Assert.Equal("lagersql", StdAppSettings.DeserializeFromXML(Path.Combine(server.Root, "WeldeZo.config"))[0].CompanySQLUsername);
+            Globals.Instance.Settings.CompanySQLUsername = "sa";
+            Globals.Instance.Save();
+        }
+
+        [Fact]
+        public void S4_BuildCache_reads_the_price_decimals_of_the_open_company()
+        {
+            var company = Directory.CreateDirectory(Path.Combine(server.Root, "company")).FullName;
+            File.WriteAllText(Path.Combine(company, "Prm.json"), "[{\"Price_decimals\":4}]");
+            BELNOLIO.Adk.AdminController.CompanyPath = BELNOLIO.Adk.AdminController.CommonFiles = company;
+
+            Globals.BuildCache();
+            int decimals = CommonsLib.StaticCache.VismaPriceNumberOfDecimals;
+            File.Delete(Path.Combine(company, "Prm.json"));
+            Globals.BuildCache();
+
+            Assert.Equal(4, decimals);
+            Assert.Equal(CommonsLib.StaticCache.DefaultPriceNumberOfDecimals, CommonsLib.StaticCache.VismaPriceNumberOfDecimals);
+        }
+
+        [Fact]
+        public void S8_The_settings_form_shows_the_settings_and_OK_saves_a_change()
+        {
+            Display.Ensure();
+            Globals.Instance.Load();
+            EventHandler change = null;
+            change = (s, e) =>
+            {
+                Application.Idle -= change;
+                var form = Application.OpenForms.OfType<FormSettings>().Single();
+                var grid = (PropertyGrid)form.Controls.OfType<TabControl>().Single().TabPages[0].Controls[0];
+                var root = grid.SelectedGridItem;
+                while (root.Parent != null) root = root.Parent;
+                var item = Flatten(root).First(i => i.Label == "CompanyUsername");
+                item.PropertyDescriptor.SetValue(grid.SelectedObject, "lager2");
+                ((Button)form.AcceptButton).PerformClick();
+            };
+            Application.Idle += change;
+
+            Controllers.ApplicationController.DisplayAdvancedSettings();
+
+            Assert.Equal("lager2", StdAppSettings.DeserializeFromXML(Path.Combine(server.Root, "WeldeZo.config"))[0].CompanyUsername);
+            Globals.Instance.Settings.CompanyUsername = "lager";
+            Globals.Instance.Save();
+        }
+
+        private static IEnumerable<GridItem> Flatten(GridItem item)
+        {
+            return new[] { item }.Concat(item.GridItems.Cast<GridItem>().SelectMany(Flatten));
+        }
+    }
+
+    /// <summary>
+    /// An X display for the WinForms tests: the one DISPLAY names, else an Xvfb started for this run
+    /// (it ends when this process, its only client, closes the display).
+    /// </summary>
+    public static class Display
+    {
+        private static System.Diagnostics.Process xvfb;
+
+        public static void Ensure()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")) || xvfb != null)
+                return;
+            string display = ":" + (100 + System.Diagnostics.Process.GetCurrentProcess().Id % 800);
+            xvfb = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("Xvfb", display + " -nolisten tcp -terminate") { UseShellExecute = false });
+            for (int i = 0; i < 50 && !File.Exists("/tmp/.X11-unix/X" + display.Substring(1)); i++)
+                System.Threading.Thread.Sleep(100);
+            Environment.SetEnvironmentVariable("DISPLAY", display);
         }
     }
 }

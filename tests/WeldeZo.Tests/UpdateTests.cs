@@ -16,6 +16,7 @@ namespace WeldeZo.Tests
         public UpdateTests(ServerFixture server)
         {
             this.server = server;
+            MainServiceImpl.MainSVC.RootFolder = server.Root;
         }
 
         [Theory]

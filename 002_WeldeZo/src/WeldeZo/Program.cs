@@ -9,6 +9,8 @@ using log4net;
 using WeldeZo.Models;
 using WeldeZo.RestApi;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("WeldeZo.Tests")]
+
 namespace WeldeZo
 {
     /// <summary>
@@ -33,6 +35,13 @@ namespace WeldeZo
             log4net.Config.BasicConfigurator.Configure();
             ((log4net.Repository.Hierarchy.Hierarchy)LogManager.GetRepository()).Root.Level = log4net.Core.Level.Info;
 
+            if (args.Any(a => a.TrimStart('/', '-').Equals(Defs.StartParamAdvancedConfig, StringComparison.OrdinalIgnoreCase)))
+            {
+                Globals.Instance.Load();
+                Controllers.ApplicationController.DisplayAdvancedSettings();
+                return;
+            }
+
             Start();
 
             var stopped = new ManualResetEvent(false);
@@ -45,16 +54,7 @@ namespace WeldeZo
 
         public static void Start()
         {
-            // Until Globals.cs is in the build (it needs every library's settings), the start sets the
-            // two values Globals.Load gives the update service; then this becomes Globals.Instance.Load().
-            MainServiceImpl.MainSVC.RootFolder = AssemblyInfo.ExeDirectory;
-            MainServiceImpl.MainSVC.Version = typeof(Program).Assembly.GetName().Version;
-            // Likewise the users file Globals.Load gives the auth service (users.dat), read when present.
-            AuthServiceImpl.Settings.UserDataFile = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, Defs.UsersFilename);
-            if (System.IO.File.Exists(AuthServiceImpl.Settings.UserDataFile))
-            {
-                AuthServiceImpl.Settings.Instance.Load();
-            }
+            Globals.Instance.Load();
 
             // Likewise the print service's templates (PrintService.xml), as Globals.LoadPrinterServiceSettings loads them.
             PrintServiceImpl.PrintSVC.WorkFolder = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, "PrintService");
@@ -64,7 +64,7 @@ namespace WeldeZo
 
             var config = TELVALIXServicesConfig.Instance;
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
-            AssemblyLocator.Init(null, AssemblyInfo.ExeDirectory, null);
+            AssemblyLocator.Init(Globals.Instance.Settings.CommonFiles, AssemblyInfo.ExeDirectory, null);
 
             // One line per WCF service, each service's issue adds its own:
             // Host(implementation, contract, TELVALIXServicesConfig.Main / Auth / Logistik / OO4 / Print).
