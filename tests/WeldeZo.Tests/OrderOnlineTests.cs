@@ -84,6 +84,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void U3_OO4Svc_answers_its_GET_route_with_the_server_version()
+        {
+            var v = typeof(WeldeZo.Program).Assembly.GetName().Version;
+            var res = server.Get("OO4Svc/serverversion");
+            Assert.Equal(new[] { v.Major, v.Minor, v.Build, v.Revision }, new[] { (int)res["Major"], (int)res["Minor"], (int)res["Build"], (int)res["Release"] });
+        }
+
+        [Fact]
         public void O1_SearchCustomer_finds_by_name_and_keeps_to_the_users_salesman()
         {
             var res = Call("SearchCustomer", new { SearchField = SearchCustomerField.NameStartsWith, SearchValue = "kund", Limit = 0, IgnoreFilter = true });
