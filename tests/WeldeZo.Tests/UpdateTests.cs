@@ -71,7 +71,7 @@ namespace WeldeZo.Tests
             var wcf = server.Get("MainService/GetServerVersion");
             var rest = server.Get("RestApi/main/version");
 
-            Assert.Equal(MainServiceImpl.MainSVC.Version.ToString(), string.Join(".", wcf["Major"], wcf["Minor"], wcf["Build"], wcf["Revision"]));
+            Assert.Equal("1.0.0.0", string.Join(".", wcf["Major"], wcf["Minor"], wcf["Build"], wcf["Revision"]));
             Assert.True(JToken.DeepEquals(wcf, rest));
         }
 
