@@ -50,6 +50,7 @@ namespace WeldeZo.Tests
         [Fact]
         public void UpdateService_gives_the_version_and_files_of_an_application()
         {
+            MainServiceImpl.MainSVC.RootFolder = server.Root;
             var info = CoUpdateService.Create(new JsonMessage(), Channel()).getUpdateInformation("wmlogistik");
 
             Assert.Equal(new[] { 2, 1, 3, 4 }, new[] { info.version.major, info.version.minor, info.version.build, info.version.revision });
