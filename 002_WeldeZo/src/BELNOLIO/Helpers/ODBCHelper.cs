@@ -16,6 +16,10 @@ namespace BELNOLIO.Helpers.ODBC
         public ODBCHelper(string connectionString, bool autoReconnect)
         {
             this.autoReconnect = autoReconnect;
+            // Mono's OleDbConnection throws from its constructor and again from its finalizer, which
+            // would end the process: there the connection is not made at all.
+            if (Type.GetType("Mono.Runtime") != null)
+                throw new NotImplementedException("OleDb is not implemented.");
             connection = new OleDbConnection(connectionString);
             connection.Open();
         }
