@@ -10,16 +10,36 @@ namespace WeldeZo.Tests
     [Collection("Logistik server")]
     public class RemObjectsLogistikTests
     {
+        private readonly LogistikServer server;
+
         public RemObjectsLogistikTests(LogistikServer server)
         {
+            this.server = server;
+        }
+
+        private ILogistik_SPCS_Server Service()
+        {
+            return CoLogistik_SPCS_Server.Create(new JsonMessage(), new IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" });
+        }
+
+        // L32: the grids of Grids.txt with the columns GridsDefs.txt gives them, in their sort order.
+        [Fact]
+        public void L32_getGridProperties_reads_the_grid_files()
+        {
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(server.Company, "Grids.txt"), new[] { "ORDERS" });
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(server.Company, "GridsDefs.txt"), new[] { "orders;kundnamn;2;120;true;0;0", "orders;ordernr;1;80;false;1;0" });
+
+            var grid = Service().getGridProperties()[0];
+
+            Assert.Equal("ORDERS", grid.gridname);
+            Assert.Equal(new[] { "ORDERNR", "KUNDNAMN" }, new[] { grid.columns[0].fieldname, grid.columns[1].fieldname });
+            Assert.False(grid.columns[0].visible);
         }
 
         [Fact]
         public void Logistik_SPCS_Server_lists_the_dispatchers_of_the_ERP()
         {
-            var service = CoLogistik_SPCS_Server.Create(new JsonMessage(), new IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" });
-
-            var dispatchers = service.getDispatchers("");
+            var dispatchers = Service().getDispatchers("");
 
             Assert.Equal(new[] { "D1", "D2" }, new[] { dispatchers[0].code, dispatchers[1].code });
             Assert.Equal("Båt", dispatchers[1].name);
