@@ -29,12 +29,13 @@ namespace Logistik.Tests
 				case "GetWaysOfDelivery": return "{\"Items\":[{\"Code\":\"B\",\"Name\":\"Bil\"}]}";
 				case "GetUnits": return "{\"UnitTable\":[{\"Code\":\"st\",\"NrOfDecimals\":0}]}";
 				case "GetSellers": return "{\"Sellers\":[{\"Code\":\"AB\",\"Name\":\"Anna\"}]}";
-				case "GetLicenseFeatures": case "GetSettings": case "GetRegister": case "GetCompanyInfo": case "GetAccounts": return "{}";
+				case "GetLicenseFeatures": case "GetSettings": case "GetRegister": case "GetCompanyInfo": return "{}";
 			}
 			return null;
 		}
 
-		// H1: a WeldeZo server: version, licence answer, settings and registers are loaded, then Login opens.
+		// H1: a WeldeZo server: version, licence answer, settings and registers are loaded, then Login opens
+		// (the chart of accounts, which the server reads through OleDb, may fail: the start goes on).
 		[Fact]
 		public void LoadsFromWeldeZoThenOpensLogin()
 		{

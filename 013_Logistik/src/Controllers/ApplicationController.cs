@@ -63,9 +63,17 @@ namespace Logistik.Controllers
 			return response.Items.Select(w => new TPackageType { code = w.Code, text = w.Text, descr = w.Description }).ToArray();
 		}
 
-		public static Task<LogistikService.GetAccountsResponse> InitAccountingModelAsync()
+		/// <summary>The chart of accounts, or null when the server can't give it (Loading goes on without it).</summary>
+		public static async Task<LogistikService.GetAccountsResponse> InitAccountingModelAsync()
 		{
-			return PostLogistik<LogistikService.GetAccountsResponse>(LogistikMethods.GetAccounts, new LogistikService.GetAccountsRequest());
+			try
+			{
+				return await PostLogistik<LogistikService.GetAccountsResponse>(LogistikMethods.GetAccounts, new LogistikService.GetAccountsRequest());
+			}
+			catch (System.Exception)
+			{
+				return null;
+			}
 		}
 
 		public static void InitAccountingModel()
