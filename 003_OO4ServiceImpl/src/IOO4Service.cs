@@ -5,8 +5,9 @@ namespace OO4Service
     /// <summary>
     /// WCF contract of OO4ServiceImpl (order entry), hosted at the OO4Svc address. The routes and
     /// JSON formats are those of the implementation's [WebInvoke] attributes, which WCF applies as
-    /// operation behaviours (a second copy here makes Mono's WCF refuse the service, as for
-    /// IMainService). The print operations stand in OO4ServiceImpl.Print.cs beside their bodies.
+    /// operation behaviours (a second [WebInvoke] here makes Mono's WCF refuse the service, as for
+    /// IMainService); HeartBeat's route with a path variable stands here, where Mono reads it.
+    /// The print operations stand in OO4ServiceImpl.Print.cs beside their bodies.
     /// </summary>
     [ServiceContract]
     public partial interface IOO4Service
@@ -42,6 +43,7 @@ namespace OO4Service
         GetCustomerResponse GetCustomer2();
 
         [OperationContract]
+        [System.ServiceModel.Web.WebGet(UriTemplate = "heartbeat/{pulse}")]
         string HeartBeat(string pulse);
 
         [OperationContract]

@@ -10,31 +10,29 @@ namespace WeldeZo.Tests
 {
     /// <summary>
     /// Log in, log out and heartbeat (A1-A3) over WCF (AuthService/) and REST (RestApi/auth/) of the
-    /// running WeldeZo, with a users file written by AuthServiceImpl.Settings.Save: user "Anna",
-    /// password "secret" stored as Encryption gives it plus "==", as Authorize reads it.
+    /// running WeldeZo, started on a data folder whose users file holds user "Anna", password
+    /// "secret" stored as Encryption gives it plus "==", as Authorize reads it.
     /// </summary>
     [Collection("WeldeZo server")]
     public class AuthTests : IDisposable
     {
         private readonly ServerFixture server;
-        private readonly string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string data = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "auth-" + Guid.NewGuid().ToString("N"))).FullName;
 
         public AuthTests(ServerFixture server)
         {
             this.server = server;
-            var settings = global::AuthServiceImpl.Settings.Instance;
-            global::AuthServiceImpl.Settings.UserDataFile = file;
-            settings.Users.Clear();
-            settings.Users.Add(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com", OurRef = "AK", ShipmentStandardPrinter = "Lager" });
-            settings.Save();
-            settings.Users.Clear();
-            settings.Load();
+            var user = new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com", OurRef = "AK", ShipmentStandardPrinter = "Lager" };
+            File.WriteAllText(Path.Combine(data, "users.dat"), new JArray(JObject.FromObject(user)).ToString());
+            ServerFixture.WriteSettings(data);
+            server.Start(data);
         }
 
         public void Dispose()
         {
             Post("AuthService/LogOut", "{\"Username\":\"anna\"}");
-            File.Delete(file);
+            server.Start(server.Root);
+            Directory.Delete(data, true);
         }
 
         /// <summary>Posts JSON; answers the HTTP status and the body.</summary>

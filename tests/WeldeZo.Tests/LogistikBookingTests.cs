@@ -17,15 +17,15 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L18_manual_goods_receipt_and_issue_are_recorded()
+        public void L18_manual_goods_receipt_and_issue_are_recorded_the_price_in_the_companys_decimals()
         {
-            Assert.Equal(0, (int)server.Call("CreateManualDeliveryIn", new { ArticleNo = "A1", Quantity = 3.0, Price = 9.5, Comment = "Retur" })["State"]);
+            Assert.Equal(0, (int)server.Call("CreateManualDeliveryIn", new { ArticleNo = "A1", Quantity = 3.0, Price = 9.4567, Comment = "Retur" })["State"]);
             Assert.Equal(0, (int)server.Call("CreateManualDeliveryOut", new { ArticleNo = "A2", Quantity = 1.0 })["State"]);
 
             var inRecord = server.Table("ManualDeliveryIn").Single();
             Assert.Equal("A1", (string)inRecord["Article_number"]);
             Assert.Equal(3.0, (double)inRecord["Quantity"]);
-            Assert.Equal(9.5, (double)inRecord["PriceEach"]);
+            Assert.Equal(9.457, (double)inRecord["PriceEach"]);
             Assert.Equal("A2", (string)server.Table("ManualDeliveryOut").Single()["Article_number"]);
         }
 

@@ -40,21 +40,14 @@ namespace WeldeZo.Tests
             Table("WayOfDelivery", "{'Code':'B','Text':'Bil'}");
             Table("Contact", "{'Customer_number':'K1','Sign':'PE','Name':'Per','Email':'per@k1.se'},{'Customer_number':'K2','Sign':'AN','Name':'Anna'}");
             Table("Package", "{'Package_number':1,'Ident':'SSCC1','Package_type':'PALL','Quantity':1,'Connection_document':7,'Rows':[{'Order_row_nr':1,'Article_nr':'A1','Quantity':4}]}");
-            AdminController.CompanyPath = company;
-            AdminController.CommonFiles = company;
-            OrderOnlineLib.Defs.BaseFolder = company;
-            CommonsLib.Helpers.SignatureHelper.Path = Path.Combine(company, "Signatures");
             File.WriteAllText(Path.Combine(company, "users.dat"), "[{'Id':5,'Username':'sara','SalesMan':'S2','OurRef':'S1'}]".Replace('\'', '"'));
-            usersFile = AuthServiceImpl.Settings.UserDataFile;
-            AuthServiceImpl.Settings.UserDataFile = Path.Combine(company, "users.dat");
+            ServerFixture.WriteSettings(company);
+            server.Start(company);
         }
-
-        private readonly string usersFile;
 
         public void Dispose()
         {
-            VismaController.Instance.Dispose();
-            AuthServiceImpl.Settings.UserDataFile = usersFile;
+            server.Start(server.Root);
             Directory.Delete(company, true);
         }
 
@@ -177,9 +170,8 @@ namespace WeldeZo.Tests
         {
             var ini = Path.Combine(company, "pdasettings.ini");
             File.WriteAllText(ini, "[pdasettings]\nPRINT_OEN_PRINT=1\nPRINT_OEE_PRINT=0\nPRINT_OEN_SHOW_PRINTERS=0\nPRINT_PLN_SHOW_PRINTER=1\nPRINT_PL_DEFAULT_PRINTER=Lager\n");
-            OrderOnlineLib.Settings.PdaSettings = OrderOnlineLib.DataTypes.OOPDASettings.Get(ini);
             File.WriteAllText(Path.Combine(company, "MassSrv.ini"), "[MassSrv]\nMassProjekt=100\n");
-            OrderOnlineLib.Settings.OldConfig = OrderOnlineLib.DataTypes.OOMassSrvIni.Get(Path.Combine(company, "MassSrv.ini"));
+            server.Start(company);
 
             var res = Call("GetSettings", new { });
             Assert.Equal("", (string)res["ErrorMessage"]);

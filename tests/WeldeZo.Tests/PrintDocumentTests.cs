@@ -36,19 +36,19 @@ namespace WeldeZo.Tests
             Table("Order", "{'Document_number':4711,'Customer_number':'K1','Customer_name':'Kund Ett','Document_date1':'2026-12-01T00:00:00','Code_of_terms_of_payment':'30','Rows':[{'Rownumber':1,'Article_number':'A1','Text':'Skruv M8','Quantity1':5}]}");
             Directory.CreateDirectory(Path.Combine(company, "Templates"));
             File.WriteAllText(Path.Combine(company, "Templates", "order.frx"), "ORDERMALL");
-            AdminController.CompanyPath = company;
-            AdminController.CommonFiles = company;
-            OrderOnlineLib.Defs.BaseFolder = company;
-            OrderOnlineLib.Settings.PdaSettings = new OOPDASettings();
-            OrderOnlineLib.Settings.OldConfig = new OOMassSrvIni { EMAIL_HOSTNAME = "localhost:" + smtp.Port };
-            OrderOnlineLib.Settings.DefaultMailSettings = new MailSettings { FromEmail = "order@bolaget.example", FromName = "Bolaget", MailMessageSettings = { Subject = "Order $ordernr" } };
-            OrderOnlineLib.Settings.DocumentSettings = new List<DocumentSetting>
+            new OOMassSrvIni { EMAIL_HOSTNAME = "localhost:" + smtp.Port }.Save(Path.Combine(company, "MassSrv.ini"));
+            ServerFixture.WriteSettings(company, settings =>
             {
-                new OrderAckSetting { ReportTemplate = "order.frx", PrintSettings = new PrintSettings { PrinterName = Printer } },
-                new DeliverNoteSetting { ReportTemplate = "order.frx" },
-                new PicklistSetting { ReportTemplate = "order.frx" },
-                new DocumentSetting { DocumentType = DocumentType.DeliveryClaim, ReportTemplate = "order.frx" }
-            };
+                settings.DefaultMailSettings = new MailSettings { FromEmail = "order@bolaget.example", FromName = "Bolaget", MailMessageSettings = { Subject = "Order $ordernr" } };
+                settings.DocumentSettings = new List<DocumentSetting>
+                {
+                    new OrderAckSetting { ReportTemplate = "order.frx", PrintSettings = new PrintSettings { PrinterName = Printer, NumCopies = 2 } },
+                    new DeliverNoteSetting { ReportTemplate = "order.frx" },
+                    new PicklistSetting { ReportTemplate = "order.frx" },
+                    new DocumentSetting { DocumentType = DocumentType.DeliveryClaim, ReportTemplate = "order.frx" }
+                };
+            });
+            server.Start(company);
         }
 
         private string Printer => Path.Combine(company, "laser.prn");
@@ -56,7 +56,7 @@ namespace WeldeZo.Tests
         public void Dispose()
         {
             smtp.Dispose();
-            VismaController.Instance.Dispose();
+            server.Start(server.Root);
             Directory.Delete(company, true);
         }
 
@@ -66,7 +66,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P1_Order_ack_is_printed_on_the_settings_printer_and_mailed_with_the_settings_subject()
+        public void P1_Order_ack_is_printed_on_the_settings_printer_in_its_copies_and_mailed_with_the_settings_subject()
         {
             var answer = server.Post("OO4Svc/PrintOrderAck", new { DocumentNo = 4711, PrintDocument = true, SendEmail = true, MailTo = "kund@example.com" });
             Assert.True((bool)answer["PrintSuccess"]);
@@ -77,6 +77,7 @@ namespace WeldeZo.Tests
             Assert.Contains("\"Document_number\":4711", printed);
             Assert.Contains("Skruv M8", printed);
             Assert.Contains("30 dagar netto", printed);
+            Assert.Contains("Copies: 2", printed);
             var mail = Assert.Single(smtp.Messages);
             Assert.Contains("RCPT TO:<kund@example.com>", mail);
             Assert.Contains("Subject: Order 4711", mail);

@@ -10,7 +10,8 @@ using Xunit;
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// The print service (PrintSVC) over WCF at PrintService/ of the running WeldeZo: templates and
+    /// The print service (PrintSVC) over WCF at PrintService/ of WeldeZo started on a data folder
+    /// whose PrintService/PrintService.xml holds a label template: templates and
     /// printers listed (P6, P7), a label template printed as is through the BarTender stand-in into
     /// the file its printer names (P11), templates saved and loaded (P12).
     /// </summary>
@@ -23,18 +24,22 @@ namespace WeldeZo.Tests
         public PrintServiceTests(ServerFixture server)
         {
             this.server = server;
-            PrintSVC.WorkFolder = folder;
             File.WriteAllText(Path.Combine(folder, "shelf.btw"), "SHELF LABEL 50x30");
-            PrintSVC.Settings = new ServiceSettings();
-            PrintSVC.Settings.Templates.Add(new ArticlePrintTemplate
+            var settings = new ServiceSettings();
+            settings.Templates.Add(new ArticlePrintTemplate
             {
                 Code = "SHELF", DisplayName = "Hyllkant", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.Article,
                 Filename = Path.Combine(folder, "shelf.btw"), Printer = Path.Combine(folder, "zebra.prn"), NumberOfCopies = 3
             });
+            Directory.CreateDirectory(Path.Combine(folder, "PrintService"));
+            settings.Save(Path.Combine(folder, "PrintService", "PrintService.xml"));
+            ServerFixture.WriteSettings(folder);
+            server.Start(folder);
         }
 
         public void Dispose()
         {
+            server.Start(server.Root);
             Directory.Delete(folder, true);
         }
 
@@ -92,12 +97,11 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P12_Settings_are_saved_and_loaded()
+        public void P12_Settings_are_saved_and_loaded_again_at_the_start()
         {
-            PrintSVC.WorkFolder = Path.Combine(folder, "PrintService");
-            PrintSVC.Save();
-            PrintSVC.Settings = new ServiceSettings();
-            PrintSVC.Load();
+            File.Delete(Path.Combine(folder, "PrintService", "PrintService.xml"));
+            Globals.Instance.Save();
+            server.Start(folder);
 
             var template = Assert.IsType<ArticlePrintTemplate>(PrintSVC.Settings.Templates.Single());
             Assert.Equal("SHELF", template.Code);

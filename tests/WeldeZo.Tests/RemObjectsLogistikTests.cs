@@ -37,6 +37,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void L12_getFoljesedelPrintdata_fills_the_template_with_the_order_asked_for()
+        {
+            var template = Service().getFoljesedelPrintdata("7", null);
+
+            Assert.Equal(new[] { "A1", "A2" }, new[] { template.rows[0].items[0].data, template.rows[1].items[0].data });
+        }
+
+        [Fact]
         public void Logistik_SPCS_Server_lists_the_dispatchers_of_the_ERP()
         {
             var dispatchers = Service().getDispatchers("");

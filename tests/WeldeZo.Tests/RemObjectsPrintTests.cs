@@ -27,17 +27,16 @@ namespace WeldeZo.Tests
             Table("Prm", "{'Name':'Bolaget AB'}");
             Table("Order", "{'Document_number':4711,'Customer_number':'K1','Document_date1':'2026-12-01T00:00:00','Code_of_terms_of_payment':'30','Rows':[{'Rownumber':1,'Article_number':'A1','Text':'Skruv M8','Quantity1':5}]}");
             File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(company, "Templates")).FullName, "order.frx"), "ORDERMALL");
-            AdminController.CompanyPath = company;
-            AdminController.CommonFiles = company;
-            OrderOnlineLib.Defs.BaseFolder = company;
-            OrderOnlineLib.Settings.PdaSettings = new OOPDASettings();
-            OrderOnlineLib.Settings.OldConfig = new OOMassSrvIni();
-            OrderOnlineLib.Settings.DocumentSettings = new System.Collections.Generic.List<DocumentSetting> { new OrderAckSetting { ReportTemplate = "order.frx" } };
+            ServerFixture.WriteSettings(company, settings => settings.DocumentSettings.Add(new OrderAckSetting { ReportTemplate = "order.frx" }));
+            this.server = server;
+            server.Start(company);
         }
+
+        private readonly ServerFixture server;
 
         public void Dispose()
         {
-            VismaController.Instance.Dispose();
+            server.Start(server.Root);
             Directory.Delete(company, true);
         }
 

@@ -3,6 +3,7 @@ using System.IO;
 using BELNOLIO.Adk;
 using BELNOLIO.Utils;
 using IOLibDb;
+using Newtonsoft.Json.Linq;
 using OrderOnlineLib.Controllers;
 using RemObjects.SDK;
 using Xunit;
@@ -11,34 +12,29 @@ namespace WeldeZo.Tests
 {
     /// <summary>
     /// The RemObjects services, called through their generated proxies over the channel the start
-    /// opens (localhost, Program.RemObjectsPort), on a company folder with one way of delivery and a
-    /// users file with "anna" (password "secret").
+    /// opens (localhost, Program.RemObjectsPort), on a company folder with one way of delivery and one
+    /// customer, and a users file with "anna" (password "secret").
     /// </summary>
     [Collection("WeldeZo server")]
     public class RemObjectsTests : IDisposable
     {
         private readonly ServerFixture server;
         private readonly string company = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ro-" + Guid.NewGuid().ToString("N"))).FullName;
-        private readonly string usersFile = AuthServiceImpl.Settings.UserDataFile;
 
         public RemObjectsTests(ServerFixture server)
         {
             this.server = server;
             File.WriteAllText(Path.Combine(company, "WayOfDelivery.json"), "[{\"Code\":\"B\",\"Text\":\"Bil\"}]");
-            AdminController.CompanyPath = company;
-            AdminController.CommonFiles = company;
-            AuthServiceImpl.Settings.UserDataFile = Path.Combine(company, "users.dat");
-            var users = AuthServiceImpl.Settings.Instance;
-            users.Users.Clear();
-            users.Users.Add(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com" });
-            users.Save();
+            File.WriteAllText(Path.Combine(company, "Customer.json"), "[{\"Number\":\"K1\",\"Name\":\"Kund Ett\",\"Remark1\":\"Ring först\"}]");
+            File.WriteAllText(Path.Combine(company, "users.dat"), new JArray(JObject.FromObject(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com" })).ToString());
+            ServerFixture.WriteSettings(company);
+            server.Start(company);
         }
 
         public void Dispose()
         {
             server.Post("AuthService/LogOut", new { Username = "anna" });
-            VismaController.Instance.Dispose();
-            AuthServiceImpl.Settings.UserDataFile = usersFile;
+            server.Start(server.Root);
             Directory.Delete(company, true);
         }
 
@@ -50,7 +46,6 @@ namespace WeldeZo.Tests
         [Fact]
         public void UpdateService_gives_the_version_and_files_of_an_application()
         {
-            MainServiceImpl.MainSVC.RootFolder = server.Root;
             var info = CoUpdateService.Create(new JsonMessage(), Channel()).getUpdateInformation("wmlogistik");
 
             Assert.Equal(new[] { 2, 1, 3, 4 }, new[] { info.version.major, info.version.minor, info.version.build, info.version.revision });
@@ -68,6 +63,19 @@ namespace WeldeZo.Tests
             Assert.Equal(7, user.UserID);
             Assert.Equal("anna@example.com", user.email);
             Assert.Equal(-1, service.LogIn("", "anna", "Secret").UserID);
+            Assert.Equal(0, (int)server.Post("AuthService/Authorize", new { Username = "anna", Password = "secret", HandheldId = "HH1" })["State"]);
+        }
+
+        [Fact]
+        public void MassService_UppdateraKund_keeps_what_the_legacy_record_does_not_carry()
+        {
+            var service = new MassService_Proxy(new JsonMessage(), Channel());
+
+            service.UppdateraKund(new TKund { kundnr = "K1", namn = "Kund Ettan" }, "");
+
+            var customer = JArray.Parse(File.ReadAllText(Path.Combine(company, "Customer.json")))[0];
+            Assert.Equal("Kund Ettan", (string)customer["Name"]);
+            Assert.Equal("Ring först", (string)customer["Remark1"]);
         }
 
         [Fact]

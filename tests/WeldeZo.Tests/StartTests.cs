@@ -15,12 +15,16 @@ namespace WeldeZo.Tests
 {
     /// <summary>
     /// Starts WeldeZo once (Program.Start) at a free localhost port on a data folder of its own
-    /// (WeldeZo.config with the company user "lager"), with an updates folder holding one
-    /// application, "wmlogistik", version 2.1.3.4 and a 150000-byte file.
+    /// (WeldeZo.config with the company user "lager" on a company of prices with 4 decimals in the
+    /// same folder), with the updates beside the program holding one application, "wmlogistik",
+    /// version 2.1.3.4 and a 150000-byte file.
     /// </summary>
     public class ServerFixture : IDisposable
     {
-        public readonly string Root = Path.Combine(Path.GetTempPath(), "weldezo-" + Guid.NewGuid().ToString("N"));
+        public readonly string Root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "weldezo-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        /// <summary>Where WeldeZo serves an application's updates from: beside the program.</summary>
+        public readonly string Updates = Path.Combine(CalraNor.Helpers.AssemblyInfo.ExeDirectory, "updates", "current", "wmlogistik");
 
         public ServerFixture()
         {
@@ -33,16 +37,40 @@ namespace WeldeZo.Tests
             Program.RemObjectsPort = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
 
-            var app = Directory.CreateDirectory(Path.Combine(Root, "updates", "current", "wmlogistik")).FullName;
+            var app = Directory.CreateDirectory(Updates).FullName;
             var updateFile = new byte[150000];
             new Random(6).NextBytes(updateFile);
             File.WriteAllBytes(Path.Combine(app, "app.apk"), updateFile);
             File.WriteAllText(Path.Combine(app, "info.xml"),
                 "<info><version>2.1.3.4</version><files><file><description>App</description><filelocation>app.apk</filelocation></file></files></info>");
 
+            WriteSettings(Root);
+            File.WriteAllText(Path.Combine(Root, "Prm.json"), "[{\"Price_decimals\":4}]");
             TELVALIXServicesConfig.Instance.DataPath = Root;
-            StdAppSettings.SerializeToXML(new List<StdAppSettings> { new StdAppSettings { CompanyUsername = "lager", CompanySQLUsername = "sa" } }, Path.Combine(Root, "WeldeZo.config"));
+            Program.Start();
+        }
 
+        /// <summary>
+        /// The settings a user's settings form writes into data folder folder (WeldeZo.config): the
+        /// company user "lager" on the company in the same folder, then what change sets.
+        /// </summary>
+        public static void WriteSettings(string folder, Action<StdAppSettings> change = null)
+        {
+            var settings = new StdAppSettings { CompanyPath = folder, CommonFiles = folder, CompanyUsername = "lager", CompanySQLUsername = "sa" };
+            change?.Invoke(settings);
+            StdAppSettings.SerializeToXML(new List<StdAppSettings> { settings }, Path.Combine(folder, "WeldeZo.config"));
+        }
+
+        /// <summary>
+        /// Starts WeldeZo again on data folder data, as a user would after changing its settings: the
+        /// start gives every library the settings and the company that folder's files name.
+        /// </summary>
+        public void Start(string data)
+        {
+            Program.Stop();
+            LogistikLib.Controllers.VismaController.Instance.Dispose();
+            OrderOnlineLib.Controllers.VismaController.Instance.Dispose();
+            TELVALIXServicesConfig.Instance.DataPath = data;
             Program.Start();
         }
 
@@ -62,7 +90,7 @@ namespace WeldeZo.Tests
             using (var web = new WebClient())
             {
                 web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                return JToken.Parse(web.UploadString(Url(path), JObject.FromObject(body).ToString()));
+                return JToken.Parse(web.UploadString(Url(path), body as string ?? JObject.FromObject(body).ToString()));
             }
         }
 
@@ -70,6 +98,7 @@ namespace WeldeZo.Tests
         {
             Program.Stop();
             Directory.Delete(Root, true);
+            Directory.Delete(Path.Combine(CalraNor.Helpers.AssemblyInfo.ExeDirectory, "updates"), true);
         }
     }
 
@@ -93,6 +122,25 @@ namespace WeldeZo.Tests
         {
             Assert.Equal(MainServiceImpl.MainSVC.Version.Major, (int)server.Get("MainService/GetServerVersion")["Major"]);
             Assert.Equal("ok", (string)server.Get("RestApi/main/ping")["status"]);
+        }
+
+        [Fact]
+        public void S1_A_request_without_a_body_ends_nothing_a_route_with_a_path_variable_answers()
+        {
+            Assert.Throws<WebException>(() => server.Post("PrintService/RawPrint", ""));
+
+            Assert.IsType<JArray>(server.Post("Logistik/GetPrinters", ""));
+            Assert.Equal("42, nah", (string)server.Get("OO4Svc/heartbeat/42"));
+        }
+
+        [Fact]
+        public void S1_A_services_fault_reaches_the_caller_as_JSON_with_its_status()
+        {
+            var error = Assert.Throws<WebException>(() => server.Post("Logistik/SearchBooking", new { }));
+
+            var response = (HttpWebResponse)error.Response;
+            Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+            Assert.Contains("not yet implemented", (string)JToken.Parse(new StreamReader(response.GetResponseStream()).ReadToEnd()));
         }
 
         [Fact]
@@ -124,19 +172,9 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S4_BuildCache_reads_the_price_decimals_of_the_open_company()
+        public void S4_The_start_reads_the_price_decimals_of_the_company()
         {
-            var company = Directory.CreateDirectory(Path.Combine(server.Root, "company")).FullName;
-            File.WriteAllText(Path.Combine(company, "Prm.json"), "[{\"Price_decimals\":4}]");
-            BELNOLIO.Adk.AdminController.CompanyPath = BELNOLIO.Adk.AdminController.CommonFiles = company;
-
-            Globals.BuildCache();
-            int decimals = CommonsLib.StaticCache.VismaPriceNumberOfDecimals;
-            File.Delete(Path.Combine(company, "Prm.json"));
-            Globals.BuildCache();
-
-            Assert.Equal(4, decimals);
-            Assert.Equal(CommonsLib.StaticCache.DefaultPriceNumberOfDecimals, CommonsLib.StaticCache.VismaPriceNumberOfDecimals);
+            Assert.Equal(4, CommonsLib.StaticCache.VismaPriceNumberOfDecimals);
         }
 
         [Fact]

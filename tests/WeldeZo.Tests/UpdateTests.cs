@@ -16,7 +16,6 @@ namespace WeldeZo.Tests
         public UpdateTests(ServerFixture server)
         {
             this.server = server;
-            MainServiceImpl.MainSVC.RootFolder = server.Root;
         }
 
         [Theory]
@@ -38,7 +37,7 @@ namespace WeldeZo.Tests
         {
             foreach (var name in new[] { "app.apk", "info.xml" })
             {
-                var whole = File.ReadAllBytes(Path.Combine(server.Root, "updates", "current", "wmlogistik", name));
+                var whole = File.ReadAllBytes(Path.Combine(server.Updates, name));
                 var data = new List<byte>();
                 for (int sequence = 0; sequence <= whole.Length / 65536 + 1; sequence++)
                 {
@@ -55,7 +54,7 @@ namespace WeldeZo.Tests
         public void U2_The_shared_file_cache_loads_again_after_a_dispose()
         {
             var cache = new FileCache();
-            string folder = Path.Combine(server.Root, "updates", "current", "wmlogistik");
+            string folder = server.Updates;
             cache.LoadFile(Path.Combine(folder, "info.xml"));
             cache.Dispose();
 

@@ -1543,7 +1543,7 @@ namespace WeldeZo
             {
                 using (Helpers.LogistikServiceHelper helper = Helpers.LogistikServiceHelper.GetSelfProxy())
                 {
-                    LogistikService.GetDispatchNotePrintDataResponse response = helper.Service.GetDispatchNotePrintData(new LogistikService.GetDispatchNotePrintDataRequest { Parameters = (parameterlist != null) ? (from w in parameterlist select new LogistikService.GetDispatchNotePrintDataRequestParameter { Key = w.key, Value = w.value }).ToArray<LogistikService.GetDispatchNotePrintDataRequestParameter>() : new LogistikService.GetDispatchNotePrintDataRequestParameter[0] });
+                    LogistikService.GetDispatchNotePrintDataResponse response = helper.Service.GetDispatchNotePrintData(new LogistikService.GetDispatchNotePrintDataRequest { OrderNo = Convert.ToInt64(ordernr), Parameters = (parameterlist != null) ? (from w in parameterlist select new LogistikService.GetDispatchNotePrintDataRequestParameter { Key = w.key, Value = w.value }).ToArray<LogistikService.GetDispatchNotePrintDataRequestParameter>() : new LogistikService.GetDispatchNotePrintDataRequestParameter[0] });
                     if (response.State != 0)
                     {
                         throw new Exception(response.ErrorMessage);

@@ -64,6 +64,7 @@ namespace WeldeZo
 
                     var request = new GetArticleBookingsRequest();
                     request.AccessKey = accesskey;
+                    request.ArticleNo = artnr;
 
                     var response = srv.GetArticleBookings(request);
 

@@ -100,7 +100,7 @@ namespace OrderOnlineLib.Controllers
             return res;
         }
 
-        /// <summary>Every field of the request replaces the customer's.</summary>
+        /// <summary>Every field the request gives replaces the customer's; one it leaves null stays as it stands.</summary>
         public UpdateCustomerResponse UpdateCustomer(UpdateCustomerRequest req)
         {
             var res = new UpdateCustomerResponse { ErrorMessage = string.Empty, State = 0 };
@@ -111,39 +111,39 @@ namespace OrderOnlineLib.Controllers
                 {
                     if (!customer.MatchOnKeyField(req.Nr))
                         return Fail(res, "Kunden finns inte: " + req.Nr);
-                    customer.Name = req.Name;
-                    customer.Shortname = req.ShortName;
-                    customer.Sortorder = req.SortOrder;
-                    customer.OrgNumber = req.OrganisationNo;
-                    customer.Mailingadress1 = req.Address;
-                    customer.Mailingadress2 = req.Address2;
-                    customer.Zipcode = req.ZipCode;
-                    customer.City = req.City;
-                    customer.CodeOfCountry = req.CountryCode;
-                    customer.Country = req.Country;
-                    customer.DeliveryName = req.DeliveryName;
-                    customer.DeliveryMailingadress1 = req.DeliveryAddress;
-                    customer.DeliveryMailingadress2 = req.DeliveryAddress2;
-                    customer.DeliveryZipcode = req.DeliveryZipCode;
-                    customer.DeliveryCity = req.DeliveryCity;
-                    customer.DeliveryCodeOfCountry = req.DeliveryCountryCode;
-                    customer.DeliveryCountry = req.DeliveryCountry;
-                    customer.Phone1 = req.Telephone;
-                    customer.Phone2 = req.Telephone2;
-                    customer.Mobile_phone = req.MobileTelephone;
-                    customer.Fax = req.Fax;
-                    customer.Email = req.EmailAddress;
-                    customer.Electronic_reference = req.Electronic_Reference;
+                    customer.Name = req.Name ?? customer.Name;
+                    customer.Shortname = req.ShortName ?? customer.Shortname;
+                    customer.Sortorder = req.SortOrder ?? customer.Sortorder;
+                    customer.OrgNumber = req.OrganisationNo ?? customer.OrgNumber;
+                    customer.Mailingadress1 = req.Address ?? customer.Mailingadress1;
+                    customer.Mailingadress2 = req.Address2 ?? customer.Mailingadress2;
+                    customer.Zipcode = req.ZipCode ?? customer.Zipcode;
+                    customer.City = req.City ?? customer.City;
+                    customer.CodeOfCountry = req.CountryCode ?? customer.CodeOfCountry;
+                    customer.Country = req.Country ?? customer.Country;
+                    customer.DeliveryName = req.DeliveryName ?? customer.DeliveryName;
+                    customer.DeliveryMailingadress1 = req.DeliveryAddress ?? customer.DeliveryMailingadress1;
+                    customer.DeliveryMailingadress2 = req.DeliveryAddress2 ?? customer.DeliveryMailingadress2;
+                    customer.DeliveryZipcode = req.DeliveryZipCode ?? customer.DeliveryZipcode;
+                    customer.DeliveryCity = req.DeliveryCity ?? customer.DeliveryCity;
+                    customer.DeliveryCodeOfCountry = req.DeliveryCountryCode ?? customer.DeliveryCodeOfCountry;
+                    customer.DeliveryCountry = req.DeliveryCountry ?? customer.DeliveryCountry;
+                    customer.Phone1 = req.Telephone ?? customer.Phone1;
+                    customer.Phone2 = req.Telephone2 ?? customer.Phone2;
+                    customer.Mobile_phone = req.MobileTelephone ?? customer.Mobile_phone;
+                    customer.Fax = req.Fax ?? customer.Fax;
+                    customer.Email = req.EmailAddress ?? customer.Email;
+                    customer.Electronic_reference = req.Electronic_Reference ?? customer.Electronic_reference;
                     customer.Credit_Limit = (double)req.CreditLimit;
-                    customer.Currency = req.Currency;
-                    customer.PriceList = req.Pricelist;
-                    customer.Profit_centre = req.ProfitCentre;
-                    customer.Project = req.Project;
-                    customer.Salesman = req.Seller;
-                    customer.TermsOfDelivery = req.TermsOfDelivery;
-                    customer.TermsOfPayment = req.TermsOfPayment;
-                    customer.DeliveryWay = req.WayOfDelivery;
-                    customer.Remark1 = req.Remark1;
+                    customer.Currency = req.Currency ?? customer.Currency;
+                    customer.PriceList = req.Pricelist ?? customer.PriceList;
+                    customer.Profit_centre = req.ProfitCentre ?? customer.Profit_centre;
+                    customer.Project = req.Project ?? customer.Project;
+                    customer.Salesman = req.Seller ?? customer.Salesman;
+                    customer.TermsOfDelivery = req.TermsOfDelivery ?? customer.TermsOfDelivery;
+                    customer.TermsOfPayment = req.TermsOfPayment ?? customer.TermsOfPayment;
+                    customer.DeliveryWay = req.WayOfDelivery ?? customer.DeliveryWay;
+                    customer.Remark1 = req.Remark1 ?? customer.Remark1;
                     customer.UpdateRecord();
                     res.CustomerNo = customer.Number;
                 }

@@ -46,8 +46,8 @@ namespace OrderOnlineLib.Controllers
 
         /// <summary>
         /// Fills what the job leaves blank from the setting: the template (a name without a folder
-        /// is looked up in the data folder's Templates), printer and copies, the mail subject; the
-        /// setting's hidden copy address is added to the job's.
+        /// is looked up in the data folder's Templates), printer, the mail subject; the setting's
+        /// copy count, where it has one, replaces the job's; its hidden copy address is added to the job's.
         /// </summary>
         public void MergeJobWithSettings(WCFJob job, DocumentSetting setting)
         {
@@ -63,7 +63,7 @@ namespace OrderOnlineLib.Controllers
             {
                 if (string.IsNullOrWhiteSpace(job.PrintProperties.PrinterName))
                     job.PrintProperties.PrinterName = setting.PrintSettings.PrinterName;
-                if (job.PrintProperties.NumCopies <= 0)
+                if (setting.PrintSettings.NumCopies > 0)
                     job.PrintProperties.NumCopies = setting.PrintSettings.NumCopies;
             }
 

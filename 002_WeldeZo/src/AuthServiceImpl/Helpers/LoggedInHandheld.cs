@@ -15,9 +15,12 @@ namespace AuthServiceImpl.Helpers
 
         /// <summary>
         /// Binds the user to user.HandheldId; false when the user is logged in on another handheld.
+        /// A log-in without a handheld id (the RemObjects order client's) binds nothing.
         /// </summary>
         public static bool VerifyUserByHandheldId(User user)
         {
+            if (string.IsNullOrEmpty(user.HandheldId))
+                return true;
             var username = (user.Username ?? string.Empty).ToUpper();
             lock (usersByHandheld)
             {
