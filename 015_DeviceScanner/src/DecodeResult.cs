@@ -62,6 +62,13 @@ namespace Device.Scanner
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, barcodeData_jfieldId);
 				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (barcodeData_jfieldId == IntPtr.Zero)
+					barcodeData_jfieldId = JNIEnv.GetFieldID (class_ref, "barcodeData", "Ljava/lang/String;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				JNIEnv.SetField (Handle, barcodeData_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 	}
 }
