@@ -1,5 +1,5 @@
 // Example for 017 (Com.Mivadex.Stario) on the device stand-in: a discovery scan reaches a managed
-// StarProxiPRNTManagerCallback.
+// StarProxiPRNTManagerCallback, which prints each device's type.
 using System;
 using Com.Mivadex.Stario;
 using DeviceJava;
@@ -7,7 +7,7 @@ using DeviceJava;
 class Callback : Java.Lang.Object, IStarProxiPRNTManagerCallback
 {
     public void OnPortDiscovered (string port, StarProxiPRNTManagerCallbackStarDeviceType type, string mac, int rssi) =>
-        Console.WriteLine ($"discovered {port} ({mac}, signal {rssi})");
+        Console.WriteLine ($"discovered {type} {port} ({mac}, signal {rssi})");
     public void OnClosestPrinterFound (string port) => Console.WriteLine ($"closest printer: {port}");
     public void OnClosestCashDrawerFound (string port) => Console.WriteLine ($"closest cash drawer: {port}");
     public void OnStateUpdated (string port, string state) => Console.WriteLine ($"{port}: {state}");

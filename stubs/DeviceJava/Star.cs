@@ -1,7 +1,8 @@
 // Stand-in for the StarIO ProxiPRNT manager (com.mivadex.stario) on a device kept in memory: the
 // Star printers and cash drawers in reach are listed with AddDevice; Discover plays a discovery
-// scan that tells the callback of each port found (onPortDiscovered) and then of the closest
-// printer and cash drawer (strongest signal). Not Star Micronics' library.
+// scan that tells the callback of each port found (onPortDiscovered, with its device type, whose
+// toString gives PRINTER or CASH_DRAWER) and then of the closest printer and cash drawer (strongest
+// signal). Not Star Micronics' library.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,8 +27,10 @@ namespace DeviceJava
             List<(string port, string type, string mac, int rssi)> found;
             lock (devices)
                 found = devices.ToList ();
+            JavaClass deviceType = JavaVM.Class (Callback + "$StarDeviceType");
+            deviceType.Def ("toString()Ljava/lang/String;", (self, a) => self.Fields ["name"]);
             foreach (var d in found) {
-                JavaInstance type = JavaVM.NewInstance (JavaVM.Class (Callback + "$StarDeviceType"));
+                JavaInstance type = JavaVM.NewInstance (deviceType);
                 type.Fields ["name"] = d.type;
                 JavaVM.Call (callback, "onPortDiscovered", "(Ljava/lang/String;L" + Callback + "$StarDeviceType;Ljava/lang/String;I)V",
                     new JValue (JNIEnv.NewString (d.port)), new JValue (type.Handle), new JValue (JNIEnv.NewString (d.mac)), new JValue (d.rssi));

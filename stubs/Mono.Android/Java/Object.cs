@@ -55,7 +55,15 @@ namespace Java.Lang
             return (IJavaObject) o;
         }
 
-        public override string ToString () => JavaVM.Instance (Handle)?.Peer is string s ? s : base.ToString ();
+        /// <summary>A Java string's text, else what the Java toString gives where the object's class has one.</summary>
+        public override string ToString ()
+        {
+            JavaInstance i = JavaVM.Instance (Handle);
+            if (i?.Peer is string s)
+                return s;
+            JavaMethod toString = i?.Class.FindMethod ("toString", "()Ljava/lang/String;");
+            return toString != null ? JNIEnv.GetString (JNIEnv.ToHandle (toString (i, new JValue [0])), JniHandleOwnership.TransferLocalRef) : base.ToString ();
+        }
 
         public void Dispose ()
         {
