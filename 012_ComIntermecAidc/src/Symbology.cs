@@ -78,6 +78,441 @@ namespace Com.Intermec.Aidc
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ResetFactoryDefault", "()V"));
 		}
+
+		// Each symbology's settings object is a public Java field named after its nested class
+		// (SymbGid, which only holds constants, has none). The properties take the suffix Field so
+		// they don't meet the nested classes of the same name.
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='australianPost']"
+		[Register ("australianPost")]
+		public global::Com.Intermec.Aidc.Symbology.AustralianPost AustralianPostField {
+			get {
+				if (australianPost_jfieldId == IntPtr.Zero)
+					australianPost_jfieldId = JNIEnv.GetFieldID (class_ref, "australianPost", "Lcom/intermec/aidc/Symbology$AustralianPost;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, australianPost_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.AustralianPost> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr australianPost_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='aztec']"
+		[Register ("aztec")]
+		public global::Com.Intermec.Aidc.Symbology.Aztec AztecField {
+			get {
+				if (aztec_jfieldId == IntPtr.Zero)
+					aztec_jfieldId = JNIEnv.GetFieldID (class_ref, "aztec", "Lcom/intermec/aidc/Symbology$Aztec;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, aztec_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Aztec> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr aztec_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='bpo']"
+		[Register ("bpo")]
+		public global::Com.Intermec.Aidc.Symbology.Bpo BpoField {
+			get {
+				if (bpo_jfieldId == IntPtr.Zero)
+					bpo_jfieldId = JNIEnv.GetFieldID (class_ref, "bpo", "Lcom/intermec/aidc/Symbology$Bpo;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, bpo_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Bpo> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr bpo_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='canadaPost']"
+		[Register ("canadaPost")]
+		public global::Com.Intermec.Aidc.Symbology.CanadaPost CanadaPostField {
+			get {
+				if (canadaPost_jfieldId == IntPtr.Zero)
+					canadaPost_jfieldId = JNIEnv.GetFieldID (class_ref, "canadaPost", "Lcom/intermec/aidc/Symbology$CanadaPost;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, canadaPost_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.CanadaPost> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr canadaPost_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='codabar']"
+		[Register ("codabar")]
+		public global::Com.Intermec.Aidc.Symbology.Codabar CodabarField {
+			get {
+				if (codabar_jfieldId == IntPtr.Zero)
+					codabar_jfieldId = JNIEnv.GetFieldID (class_ref, "codabar", "Lcom/intermec/aidc/Symbology$Codabar;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, codabar_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Codabar> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr codabar_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='codablockA']"
+		[Register ("codablockA")]
+		public global::Com.Intermec.Aidc.Symbology.CodablockA CodablockAField {
+			get {
+				if (codablockA_jfieldId == IntPtr.Zero)
+					codablockA_jfieldId = JNIEnv.GetFieldID (class_ref, "codablockA", "Lcom/intermec/aidc/Symbology$CodablockA;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, codablockA_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.CodablockA> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr codablockA_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='codablockF']"
+		[Register ("codablockF")]
+		public global::Com.Intermec.Aidc.Symbology.CodablockF CodablockFField {
+			get {
+				if (codablockF_jfieldId == IntPtr.Zero)
+					codablockF_jfieldId = JNIEnv.GetFieldID (class_ref, "codablockF", "Lcom/intermec/aidc/Symbology$CodablockF;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, codablockF_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.CodablockF> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr codablockF_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='code11']"
+		[Register ("code11")]
+		public global::Com.Intermec.Aidc.Symbology.Code11 Code11Field {
+			get {
+				if (code11_jfieldId == IntPtr.Zero)
+					code11_jfieldId = JNIEnv.GetFieldID (class_ref, "code11", "Lcom/intermec/aidc/Symbology$Code11;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, code11_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code11> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr code11_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='code128']"
+		[Register ("code128")]
+		public global::Com.Intermec.Aidc.Symbology.Code128 Code128Field {
+			get {
+				if (code128_jfieldId == IntPtr.Zero)
+					code128_jfieldId = JNIEnv.GetFieldID (class_ref, "code128", "Lcom/intermec/aidc/Symbology$Code128;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, code128_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code128> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr code128_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='code39']"
+		[Register ("code39")]
+		public global::Com.Intermec.Aidc.Symbology.Code39 Code39Field {
+			get {
+				if (code39_jfieldId == IntPtr.Zero)
+					code39_jfieldId = JNIEnv.GetFieldID (class_ref, "code39", "Lcom/intermec/aidc/Symbology$Code39;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, code39_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code39> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr code39_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='code93']"
+		[Register ("code93")]
+		public global::Com.Intermec.Aidc.Symbology.Code93 Code93Field {
+			get {
+				if (code93_jfieldId == IntPtr.Zero)
+					code93_jfieldId = JNIEnv.GetFieldID (class_ref, "code93", "Lcom/intermec/aidc/Symbology$Code93;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, code93_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Code93> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr code93_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='datamatrix']"
+		[Register ("datamatrix")]
+		public global::Com.Intermec.Aidc.Symbology.Datamatrix DatamatrixField {
+			get {
+				if (datamatrix_jfieldId == IntPtr.Zero)
+					datamatrix_jfieldId = JNIEnv.GetFieldID (class_ref, "datamatrix", "Lcom/intermec/aidc/Symbology$Datamatrix;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, datamatrix_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Datamatrix> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr datamatrix_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='dutchPost']"
+		[Register ("dutchPost")]
+		public global::Com.Intermec.Aidc.Symbology.DutchPost DutchPostField {
+			get {
+				if (dutchPost_jfieldId == IntPtr.Zero)
+					dutchPost_jfieldId = JNIEnv.GetFieldID (class_ref, "dutchPost", "Lcom/intermec/aidc/Symbology$DutchPost;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, dutchPost_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.DutchPost> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr dutchPost_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='eanUpc']"
+		[Register ("eanUpc")]
+		public global::Com.Intermec.Aidc.Symbology.EanUpc EanUpcField {
+			get {
+				if (eanUpc_jfieldId == IntPtr.Zero)
+					eanUpc_jfieldId = JNIEnv.GetFieldID (class_ref, "eanUpc", "Lcom/intermec/aidc/Symbology$EanUpc;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, eanUpc_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.EanUpc> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr eanUpc_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='gs1Composite']"
+		[Register ("gs1Composite")]
+		public global::Com.Intermec.Aidc.Symbology.Gs1Composite Gs1CompositeField {
+			get {
+				if (gs1Composite_jfieldId == IntPtr.Zero)
+					gs1Composite_jfieldId = JNIEnv.GetFieldID (class_ref, "gs1Composite", "Lcom/intermec/aidc/Symbology$Gs1Composite;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, gs1Composite_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Gs1Composite> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr gs1Composite_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='gs1DataBarExpanded']"
+		[Register ("gs1DataBarExpanded")]
+		public global::Com.Intermec.Aidc.Symbology.Gs1DataBarExpanded Gs1DataBarExpandedField {
+			get {
+				if (gs1DataBarExpanded_jfieldId == IntPtr.Zero)
+					gs1DataBarExpanded_jfieldId = JNIEnv.GetFieldID (class_ref, "gs1DataBarExpanded", "Lcom/intermec/aidc/Symbology$Gs1DataBarExpanded;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, gs1DataBarExpanded_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Gs1DataBarExpanded> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr gs1DataBarExpanded_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='gs1DataBarLimited']"
+		[Register ("gs1DataBarLimited")]
+		public global::Com.Intermec.Aidc.Symbology.Gs1DataBarLimited Gs1DataBarLimitedField {
+			get {
+				if (gs1DataBarLimited_jfieldId == IntPtr.Zero)
+					gs1DataBarLimited_jfieldId = JNIEnv.GetFieldID (class_ref, "gs1DataBarLimited", "Lcom/intermec/aidc/Symbology$Gs1DataBarLimited;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, gs1DataBarLimited_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Gs1DataBarLimited> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr gs1DataBarLimited_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='gs1DataBarOmniDirectional']"
+		[Register ("gs1DataBarOmniDirectional")]
+		public global::Com.Intermec.Aidc.Symbology.Gs1DataBarOmniDirectional Gs1DataBarOmniDirectionalField {
+			get {
+				if (gs1DataBarOmniDirectional_jfieldId == IntPtr.Zero)
+					gs1DataBarOmniDirectional_jfieldId = JNIEnv.GetFieldID (class_ref, "gs1DataBarOmniDirectional", "Lcom/intermec/aidc/Symbology$Gs1DataBarOmniDirectional;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, gs1DataBarOmniDirectional_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Gs1DataBarOmniDirectional> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr gs1DataBarOmniDirectional_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='hanXin']"
+		[Register ("hanXin")]
+		public global::Com.Intermec.Aidc.Symbology.HanXin HanXinField {
+			get {
+				if (hanXin_jfieldId == IntPtr.Zero)
+					hanXin_jfieldId = JNIEnv.GetFieldID (class_ref, "hanXin", "Lcom/intermec/aidc/Symbology$HanXin;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, hanXin_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.HanXin> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr hanXin_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='infomail']"
+		[Register ("infomail")]
+		public global::Com.Intermec.Aidc.Symbology.Infomail InfomailField {
+			get {
+				if (infomail_jfieldId == IntPtr.Zero)
+					infomail_jfieldId = JNIEnv.GetFieldID (class_ref, "infomail", "Lcom/intermec/aidc/Symbology$Infomail;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, infomail_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Infomail> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr infomail_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='intelligentMail']"
+		[Register ("intelligentMail")]
+		public global::Com.Intermec.Aidc.Symbology.IntelligentMail IntelligentMailField {
+			get {
+				if (intelligentMail_jfieldId == IntPtr.Zero)
+					intelligentMail_jfieldId = JNIEnv.GetFieldID (class_ref, "intelligentMail", "Lcom/intermec/aidc/Symbology$IntelligentMail;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, intelligentMail_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.IntelligentMail> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr intelligentMail_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='interleaved2Of5']"
+		[Register ("interleaved2Of5")]
+		public global::Com.Intermec.Aidc.Symbology.Interleaved2Of5 Interleaved2Of5Field {
+			get {
+				if (interleaved2Of5_jfieldId == IntPtr.Zero)
+					interleaved2Of5_jfieldId = JNIEnv.GetFieldID (class_ref, "interleaved2Of5", "Lcom/intermec/aidc/Symbology$Interleaved2Of5;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, interleaved2Of5_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Interleaved2Of5> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr interleaved2Of5_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='japanPost']"
+		[Register ("japanPost")]
+		public global::Com.Intermec.Aidc.Symbology.JapanPost JapanPostField {
+			get {
+				if (japanPost_jfieldId == IntPtr.Zero)
+					japanPost_jfieldId = JNIEnv.GetFieldID (class_ref, "japanPost", "Lcom/intermec/aidc/Symbology$JapanPost;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, japanPost_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.JapanPost> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr japanPost_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='matrix2Of5']"
+		[Register ("matrix2Of5")]
+		public global::Com.Intermec.Aidc.Symbology.Matrix2Of5 Matrix2Of5Field {
+			get {
+				if (matrix2Of5_jfieldId == IntPtr.Zero)
+					matrix2Of5_jfieldId = JNIEnv.GetFieldID (class_ref, "matrix2Of5", "Lcom/intermec/aidc/Symbology$Matrix2Of5;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, matrix2Of5_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Matrix2Of5> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr matrix2Of5_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='maxicode']"
+		[Register ("maxicode")]
+		public global::Com.Intermec.Aidc.Symbology.Maxicode MaxicodeField {
+			get {
+				if (maxicode_jfieldId == IntPtr.Zero)
+					maxicode_jfieldId = JNIEnv.GetFieldID (class_ref, "maxicode", "Lcom/intermec/aidc/Symbology$Maxicode;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, maxicode_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Maxicode> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr maxicode_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='microPdf417']"
+		[Register ("microPdf417")]
+		public global::Com.Intermec.Aidc.Symbology.MicroPdf417 MicroPdf417Field {
+			get {
+				if (microPdf417_jfieldId == IntPtr.Zero)
+					microPdf417_jfieldId = JNIEnv.GetFieldID (class_ref, "microPdf417", "Lcom/intermec/aidc/Symbology$MicroPdf417;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, microPdf417_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.MicroPdf417> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr microPdf417_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='msi']"
+		[Register ("msi")]
+		public global::Com.Intermec.Aidc.Symbology.Msi MsiField {
+			get {
+				if (msi_jfieldId == IntPtr.Zero)
+					msi_jfieldId = JNIEnv.GetFieldID (class_ref, "msi", "Lcom/intermec/aidc/Symbology$Msi;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, msi_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Msi> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr msi_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='pdf417']"
+		[Register ("pdf417")]
+		public global::Com.Intermec.Aidc.Symbology.Pdf417 Pdf417Field {
+			get {
+				if (pdf417_jfieldId == IntPtr.Zero)
+					pdf417_jfieldId = JNIEnv.GetFieldID (class_ref, "pdf417", "Lcom/intermec/aidc/Symbology$Pdf417;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, pdf417_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Pdf417> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr pdf417_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='planet']"
+		[Register ("planet")]
+		public global::Com.Intermec.Aidc.Symbology.Planet PlanetField {
+			get {
+				if (planet_jfieldId == IntPtr.Zero)
+					planet_jfieldId = JNIEnv.GetFieldID (class_ref, "planet", "Lcom/intermec/aidc/Symbology$Planet;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, planet_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Planet> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr planet_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='plessey']"
+		[Register ("plessey")]
+		public global::Com.Intermec.Aidc.Symbology.Plessey PlesseyField {
+			get {
+				if (plessey_jfieldId == IntPtr.Zero)
+					plessey_jfieldId = JNIEnv.GetFieldID (class_ref, "plessey", "Lcom/intermec/aidc/Symbology$Plessey;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, plessey_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Plessey> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr plessey_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='postnet']"
+		[Register ("postnet")]
+		public global::Com.Intermec.Aidc.Symbology.Postnet PostnetField {
+			get {
+				if (postnet_jfieldId == IntPtr.Zero)
+					postnet_jfieldId = JNIEnv.GetFieldID (class_ref, "postnet", "Lcom/intermec/aidc/Symbology$Postnet;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, postnet_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Postnet> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr postnet_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='qrCode']"
+		[Register ("qrCode")]
+		public global::Com.Intermec.Aidc.Symbology.QrCode QrCodeField {
+			get {
+				if (qrCode_jfieldId == IntPtr.Zero)
+					qrCode_jfieldId = JNIEnv.GetFieldID (class_ref, "qrCode", "Lcom/intermec/aidc/Symbology$QrCode;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, qrCode_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.QrCode> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr qrCode_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='standard2Of5']"
+		[Register ("standard2Of5")]
+		public global::Com.Intermec.Aidc.Symbology.Standard2Of5 Standard2Of5Field {
+			get {
+				if (standard2Of5_jfieldId == IntPtr.Zero)
+					standard2Of5_jfieldId = JNIEnv.GetFieldID (class_ref, "standard2Of5", "Lcom/intermec/aidc/Symbology$Standard2Of5;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, standard2Of5_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Standard2Of5> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr standard2Of5_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='swedenPost']"
+		[Register ("swedenPost")]
+		public global::Com.Intermec.Aidc.Symbology.SwedenPost SwedenPostField {
+			get {
+				if (swedenPost_jfieldId == IntPtr.Zero)
+					swedenPost_jfieldId = JNIEnv.GetFieldID (class_ref, "swedenPost", "Lcom/intermec/aidc/Symbology$SwedenPost;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, swedenPost_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.SwedenPost> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr swedenPost_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='telepen']"
+		[Register ("telepen")]
+		public global::Com.Intermec.Aidc.Symbology.Telepen TelepenField {
+			get {
+				if (telepen_jfieldId == IntPtr.Zero)
+					telepen_jfieldId = JNIEnv.GetFieldID (class_ref, "telepen", "Lcom/intermec/aidc/Symbology$Telepen;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, telepen_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Telepen> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr telepen_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology']/field[@name='tlc39']"
+		[Register ("tlc39")]
+		public global::Com.Intermec.Aidc.Symbology.Tlc39 Tlc39Field {
+			get {
+				if (tlc39_jfieldId == IntPtr.Zero)
+					tlc39_jfieldId = JNIEnv.GetFieldID (class_ref, "tlc39", "Lcom/intermec/aidc/Symbology$Tlc39;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, tlc39_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Com.Intermec.Aidc.Symbology.Tlc39> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		static IntPtr tlc39_jfieldId;
 		
 		/// <summary>
 		/// Wraps the Java nested class Symbology$AustralianPost. The class reference is held apart

@@ -1,5 +1,6 @@
 // Example for 012 (Com.Intermec.Aidc) on the device stand-in: connect to the data-collection
-// service, claim the reader, enable it and receive a read at a managed listener.
+// service, claim the reader, enable it, enable Code 39 with its check digit and read both back, and
+// receive a read at a managed listener.
 using System;
 using Com.Intermec.Aidc;
 using DeviceJava;
@@ -25,6 +26,10 @@ static class Program
         reader.AddBarcodeReadListener (new ReadListener ());
         reader.SetScannerEnable (true);
         Console.WriteLine ($"scanner enabled: {reader.IsScannerEnabled}");
+        Symbology.Code39 code39 = reader.Symbology.Code39Field;
+        code39.SetEnable (true);
+        code39.SetVerifyCheckDigit (Symbology.Code39.VerifyCheckDigit.Modulo43);
+        Console.WriteLine ($"Code 39 enabled: {reader.Symbology.Code39Field.IsEnabled}, verify check digit: {reader.Symbology.Code39Field.GetVerifyCheckDigit ()}");
         IntermecDevice.Scan ("7310865004703", "EAN-13");
         reader.Close ();
         AidcManager.DisconnectService ();

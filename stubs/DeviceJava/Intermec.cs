@@ -22,7 +22,12 @@ namespace DeviceJava
         static JavaInstance service;
 
         /// <summary>The symbologies a reader's Symbology object holds (its public fields).</summary>
-        static readonly string[] symbologies = { "code128", "code39", "eanUpc", "interleaved2Of5", "qrCode" };
+        static readonly string[] symbologies = {
+            "australianPost", "aztec", "bpo", "canadaPost", "codabar", "codablockA", "codablockF", "code11", "code128", "code39",
+            "code93", "datamatrix", "dutchPost", "eanUpc", "gs1Composite", "gs1DataBarExpanded", "gs1DataBarLimited",
+            "gs1DataBarOmniDirectional", "hanXin", "infomail", "intelligentMail", "interleaved2Of5", "japanPost", "matrix2Of5",
+            "maxicode", "microPdf417", "msi", "pdf417", "planet", "plessey", "postnet", "qrCode", "standard2Of5", "swedenPost",
+            "telepen", "tlc39" };
 
         public static void Install ()
         {

@@ -79,12 +79,10 @@ namespace Bindings.Tests
         {
             Connect ();
             BarcodeReader reader = new BarcodeReader ();
-            IntPtr field = JNIEnv.GetFieldID (JNIEnv.FindClass ("com/intermec/aidc/Symbology"), "code128", "Lcom/intermec/aidc/Symbology$Code128;");
-            Symbology.Code128 code128 = Java.Lang.Object.GetObject<Symbology.Code128> (JNIEnv.GetObjectField (reader.Symbology.Handle, field), JniHandleOwnership.DoNotTransfer);
-            code128.SetEnable (true);
-            code128.SetLengthMode (Symbology.Code128.LengthMode.Length123Fixed);
-            Assert.True (code128.IsEnabled);
-            Assert.Equal (Symbology.Code128.LengthMode.Length123Fixed, code128.GetLengthMode ());
+            reader.Symbology.Code128Field.SetEnable (true);
+            reader.Symbology.Code128Field.SetLengthMode (Symbology.Code128.LengthMode.Length123Fixed);
+            Assert.True (reader.Symbology.Code128Field.IsEnabled);
+            Assert.Equal (Symbology.Code128.LengthMode.Length123Fixed, reader.Symbology.Code128Field.GetLengthMode ());
             reader.Close ();
         }
 
