@@ -30,15 +30,6 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L13_SearchArticle_is_joined_and_answers_that_OleDb_is_missing_here()
-        {
-            var res = server.Call("SearchArticle", new { SearchValue = "A1" });
-
-            Assert.Equal(-1, (int)res["State"]);
-            Assert.Equal("OleDb is not implemented.", (string)res["ErrorMessage"]);
-        }
-
-        [Fact]
         public void L15_SetArticleBarcode_writes_the_barcode()
         {
             Assert.Equal(0, (int)server.Call("SetArticleBarcode", new { ArticleNo = "A2", Barcode = "7310000000002" })["State"]);

@@ -5,8 +5,7 @@ using System.Data.OleDb;
 namespace BELNOLIO.Helpers.ODBC
 {
     /// <summary>
-    /// An OleDb connection to the ERP company's tables (made by AdkUtils.GetSQLHelper). Under Mono,
-    /// System.Data.OleDb is not implemented, so opening one throws NotImplementedException there.
+    /// An OleDb connection to the ERP company's tables (made by AdkUtils.GetSQLHelper).
     /// </summary>
     public class ODBCHelper : IDisposable
     {
@@ -16,10 +15,6 @@ namespace BELNOLIO.Helpers.ODBC
         public ODBCHelper(string connectionString, bool autoReconnect)
         {
             this.autoReconnect = autoReconnect;
-            // Mono's OleDbConnection throws from its constructor and again from its finalizer, which
-            // would end the process: there the connection is not made at all.
-            if (Type.GetType("Mono.Runtime") != null)
-                throw new NotImplementedException("OleDb is not implemented.");
             connection = new OleDbConnection(connectionString);
             connection.Open();
         }

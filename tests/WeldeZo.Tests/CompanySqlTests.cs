@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace WeldeZo.Tests
+{
+    /// <summary>
+    /// The jobs that read the company through SQL, over WCF and REST of the running WeldeZo, on the
+    /// company's tables of CompanySqlServer (the OleDb stand-in over &lt;table&gt;.dbf.json).
+    /// </summary>
+    [Collection("Company SQL server")]
+    public class CompanySqlTests
+    {
+        private readonly CompanySqlServer server;
+
+        public CompanySqlTests(CompanySqlServer server)
+        {
+            this.server = server;
+        }
+
+        private JToken Logistik(string op, object body)
+        {
+            return server.Post("Logistik/" + op, body);
+        }
+
+        private static int[] Numbers(JToken items, string field)
+        {
+            return items.Select(i => (int)i[field]).ToArray();
+        }
+
+        [Fact]
+        public void L1_GetOrdersForPick_lists_the_orders_marked_for_picking_and_finds_by_customer_name()
+        {
+            Assert.Equal(new[] { 101, 102 }, Numbers(Logistik("GetOrdersForPick", new { SearchField = 0 })["Items"], "OrderNo"));
+            var res = Logistik("GetOrdersForPick", new { SearchField = 4, SearchValue = "annan" });
+            Assert.Equal("K2", (string)res["Items"].Single()["CustomerNo"]);
+            Assert.Equal(80.0, (double)res["Items"][0]["TotalAmount"]);
+        }
+
+        [Fact]
+        public void L2_the_pick_count_counts_the_orders_whose_number_starts_with_the_search()
+        {
+            Assert.Equal(2, (int)server.Post("RestApi/orders/pick/count", new { SearchField = 5, SearchValue = "10" }));
+            Assert.Equal(0, (int)server.Post("RestApi/orders/pick/count", new { SearchField = 5, SearchValue = "20" }));
+        }
+
+        [Fact]
+        public void L3_GetSinglePicklist_gives_the_orders_rows_with_their_articles_and_refuses_an_unknown_order()
+        {
+            var res = Logistik("GetSinglePicklist", new { OrderNo = 101, Username = "Eva" });
+
+            Assert.Equal(0, (int)res["State"]);
+            Assert.Equal("Kund Ett", (string)res["CustomerName"]);
+            Assert.Equal(new[] { "A1", "A2" }, res["Items"].Select(i => (string)i["ArticleNo"]));
+            Assert.Equal(2.5, (double)res["Items"][1]["Quantity"]);
+            Assert.Equal("H1", (string)res["Items"][0]["StockPlace"]);
+            Assert.Equal("Order not found: 999", (string)Logistik("GetSinglePicklist", new { OrderNo = 999 })["ErrorMessage"]);
+        }
+
+        [Fact]
+        public void L7_GetOrdersForDelivery_finds_the_orders_of_a_dispatcher()
+        {
+            var res = Logistik("GetOrdersForDelivery", new { SearchField = 0, SearchValue = "d1" });
+
+            Assert.Equal(101, (int)res["Items"].Single()["OrderNo"]);
+            Assert.Equal(new DateTime(2026, 1, 15), ((DateTime)res["Items"][0]["DeliveryDate"]).ToLocalTime().Date);
+        }
+
+        [Fact]
+        public void L13_SearchArticle_finds_by_name_with_the_disposable_quantity_and_none_for_an_unknown_name()
+        {
+            var res = Logistik("SearchArticle", new { SearchField = 1, SearchValue = "skruv" });
+
+            Assert.Equal("A1", (string)res["Items"].Single()["ArticleNo"]);
+            Assert.Equal(7.0, (double)res["Items"][0]["Disposable"]);
+            Assert.Empty(Logistik("SearchArticle", new { SearchField = 1, SearchValue = "hammare" })["Items"]);
+        }
+
+        [Fact]
+        public void L20_GetBookings_lists_the_open_bookings_and_finds_by_supplier()
+        {
+            Assert.Equal(new[] { 7, 9 }, Numbers(Logistik("GetBookings", new { SearchField = 200 })["Items"], "BookingNo"));
+            Assert.Equal(9, (int)Logistik("GetBookings", new { SearchField = 1, SearchValue = "l2" })["Items"].Single()["BookingNo"]);
+        }
+
+        [Fact]
+        public void L24_CreateDeliveryNote_writes_batch_and_best_before_onto_the_notes_row_in_artrad()
+        {
+            var res = Logistik("CreateDeliveryNote", new
+            {
+                SupplierNo = "L1", NeedsSQLUpdate = true,
+                Items = new[] { new { BookingNo = 7L, OriginalRowNo = 1, ArticleNo = "A1", QuantityDelivered = 5.0, BatchNo = "B7", BestBefore = new DateTime(2027, 3, 1, 12, 0, 0, DateTimeKind.Utc) } }
+            });
+
+            Assert.Equal(0, (int)res["State"]);
+            var row = server.Table("artrad").Single(r => (string)r["typ"] == "LS");
+            Assert.Equal("B7", (string)row["batchnr"]);
+            Assert.Equal(new DateTime(2027, 3, 1), ((DateTime)row["bastfore"]).Date);
+        }
+
+        [Fact]
+        public void L26_L27_SearchSupplier_finds_by_name_and_GetSupplierReference_lists_the_suppliers_references()
+        {
+            Assert.Equal("L1", (string)Logistik("SearchSupplier", new { SearchField = 1, SearchValue = "antör" })["Items"].Single()["SupplierNo"]);
+            Assert.Empty(Logistik("SearchSupplier", new { SearchField = 0, SearchValue = "X" })["Items"]);
+            Assert.Equal(new[] { "AB", "CD" }, Logistik("GetSupplierReference", new { SupplierNo = "L1" })["Items"].Select(i => (string)i["Code"]));
+        }
+
+        [Fact]
+        public void L30_GetAccounts_gives_the_accounts_and_the_fiscal_years()
+        {
+            var res = server.Post("RestApi/reference/accounts", new { });
+
+            Assert.Equal(new[] { true, false }, res["Accounts"].Select(a => (bool)a["Active"]));
+            Assert.Equal("Kassa", (string)res["Accounts"][0]["Text"]);
+            Assert.Equal(new[] { true, false }, res["AccountYears"].Select(y => (bool)y["Locked"]));
+            Assert.Equal(2026, ((DateTime)res["AccountYears"][1]["StartDate"]).Year);
+        }
+    }
+}
