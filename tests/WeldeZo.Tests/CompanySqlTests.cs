@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PrintServiceImpl;
 using Xunit;
 
 namespace WeldeZo.Tests
@@ -17,6 +19,17 @@ namespace WeldeZo.Tests
         public CompanySqlTests(CompanySqlServer server)
         {
             this.server = server;
+            PrintSVC.Settings = new ServiceSettings();
+            PrintSVC.Settings.Templates.Add(new ArticlePrintTemplate { Code = "ART", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.Article, Filename = Printer("art.btw"), Printer = Printer("art.prn") });
+            PrintSVC.Settings.Templates.Add(new ManualDeliveryInTemplate { Code = "IN", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.ManualDeliveryIn, Filename = Printer("in.btw"), Printer = Printer("in.prn") });
+            PrintSVC.Settings.Templates.Add(new OrderPrintTemplate { Code = "ORDER", EngineType = (int)EngineTypes.FastReports, JobType = (int)JobTypes.OrderImage, Filename = Printer("order.frx") });
+            File.WriteAllText(Printer("art.btw"), "ARTICLE LABEL");
+            File.WriteAllText(Printer("in.btw"), "GOODS IN LABEL");
+        }
+
+        private string Printer(string file)
+        {
+            return Path.Combine(server.Company, file);
         }
 
         private JToken Logistik(string op, object body)
@@ -116,6 +129,80 @@ namespace WeldeZo.Tests
             Assert.Equal("Kassa", (string)res["Accounts"][0]["Text"]);
             Assert.Equal(new[] { true, false }, res["AccountYears"].Select(y => (bool)y["Locked"]));
             Assert.Equal(2026, ((DateTime)res["AccountYears"][1]["StartDate"]).Year);
+        }
+
+        [Fact]
+        public void L5_P10_the_delivery_note_of_a_finished_picklist_and_an_order_document_print_the_orders_data()
+        {
+            Assert.Equal(0, (int)server.Post("PrintService/PrintOrder", new { Template = "ORDER", DocumentNo = 101, Printer = Printer("order.prn") })["State"]);
+            var printed = File.ReadAllText(Printer("order.prn"));
+            Assert.Contains("\"Kund Ett\"", printed);
+            Assert.Contains("\"Mutter\"", printed);
+            Assert.Contains("\"Lager AB\"", printed);
+
+            Logistik("ReportPicklistRow", new { OrderNo = 101, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
+            Assert.Equal(0, (int)Logistik("ReportPicklist", new { DocumentNo = 101, Printername = Printer("fs.prn") })["State"]);
+            Assert.Contains("\"Kund Ett\"", File.ReadAllText(Printer("fs.prn")));
+        }
+
+        [Fact]
+        public void P8_P9_article_and_goods_receipt_labels_print_the_articles_group_and_unit()
+        {
+            Assert.Equal(0, (int)server.Post("PrintService/PrintArticle", new { Template = "ART", ArticleNo = "A1" })["State"]);
+            var label = File.ReadAllText(Printer("art.prn"));
+            Assert.Contains("|Skruv|", label);
+            Assert.Contains("|Fästelement|", label);
+            Assert.Contains("|Styck|", label);
+
+            Assert.Equal(0, (int)server.Post("PrintService/PrintManualDeliveryIn", new { Template = "IN", DocumentNo = 5 })["State"]);
+            label = File.ReadAllText(Printer("in.prn"));
+            Assert.Contains("|B-55|", label);
+            Assert.Contains("|Mutter|", label);
+            Assert.Contains("|Kilo|", label);
+        }
+
+        [Fact]
+        public void O6_GetCustomerHistory_gives_the_customers_order_rows()
+        {
+            var res = server.Post("OO4Svc/GetCustomerHistory", new { CustomerNr = "k1" });
+
+            Assert.Equal(new[] { "A1", "A2" }, res["Items"].Select(i => (string)i["ArticleNo"]));
+            Assert.Equal(2.5m, (decimal)res["Items"][1]["Delivered"]);
+        }
+
+        [Fact]
+        public void O14_O15_GetArticle_and_GetArticles_carry_the_price_lists_prices()
+        {
+            var one = server.Post("OO4Svc/GetArticle", new { Nr = "A1", IncludePrice = 1 });
+            Assert.Equal(new[] { "B:10", "C:12" }, one["Prices"].Select(p => (string)p["Pricelist"] + ":" + (decimal)p["Price"]));
+            var both = server.Post("OO4Svc/GetArticles", new { Nrs = new[] { new { Nr = "A1" }, new { Nr = "A2" } }, IncludePrices = 1 });
+            Assert.Equal(new[] { 3, 1 }, both["Items"].Select(i => i["Prices"].Count()));
+        }
+
+        [Fact]
+        public void O16_SearchArticle_finds_by_name_with_the_price_lists_price()
+        {
+            var res = server.Post("OO4Svc/SearchArticle", new { SearchField = 2, SearchValue = "mutter", Pricelist = "B" });
+
+            Assert.Equal("A2", (string)res["Items"].Single()["Nr"]);
+            Assert.Equal(5.0, (double)res["Items"][0]["Price"]);
+        }
+
+        [Fact]
+        public void O17_GetArticlesAndGroups_groups_the_active_articles()
+        {
+            var groups = server.Post("OO4Svc/GetArticlesAndGroups", new { })["ArticleGroups"];
+
+            Assert.Equal(new[] { "G1:Fästelement:A1", "::A2" }, groups.Select(g => g["Code"] + ":" + g["Description"] + ":" + string.Join(",", g["Articles"].Select(a => (string)a["ArticleNo"]))));
+        }
+
+        [Fact]
+        public void O18_GetArticleBookings_gives_the_articles_open_bookings()
+        {
+            var res = server.Post("OO4Svc/GetArticleBookings", new { ArticleNo = "A1" });
+
+            Assert.Equal(7.0, (double)res["Items"].Single()["DocumentNo"]);
+            Assert.Equal(5.0, (double)res["Items"][0]["Quantity"]);
         }
     }
 }
