@@ -197,12 +197,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O18_GetArticleBookings_gives_the_articles_open_bookings()
+        public void O18_GetArticleBookings_gives_the_articles_open_bookings_over_WCF_and_RemObjects()
         {
             var res = server.Post("OO4Svc/GetArticleBookings", new { ArticleNo = "A1" });
 
             Assert.Equal(7.0, (double)res["Items"].Single()["DocumentNo"]);
             Assert.Equal(5.0, (double)res["Items"][0]["Quantity"]);
+            var legacy = new MassService_Proxy(new RemObjects.SDK.JsonMessage(), new RemObjects.SDK.IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" });
+            Assert.Equal("7", legacy.HamtaBestallningar("", "A1").Single().Bestnr);
         }
     }
 }
