@@ -25,13 +25,13 @@ namespace WeldeZo.Tests
             var user = new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com", OurRef = "AK", ShipmentStandardPrinter = "Lager" };
             File.WriteAllText(Path.Combine(data, "users.dat"), new JArray(JObject.FromObject(user)).ToString());
             ServerFixture.WriteSettings(data);
-            server.Start(data);
+            ServerFixture.Start(data);
         }
 
         public void Dispose()
         {
             Post("AuthService/LogOut", "{\"Username\":\"anna\"}");
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(data, true);
         }
 

@@ -42,12 +42,12 @@ namespace WeldeZo.Tests
             Table("Package", "{'Package_number':1,'Ident':'SSCC1','Package_type':'PALL','Quantity':1,'Connection_document':7,'Rows':[{'Order_row_nr':1,'Article_nr':'A1','Quantity':4}]}");
             File.WriteAllText(Path.Combine(company, "users.dat"), "[{'Id':5,'Username':'sara','SalesMan':'S2','OurRef':'S1'}]".Replace('\'', '"'));
             ServerFixture.WriteSettings(company);
-            server.Start(company);
+            ServerFixture.Start(company);
         }
 
         public void Dispose()
         {
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(company, true);
         }
 
@@ -171,7 +171,7 @@ namespace WeldeZo.Tests
             var ini = Path.Combine(company, "pdasettings.ini");
             File.WriteAllText(ini, "[pdasettings]\nPRINT_OEN_PRINT=1\nPRINT_OEE_PRINT=0\nPRINT_OEN_SHOW_PRINTERS=0\nPRINT_PLN_SHOW_PRINTER=1\nPRINT_PL_DEFAULT_PRINTER=Lager\n");
             File.WriteAllText(Path.Combine(company, "MassSrv.ini"), "[MassSrv]\nMassProjekt=100\n");
-            server.Start(company);
+            ServerFixture.Start(company);
 
             var res = Call("GetSettings", new { });
             Assert.Equal("", (string)res["ErrorMessage"]);

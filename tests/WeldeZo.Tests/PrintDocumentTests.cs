@@ -48,7 +48,7 @@ namespace WeldeZo.Tests
                     new DocumentSetting { DocumentType = DocumentType.DeliveryClaim, ReportTemplate = "order.frx" }
                 };
             });
-            server.Start(company);
+            ServerFixture.Start(company);
         }
 
         private string Printer => Path.Combine(company, "laser.prn");
@@ -56,7 +56,7 @@ namespace WeldeZo.Tests
         public void Dispose()
         {
             smtp.Dispose();
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(company, true);
         }
 

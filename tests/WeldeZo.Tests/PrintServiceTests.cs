@@ -34,12 +34,12 @@ namespace WeldeZo.Tests
             Directory.CreateDirectory(Path.Combine(folder, "PrintService"));
             settings.Save(Path.Combine(folder, "PrintService", "PrintService.xml"));
             ServerFixture.WriteSettings(folder);
-            server.Start(folder);
+            ServerFixture.Start(folder);
         }
 
         public void Dispose()
         {
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(folder, true);
         }
 
@@ -101,7 +101,7 @@ namespace WeldeZo.Tests
         {
             File.Delete(Path.Combine(folder, "PrintService", "PrintService.xml"));
             Globals.Instance.Save();
-            server.Start(folder);
+            ServerFixture.Start(folder);
 
             var template = Assert.IsType<ArticlePrintTemplate>(PrintSVC.Settings.Templates.Single());
             Assert.Equal("SHELF", template.Code);

@@ -29,14 +29,14 @@ namespace WeldeZo.Tests
             File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(company, "Templates")).FullName, "order.frx"), "ORDERMALL");
             ServerFixture.WriteSettings(company, settings => settings.DocumentSettings.Add(new OrderAckSetting { ReportTemplate = "order.frx" }));
             this.server = server;
-            server.Start(company);
+            ServerFixture.Start(company);
         }
 
         private readonly ServerFixture server;
 
         public void Dispose()
         {
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(company, true);
         }
 

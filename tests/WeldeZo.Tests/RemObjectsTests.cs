@@ -28,13 +28,13 @@ namespace WeldeZo.Tests
             File.WriteAllText(Path.Combine(company, "Customer.json"), "[{\"Number\":\"K1\",\"Name\":\"Kund Ett\",\"Remark1\":\"Ring först\"}]");
             File.WriteAllText(Path.Combine(company, "users.dat"), new JArray(JObject.FromObject(new User { Id = 7, Username = "Anna", Password = Encryption.EncryptString("secret") + "==", Email = "anna@example.com" })).ToString());
             ServerFixture.WriteSettings(company);
-            server.Start(company);
+            ServerFixture.Start(company);
         }
 
         public void Dispose()
         {
             server.Post("AuthService/LogOut", new { Username = "anna" });
-            server.Start(server.Root);
+            ServerFixture.Start(server.Root);
             Directory.Delete(company, true);
         }
 

@@ -28,15 +28,6 @@ namespace WeldeZo.Tests
 
         public ServerFixture()
         {
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            TELVALIXServicesConfig.Instance.Port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            Program.RemObjectsPort = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-
             var app = Directory.CreateDirectory(Updates).FullName;
             var updateFile = new byte[150000];
             new Random(6).NextBytes(updateFile);
@@ -46,8 +37,7 @@ namespace WeldeZo.Tests
 
             WriteSettings(Root);
             File.WriteAllText(Path.Combine(Root, "Prm.json"), "[{\"Price_decimals\":4}]");
-            TELVALIXServicesConfig.Instance.DataPath = Root;
-            Program.Start();
+            Start(Root);
         }
 
         /// <summary>
@@ -62,16 +52,28 @@ namespace WeldeZo.Tests
         }
 
         /// <summary>
-        /// Starts WeldeZo again on data folder data, as a user would after changing its settings: the
-        /// start gives every library the settings and the company that folder's files name.
+        /// Starts WeldeZo (again) on data folder data at free localhost ports, as a user would after
+        /// changing its settings: the start gives every library the settings and the company that
+        /// folder's files name.
         /// </summary>
-        public void Start(string data)
+        public static void Start(string data)
         {
             Program.Stop();
             LogistikLib.Controllers.VismaController.Instance.Dispose();
             OrderOnlineLib.Controllers.VismaController.Instance.Dispose();
+            TELVALIXServicesConfig.Instance.Port = FreePort();
+            Program.RemObjectsPort = FreePort();
             TELVALIXServicesConfig.Instance.DataPath = data;
             Program.Start();
+        }
+
+        private static int FreePort()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
         }
 
         public string Url(string path)
