@@ -59,9 +59,6 @@ namespace WeldeZo
         {
             Globals.Instance.Load();
 
-            // The report types' repository (Globals' constructor), which JobController's documents fill.
-            OrderOnlineLib.TypeRepository.TypeRepos = new Dictionary<string, Type>();
-
             var config = TELVALIXServicesConfig.Instance;
             AppEntitiesLib.AppContext.ConnectionString = config.GetConnectionString("Data Source=" + config.Host);
             AssemblyLocator.Init(Globals.Instance.Settings.CommonFiles, AssemblyInfo.ExeDirectory, null);
