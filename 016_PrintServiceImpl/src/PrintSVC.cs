@@ -39,11 +39,13 @@ namespace PrintServiceImpl
 
         /// <summary>
         /// WorkFolder must be set first, or Path.Combine throws. A missing file yields empty
-        /// settings and writes nothing to disk.
+        /// settings and writes nothing to disk. A template that lists no image sources gets the
+        /// default ones.
         /// </summary>
         public static void Load()
         {
             Settings = ServiceSettings.LoadFrom(GetSettingsFilename());
+            Settings.Templates.ForEach(t => t.Ensure());
         }
 
         private static string GetSettingsFilename()

@@ -6,10 +6,10 @@
 // SQLite (Mono.Data.Sqlite): Open loads each <table>.dbf.json of the Data Source folder (a JSON array
 // of records, column name -> value) into an in-memory database, each column typed from its values
 // (true/false BOOLEAN, ISO dates DATETIME, whole numbers INTEGER, other numbers DOUBLE, the rest
-// TEXT), so the filled DataTables get Boolean, DateTime, Int64, Double and String columns. A
-// statement that changes rows writes its table's file back. Jet's str() is supplied, and an upper()
-// for all letters (SQLite's own knows ASCII only); any other provider (SQLOLEDB: a company kept on
-// SQL Server) is refused.
+// TEXT, compared regardless of case as Jet's text is), so the filled DataTables get Boolean,
+// DateTime, Int64, Double and String columns. A statement that changes rows writes its table's
+// file back. Jet's str() is supplied, and an upper() for all letters (SQLite's own knows ASCII
+// only); any other provider (SQLOLEDB: a company kept on SQL Server) is refused.
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
@@ -105,7 +105,7 @@ namespace System.Data.OleDb
             using (var transaction = db.BeginTransaction())
             using (var cmd = db.CreateCommand())
             {
-                cmd.CommandText = "create table " + Quote(table) + " (" + string.Join(", ", columns.Select(c => Quote(c) + " " + types[c])) + ")";
+                cmd.CommandText = "create table " + Quote(table) + " (" + string.Join(", ", columns.Select(c => Quote(c) + " " + types[c] + (types[c] == "TEXT" ? " COLLATE NOCASE" : ""))) + ")";
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = "insert into " + Quote(table) + " values (" + string.Join(", ", columns.Select(c => "?")) + ")";
                 foreach (JObject record in records.Children<JObject>())

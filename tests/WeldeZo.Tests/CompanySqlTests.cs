@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using PrintServiceImpl;
 using Xunit;
 
 namespace WeldeZo.Tests
@@ -19,12 +18,6 @@ namespace WeldeZo.Tests
         public CompanySqlTests(CompanySqlServer server)
         {
             this.server = server;
-            PrintSVC.Settings = new ServiceSettings();
-            PrintSVC.Settings.Templates.Add(new ArticlePrintTemplate { Code = "ART", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.Article, Filename = Printer("art.btw"), Printer = Printer("art.prn") });
-            PrintSVC.Settings.Templates.Add(new ManualDeliveryInTemplate { Code = "IN", EngineType = (int)EngineTypes.Bartender, JobType = (int)JobTypes.ManualDeliveryIn, Filename = Printer("in.btw"), Printer = Printer("in.prn") });
-            PrintSVC.Settings.Templates.Add(new OrderPrintTemplate { Code = "ORDER", EngineType = (int)EngineTypes.FastReports, JobType = (int)JobTypes.OrderImage, Filename = Printer("order.frx") });
-            File.WriteAllText(Printer("art.btw"), "ARTICLE LABEL");
-            File.WriteAllText(Printer("in.btw"), "GOODS IN LABEL");
         }
 
         private string Printer(string file)
@@ -132,13 +125,18 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_P10_the_delivery_note_of_a_finished_picklist_and_an_order_document_print_the_orders_data()
+        public void L5_P10_the_delivery_note_of_a_finished_picklist_and_an_order_document_print_the_orders_customers_and_articles_data()
         {
             Assert.Equal(0, (int)server.Post("PrintService/PrintOrder", new { Template = "ORDER", DocumentNo = 101, Printer = Printer("order.prn") })["State"]);
             var printed = File.ReadAllText(Printer("order.prn"));
             Assert.Contains("\"Kund Ett\"", printed);
             Assert.Contains("\"Mutter\"", printed);
             Assert.Contains("\"Lager AB\"", printed);
+            // The customer's city from kund beside the order's from oof; A2's image found in the
+            // company's bilder folder through the template's default image sources.
+            Assert.Contains("\"Category\":null,\"City\":\"Lund\"", printed);
+            Assert.Contains("\"Zipcode\":null,\"City\":\"Malmö\"", printed);
+            Assert.Contains("\"Image\":\"" + Printer(Path.Combine("bilder", "mutter.jpg")) + "\"", printed);
 
             Logistik("ReportPicklistRow", new { OrderNo = 101, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
             Assert.Equal(0, (int)Logistik("ReportPicklist", new { DocumentNo = 101, Printername = Printer("fs.prn") })["State"]);
@@ -146,7 +144,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P8_P9_article_and_goods_receipt_labels_print_the_articles_group_and_unit()
+        public void P8_P9_article_and_goods_receipt_labels_print_the_articles_group_and_unit_and_the_receipt_rows_text()
         {
             Assert.Equal(0, (int)server.Post("PrintService/PrintArticle", new { Template = "ART", ArticleNo = "A1" })["State"]);
             var label = File.ReadAllText(Printer("art.prn"));
@@ -156,7 +154,7 @@ namespace WeldeZo.Tests
 
             Assert.Equal(0, (int)server.Post("PrintService/PrintManualDeliveryIn", new { Template = "IN", DocumentNo = 5 })["State"]);
             label = File.ReadAllText(Printer("in.prn"));
-            Assert.Contains("|B-55|", label);
+            Assert.Contains("|B-55||12|Mutter M8 inleverans|", label);
             Assert.Contains("|Mutter|", label);
             Assert.Contains("|Kilo|", label);
         }
@@ -199,7 +197,8 @@ namespace WeldeZo.Tests
         [Fact]
         public void O18_GetArticleBookings_gives_the_articles_open_bookings_over_WCF_and_RemObjects()
         {
-            var res = server.Post("OO4Svc/GetArticleBookings", new { ArticleNo = "A1" });
+            // Jet compares text regardless of case.
+            var res = server.Post("OO4Svc/GetArticleBookings", new { ArticleNo = "a1" });
 
             Assert.Equal(7.0, (double)res["Items"].Single()["DocumentNo"]);
             Assert.Equal(5.0, (double)res["Items"][0]["Quantity"]);

@@ -11,8 +11,8 @@ namespace BeltaVex.Helpers
     /// <summary>
     /// Reads models whose properties carry [ConnectedField(ERP model, field)] from the company's SQL
     /// tables. Each connected field is selected as "column as Model_field": the column is the
-    /// field's [SqlField] name (else the field's own name), qualified by the ERP model's [SqlField]
-    /// table when it has one. Two models connected to the same field share the selected column, and
+    /// field's [SqlField] "TABLE.COLUMN", else the field's own name qualified by the ERP model's
+    /// [SqlField] table when it has one. Two models connected to the same field share the selected column, and
     /// MapTableRowTo fills every property from the column of its field (or, without ConnectedField,
     /// from the column of its own name).
     /// </summary>
@@ -49,7 +49,7 @@ namespace BeltaVex.Helpers
                     var field = connected.Child.GetProperty(connected.Nm);
                     var column = field == null ? null : field.GetCustomAttribute<SqlFieldAttribute>();
                     var table = connected.Child.GetCustomAttribute<SqlFieldAttribute>();
-                    var expression = (table != null ? table.Name + "." : string.Empty) + (column != null ? column.Name : connected.Nm);
+                    var expression = column != null ? column.Name : (table != null ? table.Name + "." : string.Empty) + connected.Nm;
                     mapped.Add(new MappedProperty { Property = property, Alias = connected.Child.Name + "_" + connected.Nm, Expression = expression });
                 }
                 types[type] = mapped;

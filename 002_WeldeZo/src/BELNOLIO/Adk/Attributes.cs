@@ -24,9 +24,10 @@ namespace BELNOLIO.Adk.SqlAttributes
 {
     /// <summary>
     /// The column ("TABLE.COLUMN") of the company's SQL tables that holds an ERP model's field, for
-    /// building selects from the models (given where the project's own SQL names the column).
+    /// building selects from the models (given where the project's own SQL names the column); on an
+    /// ERP model, the table ("TABLE") that holds its other fields.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class, AllowMultiple = false)]
     public class SqlFieldAttribute : Attribute
     {
         public SqlFieldAttribute(string name)

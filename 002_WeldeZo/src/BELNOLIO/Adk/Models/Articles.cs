@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace BELNOLIO.Adk.Models
 {
     /// <summary>The article register.</summary>
+    [SqlField("ART")]
     public class Article : AdkModel
     {
         public Article() : base(AdkTables.ARTICLES) { }
@@ -85,6 +86,7 @@ namespace BELNOLIO.Adk.Models
         public double Quantity { get; set; }
     }
 
+    [SqlField("ARTGRP")]
     public class ArticleGroup : AdkModel
     {
         public ArticleGroup() : base(AdkTables.ARTICLE_GROUPS) { }
@@ -95,6 +97,7 @@ namespace BELNOLIO.Adk.Models
         public string Text { get; set; }
     }
 
+    [SqlField("ENHKOD")]
     public class Unit : AdkModel
     {
         public Unit() : base(AdkTables.UNIT_OF_MEA_TABLE) { }

@@ -6,6 +6,7 @@ using System.Data;
 namespace BELNOLIO.Adk.Models
 {
     /// <summary>A customer order with its rows.</summary>
+    [SqlField("OOF")]
     public class Order : AdkRowsModel<OrderRow>
     {
         public Order() : base(AdkTables.ORDERS) { }
@@ -105,6 +106,7 @@ namespace BELNOLIO.Adk.Models
         }
     }
 
+    [SqlField("ARTRAD")]
     public class OrderRow
     {
         [SqlField("ARTRAD.RADNR")]
@@ -402,17 +404,23 @@ namespace BELNOLIO.Adk.Models
     {
         public ManualDeliveryIn() : base(AdkTables.MANUAL_DELIVERY_IN) { }
 
+        [SqlField("ARTRAD.DOKNR")]
         public long Document_number { get; set; }
         public DateTime Date { get; set; }
+        [SqlField("ARTRAD.ARTNR")]
         public string Article_number { get; set; }
+        [SqlField("ARTRAD.TXT")]
         public string Text { get; set; }
+        [SqlField("ARTRAD.ANTAL1")]
         public double Quantity { get; set; }
         public double PriceEach { get; set; }
         public double Cargo_each { get; set; }
         public string Account { get; set; }
         public string Profit_centre { get; set; }
         public string Project { get; set; }
+        [SqlField("ARTRAD.BATCHNR")]
         public string BatchNo { get; set; }
+        [SqlField("ARTRAD.SERIENR")]
         public string SerialNo { get; set; }
         public DateTime BestBefore { get; set; }
     }

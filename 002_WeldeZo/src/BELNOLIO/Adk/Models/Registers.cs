@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace BELNOLIO.Adk.Models
 {
+    [SqlField("KUND")]
     public class Customer : AdkModel
     {
         public Customer() : base(AdkTables.CUSTOMERS) { }
@@ -66,6 +67,7 @@ namespace BELNOLIO.Adk.Models
     }
 
     /// <summary>An extra delivery address of a customer.</summary>
+    [SqlField("AVVIKLEVADR")]
     public class DeliveryAddress : AdkModel
     {
         public DeliveryAddress() : base(AdkTables.DELIVERY_ADDRESSES) { }
@@ -90,6 +92,7 @@ namespace BELNOLIO.Adk.Models
     }
 
     /// <summary>A contact person of a customer.</summary>
+    [SqlField("KONTAKT")]
     public class Contact : AdkModel
     {
         public Contact() : base(AdkTables.CONTACTS) { }
@@ -159,6 +162,7 @@ namespace BELNOLIO.Adk.Models
         public string ISO { get; set; }
     }
 
+    [SqlField("SPEDITOR")]
     public class Dispatcher : AdkModel
     {
         public Dispatcher() : base(AdkTables.DISPATCHERS) { }
