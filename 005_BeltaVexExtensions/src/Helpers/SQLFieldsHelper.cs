@@ -12,9 +12,9 @@ namespace BeltaVex.Helpers
     /// Reads models whose properties carry [ConnectedField(ERP model, field)] from the company's SQL
     /// tables. Each connected field is selected as "column as Model_field": the column is the
     /// field's [SqlField] "TABLE.COLUMN", else the field's own name qualified by the ERP model's
-    /// [SqlField] table when it has one. Two models connected to the same field share the selected column, and
-    /// MapTableRowTo fills every property from the column of its field (or, without ConnectedField,
-    /// from the column of its own name).
+    /// [SqlField] table when it has one. Two models connected to the same field share the selected
+    /// column, and MapTableRowTo fills every property from the column of its field (or, without
+    /// ConnectedField, from the column of its own name).
     /// </summary>
     public static class SQLFieldsHelper
     {
