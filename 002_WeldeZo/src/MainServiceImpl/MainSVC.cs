@@ -129,9 +129,12 @@ namespace MainServiceImpl
 
                 // A file is read from disk once and then served from memory until the cache evicts
                 // it.
-                if (!Cache.HasFile(fil))
+                lock (Cache)
                 {
-                    Cache.LoadFile(fil);
+                    if (!Cache.HasFile(fil))
+                    {
+                        Cache.LoadFile(fil);
+                    }
                 }
 
                 FileCacheItem item = Cache.GetFile(fil);
