@@ -78,9 +78,10 @@ namespace WeldeZo.Controllers
                 {
                     if (proc != null)
                     {
-                        // Refreshes are issued right after start without waiting for the child to
-                        // exit, so they may run before the elevated process has written anything.
-                        ConfigurationManager.RefreshSection("ConnectionStrings");
+                        // Refreshes are issued once the child has exited, so they pick up whatever
+                        // the elevated process has written.
+                        proc.WaitForExit();
+                        ConfigurationManager.RefreshSection("connectionStrings");
                         ConfigurationManager.RefreshSection("applicationSettings");
                     }
                 }
