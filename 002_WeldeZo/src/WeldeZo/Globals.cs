@@ -271,7 +271,7 @@ namespace WeldeZo
 
                 AuthServiceImpl.Settings.UserDataFile = FileSystemHelper.GetApplicationFile(Defs.ApplicationFiles.Users);
                 // A missing users file only logs a warning. No user data is loaded, and
-                // SaveSettings later creates the file empty.
+                // SaveSettings later creates the file.
                 if (File.Exists(AuthServiceImpl.Settings.UserDataFile))
                 {
                     AuthServiceImpl.Settings.Instance.Load();
@@ -616,9 +616,10 @@ namespace WeldeZo
             }
             else
             {
-                // When the file is absent, only an empty file is created and the in-memory user
-                // data is not written this time. The next Load will find the file and load it.
+                // When the file is absent, it is created first and the in-memory user data is
+                // then written to it. The next Load will find the file and load it.
                 File.Create(AuthServiceImpl.Settings.UserDataFile).Dispose();
+                AuthServiceImpl.Settings.Instance.Save();
             }
 
             FilePrivileges.EnsureUserAccess(AuthServiceImpl.Settings.UserDataFile);
