@@ -84,9 +84,9 @@ namespace WeldeZo.Helpers
         {
             TSetting item = new TSetting();
             item.AskAvailableStorage = prefs.PDA_FragaDisponibelt == OOMassSrvIni.OrderAskDisponibeltModes.Always;
-            // The business check is switched on only when the stored business user name is null,
-            // empty or whitespace.
-            item.BusinessCheckEnabled = "" == (prefs.BusAnvnamn ?? String.Empty).Trim();
+            // The business check is switched on only when a non-blank business user name is
+            // stored.
+            item.BusinessCheckEnabled = "" != (prefs.BusAnvnamn ?? String.Empty).Trim();
             // Fax is never migrated and is always off.
             item.FaxEnabled = false;
             // E-mail counts as enabled as soon as any non-blank host name is stored. Whitespace
