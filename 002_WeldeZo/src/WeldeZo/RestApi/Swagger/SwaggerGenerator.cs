@@ -499,6 +499,8 @@ namespace WeldeZo.RestApi.Swagger
             if (!IsSimpleType(type))
             {
                 var properties = new Dictionary<string, object>();
+                // A placeholder entry is stored first, so members that refer back to this type stop here.
+                schemas[safeName] = new SwaggerSchema { Type = "object" };
                 
                 // Combine both properties and fields
                 var members = new List<MemberInfo>();
@@ -932,6 +934,7 @@ namespace WeldeZo.RestApi.Swagger
                 case "int64":
                 case "long": return "integer";
                 case "double":
+                case "single":
                 case "float":
                 case "decimal": return "number";
                 case "bool":
@@ -949,6 +952,7 @@ namespace WeldeZo.RestApi.Swagger
                 case "int32": return "int32";
                 case "int64":
                 case "long": return "int64";
+                case "single":
                 case "float": return "float";
                 case "double": return "double";
                 case "datetime": return "date-time";
