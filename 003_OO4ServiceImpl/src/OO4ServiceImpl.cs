@@ -538,6 +538,7 @@ namespace OO4ServiceImpl
             catch (Exception ex)
             {
                 logger.Error(ex.Message, ex);
+                throw new System.ServiceModel.Web.WebFaultException<string>(ex.Message, System.Net.HttpStatusCode.InternalServerError);
             }
             finally
             {
