@@ -163,6 +163,8 @@ namespace WeldeZo.Tests
             var package = Call("GetPackagesForOrder", new { Ordernr = "7" })["Packages"].Single();
             Assert.Equal("SSCC1", (string)package["PackageIdentity_SSCC"]);
             Assert.Equal(4m, (decimal)package["PackageRows"].Single()["Quantity"]);
+            // A mistyped order number is reported as a failure, not as an order without packages.
+            Assert.Equal(-1, (int)Call("GetPackagesForOrder", new { Ordernr = "7a" })["State"]);
         }
 
         [Fact]

@@ -33,7 +33,8 @@ namespace OrderOnlineLib.Controllers
             catch (Exception ex)
             {
                 logger.Error(ex.Message, ex);
-                
+                res.ErrorMessage = ex.Message;
+                res.State = -1;
             }
 
             return res;
