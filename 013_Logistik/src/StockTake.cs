@@ -176,12 +176,12 @@ namespace Logistik
         private async void GetOrdersBtn_Click(object sender, EventArgs e)
         {
             pageNumber = 1;
-            await GetProductJournals();
+            await GetProductJournals(pageNumber, pageSize);
         }
 
         /// <summary>
-        /// Callers that pass no arguments get page 1 with 50 rows, while OnResume and scrolling use
-        /// pageSize (10); the page size therefore differs between a button refresh and paging.
+        /// Callers that pass no arguments get page 1 with 50 rows, while refreshes, OnResume and
+        /// scrolling use pageSize (10), so the page size is the same for a refresh and paging.
         /// </summary>
         private async Task GetProductJournals(int pageNumber = 1, int pageSize = 50)
         {
@@ -214,6 +214,9 @@ namespace Logistik
             catch (System.Exception e)
             {
                 Log.Error("GettingOrders", e.Message);
+                this.RunOnUiThread(() => Toast.MakeText(this, this.Resources.GetString(Resource.String.errorFetchingOrder) + " " + e.Message, ToastLength.Short).Show());
+                if (pageNumber > 1 && this.pageNumber == pageNumber)
+                    this.pageNumber--;
             }
             finally
             {
