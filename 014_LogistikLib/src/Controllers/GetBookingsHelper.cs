@@ -25,8 +25,8 @@ namespace LogistikLib.Controllers
         private const string SQL_WHERE_SUPPLIERNAME = " where upper(namn) like ? ";
         private const string SQL_WHERE_SUPPLIERNO = " where upper(levnr) like ? ";
         /// <summary>
-        /// Supplier order number is also compared in upper case, but its parameter is not
-        /// upper-cased, so lower-case input will not match.
+        /// Supplier order number is also compared in upper case, and its parameter is
+        /// upper-cased to match.
         /// </summary>
         private const string SQL_WHERE_SUPORDERNO = " where upper(levordnr) like ? ";
 
@@ -157,7 +157,7 @@ namespace LogistikLib.Controllers
                     }
                 case GetBookingsSearchFields.TGetBookingsSearchFields_SupplierOrderNo:
                     {
-                        retVal.Add(new OleDbParameter("p1", searchval + "%"));
+                        retVal.Add(new OleDbParameter("p1", searchval.ToUpper() + "%"));
                         break;
                     }
             }
