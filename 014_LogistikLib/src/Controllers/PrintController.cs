@@ -179,7 +179,7 @@ namespace LogistikLib.Controllers
                     // Text
                     tmp = itm.Data ?? string.Empty;
                 }
-                else if (itm.Dataset != "")
+                else if (!string.IsNullOrEmpty(itm.Dataset))
                 {
                     if (null != orderrow && orderrow.IsArticleRow && !string.IsNullOrWhiteSpace(orderrow.Article_number))
                     {
