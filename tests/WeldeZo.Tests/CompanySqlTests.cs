@@ -155,6 +155,7 @@ namespace WeldeZo.Tests
             Assert.Equal(0, (int)server.Post("PrintService/PrintManualDeliveryIn", new { Template = "IN", DocumentNo = 5 })["State"]);
             label = File.ReadAllText(Printer("in.prn"));
             Assert.Contains("|B-55||12|Mutter M8 inleverans|", label);
+            Assert.Contains("|B-56||3|Skruv inleverans|", label);
             Assert.Contains("|Mutter|", label);
             Assert.Contains("|Kilo|", label);
         }

@@ -29,11 +29,15 @@ namespace PrintServiceImpl.Jobs
                     using (var result = helper.GetAsTable(sql, Convert.ToDouble(req.DocumentNo)))
                     {
                         ManualDeliveryInPrintJob job = new ManualDeliveryInPrintJob();
-                        ManualDeliveryInPrintJobItem data = new ManualDeliveryInPrintJobItem();
-                        // Only the first receipt row becomes a job item, even when the document
-                        // has several rows. No row throws here, which is then logged and rethrown.
-                        SQLFieldsHelper.MapTableRowTo(result.Rows[0], data);
-                        job.Items = new ManualDeliveryInPrintJobItem[] { data };
+                        ManualDeliveryInPrintJobItem[] items = new ManualDeliveryInPrintJobItem[result.Rows.Count];
+                        // Every receipt row of the document becomes a job item.
+                        for (int i = 0; i < items.Length; i++)
+                        {
+                            ManualDeliveryInPrintJobItem data = new ManualDeliveryInPrintJobItem();
+                            SQLFieldsHelper.MapTableRowTo(result.Rows[i], data);
+                            items[i] = data;
+                        }
+                        job.Items = items;
                         return job;
                         
                     }
