@@ -31,7 +31,7 @@ namespace PrintServiceImpl.Models
         {
             //Create directory
             string cacheFolder = GetCacheFolder();
-            if (UseCache && !Directory.Exists(cacheFolder))
+            if ((UseCache || Template.ResizingEnabled) && !Directory.Exists(cacheFolder))
             {
                 Directory.CreateDirectory(cacheFolder);
             }
@@ -41,8 +41,8 @@ namespace PrintServiceImpl.Models
             {
                 if (UseCache)
                 {
-                    // When caching is off this lookup is skipped, so Cache.Add below throws on an
-                    // article already present.
+                    // When caching is off this lookup is skipped, so an article already present is
+                    // looked up again and its entry replaced.
                     if (Get(item.ArticleNo) != null)
                     {
                         continue;
@@ -67,7 +67,7 @@ namespace PrintServiceImpl.Models
                             }
                         }
                         // Keys are upper-cased so lookups through Get are case-insensitive.
-                        Cache.Add(item.ArticleNo.ToUpper(), new ImageCacheItem() { Key = item.ArticleNo.ToUpper(), Path = path });
+                        Cache[item.ArticleNo.ToUpper()] = new ImageCacheItem() { Key = item.ArticleNo.ToUpper(), Path = path };
                         break;
                     }
                 }
