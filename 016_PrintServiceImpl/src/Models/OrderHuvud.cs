@@ -99,7 +99,7 @@ namespace PrintServiceImpl.Models
         public string WayOfDeliveryCode { get; set; }
 
         [ConnectedField(typeof(Order), nameof(Order.Code_of_terms_of_payment))]
-        [MappableField("ORD.WAY_OF_DELIVERY", typeof(Order), nameof(Order.Code_of_terms_of_payment), null, null, null)]
+        [MappableField("ORD.TERMS_OF_PAYMENT", typeof(Order), nameof(Order.Code_of_terms_of_payment), null, null, null)]
         public string TermsOfPaymentCode { get; set; }
 
         [ConnectedField(typeof(Order), nameof(Order.Customer_reference_name))]
