@@ -174,9 +174,7 @@ namespace WeldeZo
                     throw new Exception("No such file exists: " + filenameandpath);
                 }
 
-                // The check and the load are separate calls on a shared static cache, so two
-                // requests for the same uncached file may both load it.
-                if (!Cache.HasFile(filenameandpath)) Cache.LoadFile(filenameandpath);
+                lock (Cache) if (!Cache.HasFile(filenameandpath)) Cache.LoadFile(filenameandpath);
 
                 var item = Cache.GetFile(filenameandpath);
 

@@ -159,9 +159,12 @@ namespace WeldeZo.Modules.Main
 
                 // The whole file is loaded into the cache once and later chunk requests read from
                 // memory.
-                if (Cache.HasFile(path) == false)
+                lock (Cache)
                 {
-                    Cache.LoadFile(path);
+                    if (Cache.HasFile(path) == false)
+                    {
+                        Cache.LoadFile(path);
+                    }
                 }
 
                 FileCacheItem file;
