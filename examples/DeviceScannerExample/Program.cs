@@ -1,4 +1,4 @@
-// Example for 015 (device.scanner) on the device stand-in: take the bound scanner service, init
+// Example for DeviceScanner (device.scanner) on the device stand-in: take the bound scanner service, init
 // the decoder, pull the trigger over a barcode and get the result.
 using System;
 using Device.Scanner;

@@ -1,4 +1,4 @@
-// Example for 011 (Com.Honeywell.Aidc) on the device stand-in: create the manager, listen for
+// Example for ComHoneywellAidc (Com.Honeywell.Aidc) on the device stand-in: create the manager, listen for
 // scanners and see one connect; then claim a reader on it.
 using System;
 using Com.Honeywell.Aidc;

@@ -1,4 +1,4 @@
-// Example for 012 (Com.Intermec.Aidc) on the device stand-in: connect to the data-collection
+// Example for ComIntermecAidc (Com.Intermec.Aidc) on the device stand-in: connect to the data-collection
 // service, claim the reader, enable it, enable Code 39 with its check digit and read both back, and
 // receive a read at a managed listener.
 using System;

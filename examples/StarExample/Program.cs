@@ -1,4 +1,4 @@
-// Example for 017 (Com.Mivadex.Stario) on the device stand-in: a discovery scan reaches a managed
+// Example for ComMivadexStario (Com.Mivadex.Stario) on the device stand-in: a discovery scan reaches a managed
 // StarProxiPRNTManagerCallback, which prints each device's type.
 using System;
 using Com.Mivadex.Stario;

@@ -9,7 +9,7 @@ using OO4Service;
 using OrderOnlineLib.Controllers;
 using Xunit;
 
-// The ERP stand-in and the 006 connection are process-wide: test classes must not run side by side.
+// The ERP stand-in and OrderOnlineLib's connection are process-wide: test classes must not run side by side.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace WeldeZo.Tests

@@ -5,9 +5,9 @@ namespace CalraNor.Logging
 {
     /// <summary>
     /// The program's log. Everything goes to log4net: Log is the logger itself, Instance writes
-    /// messages and errors, and categories mark the start and end of a unit of work (as 006's
-    /// LogLog did). WeldeZo.Controllers.LogController and OrderOnlineLib.Controllers.LogLog are this
-    /// class under the server's and order entry's names.
+    /// messages and errors, and categories mark the start and end of a unit of work (as
+    /// OrderOnlineLib's LogLog did). WeldeZo.Controllers.LogController and
+    /// OrderOnlineLib.Controllers.LogLog are this class under the server's and order entry's names.
     /// </summary>
     public class LogController
     {

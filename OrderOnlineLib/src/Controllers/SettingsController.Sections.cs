@@ -6,7 +6,7 @@ namespace OrderOnlineLib.Controllers
 
     /// <summary>
     /// The other half of SettingsController: the sections of GetSettings, each filled as the live
-    /// settings builder (003's SettingsHelper, behind OO4ServiceImpl.GetSettings) fills it.
+    /// settings builder (OO4ServiceImpl's SettingsHelper, behind OO4ServiceImpl.GetSettings) fills it.
     /// </summary>
     public partial class SettingsController
     {
