@@ -27,22 +27,21 @@ namespace PrintServiceImpl.Controllers
                 // enlarged.
                 if (onlyResizeIfWider && image.Width <= maxWidth) maxWidth = image.Width;
 
-                // Despite its name, newWidth is the target height that keeps the aspect ratio. For
-                // example, 800x600 at max width 400 gives 600*400/800 = 300.
-                var newWidth = image.Height * maxWidth / image.Width;
+                // newHeight keeps the aspect ratio. For example, 800x600 at max width 400 gives
+                // 600*400/800 = 300.
+                var newHeight = image.Height * maxWidth / image.Width;
                 // If the height would exceed maxHeight, the fit is by height instead. For example,
                 // 400x800 with a 200 limit gives width 400*200/800 = 100 and height 200.
-                if (newWidth > maxHeight)
+                if (newHeight > maxHeight)
                 {
                     // Resize with height instead
                     maxWidth = image.Width * maxHeight / image.Height;
-                    newWidth = maxHeight;
+                    newHeight = maxHeight;
                 }
                 // The thumbnail is a new bitmap, so it outlives the disposed source image. The
                 // caller owns it and must dispose it.
-                Bitmap b = (Bitmap)image.GetThumbnailImage(maxWidth, newWidth, null, IntPtr.Zero);
-                int res = ((ResizeResolution == 0) ? ResizeResolution : ResizeResolution);
-                b.SetResolution(res, res);
+                Bitmap b = (Bitmap)image.GetThumbnailImage(maxWidth, newHeight, null, IntPtr.Zero);
+                b.SetResolution(ResizeResolution, ResizeResolution);
                 return b;
             }
         }

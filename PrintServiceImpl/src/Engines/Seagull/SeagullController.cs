@@ -94,16 +94,14 @@ namespace PrintServiceImpl.Engines.Seagull
         {
             BartenderWrapper wrapper = null;
             bool dispose = false;
-            string bpath = string.Empty;
             PrintResponse pr = new PrintResponse();
             using (FileResource fr = new FileResource())
             {
                 string separator = !string.IsNullOrWhiteSpace(template.Separator) ? template.Separator : "|";
 
-                // Despite the name, bpath holds the serialized data here.
-                bpath = data.Serialize(separator, template.UsePriceList);
+                string serializedData = data.Serialize(separator, template.UsePriceList);
 
-                File.WriteAllText(fr.Filename, bpath);
+                File.WriteAllText(fr.Filename, serializedData);
 
                 // The copy is made before the Design check, so design mode still gets a current
                 // sample file.
