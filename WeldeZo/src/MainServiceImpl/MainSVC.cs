@@ -146,7 +146,7 @@ namespace MainServiceImpl
                     // FileSize is always the whole file length, so the client can work out how
                     // many chunks to request.
                     ret.FileSize = item.Data.Length;
-                    ms.Position = MaxSizeMessage * (int)sequenceNumber;
+                    ms.Position = MaxSizeMessage * sequenceNumber;
                     if (ms.Position + MaxSizeMessage > ms.Length)
                     {
                         int l = Convert.ToInt32(Math.Max(0, ms.Length - ms.Position));

@@ -180,7 +180,7 @@ namespace WeldeZo.Modules.Main
                     // how many chunks to request.
                     res.FileSize = file.Data.Length;
                     ms.Position = ChunkSize * sequence;
-                    if (ms.Position + 65536 > ms.Length)
+                    if (ms.Position + ChunkSize > ms.Length)
                     {
                         int rem = Convert.ToInt32(Math.Max(0, ms.Length - ms.Position));
                         len = ms.Read(buffer, 0, rem);
