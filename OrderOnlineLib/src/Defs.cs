@@ -60,7 +60,7 @@ namespace OrderOnlineLib
             Users
         }
 
-        public enum MyDefinedType
+        public enum ReportType
         {
             Order,
             OrderRow,
@@ -88,23 +88,23 @@ namespace OrderOnlineLib
             }
         }
 
-        public static string GetTypeName(MyDefinedType type)
+        public static string GetTypeName(ReportType type)
         {
             switch (type)
             {
-                case MyDefinedType.Article:
+                case ReportType.Article:
                     return "DynamicType.Article";
-                case MyDefinedType.Customer:
+                case ReportType.Customer:
                     return "DynamicType.Customer";
-                case MyDefinedType.Order:
+                case ReportType.Order:
                     return "DynamicType.Order";
-                case MyDefinedType.OrderRow:
+                case ReportType.OrderRow:
                     return "DynamicType.OrderRow";
-                case MyDefinedType.Prm:
+                case ReportType.Prm:
                     return "DynamicType.Prm";
-                case MyDefinedType.TermsOfPayment:
+                case ReportType.TermsOfPayment:
                     return "DynamicType.TermsOfPayment";
-                case MyDefinedType.OOI_extra_data:
+                case ReportType.OOI_extra_data:
                     return "DynamicType.OOI_extra_data";
                 default:
                     throw new NotImplementedException("Dynamic type not implemented");

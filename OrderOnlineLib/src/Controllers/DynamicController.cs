@@ -9,7 +9,7 @@ using OrderOnlineLib.Models.Report;
 namespace OrderOnlineLib.Controllers
 {
     /// <summary>
-    /// Builds the report types (Defs.MyDefinedType, named by Defs.GetTypeName) into
+    /// Builds the report types (Defs.ReportType, named by Defs.GetTypeName) into
     /// TypeRepository: each derives from its report model class and adds a property for every
     /// field of the ERP model it shows. A field the base class declares with the same type is
     /// inherited; with another type it is added as "D" + name (ReportController fills both).
@@ -21,16 +21,16 @@ namespace OrderOnlineLib.Controllers
             var module = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName(System.IO.Path.GetFileNameWithoutExtension(Defs.AssemblyFileName)), AssemblyBuilderAccess.Run)
                 .DefineDynamicModule(Defs.AssemblyFileName);
 
-            Create(module, Defs.MyDefinedType.Order, typeof(Order), typeof(ReportOrderModel.ReportOrderItemModel));
-            Create(module, Defs.MyDefinedType.OrderRow, typeof(OrderRow), typeof(ReportOrderModel.ReportOrderRowModel));
-            Create(module, Defs.MyDefinedType.Article, typeof(Article), typeof(ReportOrderModel.ReportOrderArticleModel));
-            Create(module, Defs.MyDefinedType.Customer, typeof(Customer), typeof(ReportOrderModel.ReportOrderCustomerModel));
-            Create(module, Defs.MyDefinedType.Prm, typeof(Prm), typeof(AReportModel.ReportPrmModel));
-            Create(module, Defs.MyDefinedType.TermsOfPayment, typeof(TermsOfPayment), typeof(ReportOrderModel.ReportTermsOfPaymentModel));
-            Create(module, Defs.MyDefinedType.OOI_extra_data, typeof(OOI_extra_data), typeof(ReportOrderModel.ReportOOI_extra_dataModel));
+            Create(module, Defs.ReportType.Order, typeof(Order), typeof(ReportOrderModel.ReportOrderItemModel));
+            Create(module, Defs.ReportType.OrderRow, typeof(OrderRow), typeof(ReportOrderModel.ReportOrderRowModel));
+            Create(module, Defs.ReportType.Article, typeof(Article), typeof(ReportOrderModel.ReportOrderArticleModel));
+            Create(module, Defs.ReportType.Customer, typeof(Customer), typeof(ReportOrderModel.ReportOrderCustomerModel));
+            Create(module, Defs.ReportType.Prm, typeof(Prm), typeof(AReportModel.ReportPrmModel));
+            Create(module, Defs.ReportType.TermsOfPayment, typeof(TermsOfPayment), typeof(ReportOrderModel.ReportTermsOfPaymentModel));
+            Create(module, Defs.ReportType.OOI_extra_data, typeof(OOI_extra_data), typeof(ReportOrderModel.ReportOOI_extra_dataModel));
         }
 
-        private static void Create(ModuleBuilder module, Defs.MyDefinedType kind, Type source, Type parent)
+        private static void Create(ModuleBuilder module, Defs.ReportType kind, Type source, Type parent)
         {
             string name = Defs.GetTypeName(kind);
             TypeBuilder tb = module.DefineType(name, TypeAttributes.Public | TypeAttributes.Class, parent);

@@ -241,19 +241,19 @@ namespace OrderOnlineLib.Controllers
             }
 
             Type orderType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.Order), out orderType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.Order), out orderType);
             Type orderRowType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.OrderRow), out orderRowType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.OrderRow), out orderRowType);
             Type orderCustomerType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.Customer), out orderCustomerType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.Customer), out orderCustomerType);
             Type articleType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.Article), out articleType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.Article), out articleType);
             Type reportPrmType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.Prm), out reportPrmType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.Prm), out reportPrmType);
             Type reportTermsOfPaymentType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.TermsOfPayment), out reportTermsOfPaymentType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.TermsOfPayment), out reportTermsOfPaymentType);
             Type extradataType;
-            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.MyDefinedType.OOI_extra_data), out extradataType);
+            TypeRepository.TypeRepos.TryGetValue(Defs.GetTypeName(Defs.ReportType.OOI_extra_data), out extradataType);
 
             Order order = vismaModel.OrderModel;
             OOI_extra_data ext = vismaModel.oOI_Extra_Data;
@@ -416,7 +416,7 @@ namespace OrderOnlineLib.Controllers
         private bool checkTypeIntegrity()
         {
             // Returns false on the first defined type missing from the repository.
-            foreach(Defs.MyDefinedType d in Enum.GetValues(typeof(Defs.MyDefinedType)))
+            foreach(Defs.ReportType d in Enum.GetValues(typeof(Defs.ReportType)))
             {
                 if(!TypeRepository.TypeRepos.ContainsKey(Defs.GetTypeName(d)))
                 {
