@@ -324,7 +324,7 @@ namespace OrderOnlineLib
 
             try
             {
-                var stuff = ArticleController.GetArticlesAndGroups()
+                var groups = ArticleController.GetArticlesAndGroups()
                     .Where(q => !(q.Inactive ?? false))
                     .ToArray()
                     .GroupBy(w => w.GroupNo)
@@ -341,7 +341,7 @@ namespace OrderOnlineLib
                         }).ToArray()
                     });
 
-                response.ArticleGroups = stuff.ToArray();
+                response.ArticleGroups = groups.ToArray();
             }
             catch (Exception e)
             {

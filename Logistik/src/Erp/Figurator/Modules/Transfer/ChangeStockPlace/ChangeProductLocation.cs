@@ -352,9 +352,8 @@ namespace Logistik.Erp.Figurator.Modules.Transfer.ChangeStockPlace
         {
             switch (item.ItemId)
             {
-                // 16908332 is Android's android.R.id.home, the action bar up button, handled like
-                // Back.
-                case 16908332:
+                // The action bar up button is handled like Back.
+                case Android.Resource.Id.Home:
                     OnBackPressed();
                     break;
                 default:
