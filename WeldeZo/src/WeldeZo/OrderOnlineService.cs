@@ -1,74 +1,61 @@
+using System.ComponentModel;
 using RemObjects.SDK;
 using RemObjects.SDK.Server;
+using RemObjects.SDK.Server.ClassFactories;
 using System.Reflection;
+using log4net;
 
 namespace WeldeZo
 {
-	[RemObjects.SDK.Server.InvokerAttribute()]
-    [System.Reflection.Obfuscation( Exclude = true)]
-	public class OrderOnlineService_Invoker : MassService_Invoker
+	/// <summary>
+	/// A new instance serves each request, so instance fields never carry state between calls.
+	/// </summary>
+	[StandardClassFactory]
+	[Service(Name = "OrderOnlineService", ActivatorClass = typeof(OrderOnlineService_Activator), InvokerClass = typeof(OrderOnlineService_Invoker))]
+	public class OrderOnlineService : MassService, IOrderOnlineService
 	{
-		public OrderOnlineService_Invoker()
+
+
+		/// <summary>
+		/// Static so every per-request instance shares one logger, named after this class.
+		/// </summary>
+		private static ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+
+		public OrderOnlineService()
 			: base()
 		{
-
+			InitializeComponent();
 		}
-		public static void Invoke_GetDocumentSettings(IROService __Instance, IMessage __Message, IServerChannelInfo __ServerChannelInfo, out ResponseOptions __oResponseOptions)
+
+		public virtual TDocumentSettingsResponse GetDocumentSettings(TDocumentSettingsRequest Request)
 		{
-			ObjectDisposer __objectDisposer = new ObjectDisposer(2);
-			try
-			{
-				TDocumentSettingsRequest @__Local_Request = (TDocumentSettingsRequest)__Message.Read("Request", typeof(TDocumentSettingsRequest), RemObjects.SDK.StreamingFormat.Default);
-				__objectDisposer.Add(@__Local_Request);
-				TDocumentSettingsResponse __Local_Result;
-				__Local_Result = ((IOrderOnlineService)__Instance).GetDocumentSettings(@__Local_Request);
-				__objectDisposer.Add(__Local_Result);
-				__Message.InitializeResponseMessage(__ServerChannelInfo, "OrderOnlineLibrary", "OrderOnlineService", "GetDocumentSettingsResponse");
-				__Message.Write("Result", __Local_Result, typeof(TDocumentSettingsResponse), RemObjects.SDK.StreamingFormat.Default);
-				__Message.FinalizeMessage();
-				__oResponseOptions = ResponseOptions.None;
-
-			}
-			finally
-			{
-				__objectDisposer.Dispose();
-			}
+			return new WeldeZo.Controllers.SettingsController().GetSettings(Request);
 		}
-		public static void Invoke_GetPrinters(IROService __Instance, IMessage __Message, IServerChannelInfo __ServerChannelInfo, out ResponseOptions __oResponseOptions)
+
+		public virtual TPrinterResponse GetPrinters(TPrinterRequest request)
 		{
-			ObjectDisposer __objectDisposer = new ObjectDisposer(2);
-			try
-			{
-				TPrinterRequest @__Local_request = (TPrinterRequest)__Message.Read("request", typeof(TPrinterRequest), RemObjects.SDK.StreamingFormat.Default);
-				__objectDisposer.Add(@__Local_request);
-				TPrinterResponse __Local_Result;
-				__Local_Result = ((IOrderOnlineService)__Instance).GetPrinters(@__Local_request);
-				__objectDisposer.Add(__Local_Result);
-				__Message.InitializeResponseMessage(__ServerChannelInfo, "OrderOnlineLibrary", "OrderOnlineService", "GetPrintersResponse");
-				__Message.Write("Result", __Local_Result, typeof(TPrinterResponse), RemObjects.SDK.StreamingFormat.Default);
-				__Message.FinalizeMessage();
-				__oResponseOptions = ResponseOptions.None;
-
-			}
-			finally
-			{
-				__objectDisposer.Dispose();
-			}
+			var printers = new OrderOnlineLib.Controllers.PrinterController().GetLocalPrinters(new OO4Service.WCFPrinterRequest());
+			return new TPrinterResponse { Printers = printers.Printers, DefaultPrinter = printers.DefaultPrinter };
 		}
-	}
 
-	[RemObjects.SDK.ActivatorAttribute()]
-    [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = false )]
-	public class OrderOnlineService_Activator : MassService_Activator
-	{
-		public OrderOnlineService_Activator()
-			: base()
+		#region Component Designer generated code
+
+		private System.ComponentModel.Container components = null;
+
+		private void InitializeComponent()
 		{
 
 		}
-		public override RemObjects.SDK.IROService CreateInstance()
+
+		protected override void Dispose(bool aDisposing)
 		{
-			return (IROService)new WeldeZo.OrderOnlineService();
+			if (aDisposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(aDisposing);
 		}
+
+		#endregion
 	}
 }
