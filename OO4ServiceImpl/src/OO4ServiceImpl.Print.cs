@@ -1,5 +1,5 @@
-// The print operations of OO4ServiceImpl (P1-P4). They call OrderOnlineLib.Controllers.JobController
-// (issue 10, printing); this piece joins the build with it.
+// The print operations of OO4ServiceImpl. They call OrderOnlineLib.Controllers.JobController;
+// this piece joins the build with it.
 using System;
 using System.Linq;
 using System.Reflection;

@@ -8,7 +8,7 @@ namespace Bindings.Tests
 {
     public class DeviceScannerTests
     {
-        [Fact] // B8
+        [Fact]
         public void ClientInitTriggerAndResult ()
         {
             IScannerService scanner = Java.Lang.Object.GetObject<IScannerService> (ScannerDevice.Bind (), JniHandleOwnership.DoNotTransfer);
@@ -144,7 +144,7 @@ namespace Bindings.Tests
             public override bool AUnregisterDecodeImageCallback (IImageCallback p0) => default;
         }
 
-        [Fact] // B9
+        [Fact]
         public void ManagedServiceFillsTheResultItsCallerAllocated ()
         {
             IScannerService scanner = Java.Lang.Object.GetObject<IScannerService> (new ManagedService ().Handle, JniHandleOwnership.DoNotTransfer);

@@ -29,7 +29,7 @@ namespace Bindings.Tests
             return c.Manager;
         }
 
-        [Fact] // B1
+        [Fact]
         public void ManagerListenerSeesScannersConnectAndDisconnect ()
         {
             AidcManager manager = Create ();
@@ -46,7 +46,7 @@ namespace Bindings.Tests
             manager.Close ();
         }
 
-        [Fact] // B2
+        [Fact]
         public void ReaderIsMadeOnlyForAConnectedScanner ()
         {
             AidcManager manager = Create ();

@@ -50,7 +50,7 @@ namespace Bindings.Tests
             return s;
         }
 
-        [Fact] // B3
+        [Fact]
         public void ServiceListenerHearsConnectAndDisconnect ()
         {
             Service s = Connect ();
@@ -59,7 +59,7 @@ namespace Bindings.Tests
             Assert.Throws<Java.Lang.Exception> (() => new BarcodeReader ());
         }
 
-        [Fact] // B4
+        [Fact]
         public void EnabledReaderDeliversReadsToItsListener ()
         {
             Connect ();
@@ -74,7 +74,7 @@ namespace Bindings.Tests
             Assert.Equal (new[] { "EAN-13:7310865004703" }, reads.Heard);
         }
 
-        [Fact] // B5
+        [Fact]
         public void SymbologySettingsGoToTheReadersCode128 ()
         {
             Connect ();
@@ -86,7 +86,7 @@ namespace Bindings.Tests
             reader.Close ();
         }
 
-        [Fact] // B5: a managed subclass calls the bound implementation non-virtually
+        [Fact] // A managed subclass calls the bound implementation non-virtually
         public void SubclassOverrideCallingBaseDoesNotComeBackToItself ()
         {
             IntermecDevice.Install ();
@@ -95,7 +95,7 @@ namespace Bindings.Tests
             Assert.Equal (2, own.GetLengthMode ());
         }
 
-        [Fact] // B6
+        [Fact]
         public void DcsCommandsWriteAndReadTheServiceSettings ()
         {
             Connect ();
@@ -105,7 +105,7 @@ namespace Bindings.Tests
             Assert.Throws<Java.Lang.Exception> (() => DcsProxy.SendReadCommand ("b6.setting", new byte [0]));
         }
 
-        [Fact] // B7
+        [Fact]
         public void DataCollectionServiceExecutesAndTellsItsListeners ()
         {
             IDataCollectionService service = Java.Lang.Object.GetObject<IDataCollectionService> (IntermecDevice.BindDataCollectionService (), JniHandleOwnership.DoNotTransfer);

@@ -16,7 +16,7 @@ namespace Bindings.Tests
             public void OnStateUpdated (string port, string state) => Heard.Add (port + " " + state);
         }
 
-        [Fact] // B10
+        [Fact]
         public void DiscoveryCallbacksReachTheManagedCallback ()
         {
             StarDevice.AddDevice ("BT:far", "PRINTER", "m1", -80);

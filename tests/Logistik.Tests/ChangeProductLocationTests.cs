@@ -30,7 +30,7 @@ namespace Logistik.Tests
 				Thread.Sleep(50);
 		}
 
-		// H3: search the article in the chosen field, pick source and target place, return one transfer line.
+		// Search the article in the chosen field, pick source and target place, return one transfer line.
 		[Fact]
 		public void SearchesByChosenFieldAndReturnsTransferLine()
 		{

@@ -8,7 +8,7 @@ namespace Logistik.Tests
 {
 	public class ColorHelperTests
 	{
-		// H7: a package's button gets its number's colour from the palette; the chosen button the app's colour.
+		// A package's button gets its number's colour from the palette; the chosen button the app's colour.
 		[Fact]
 		public void ColoursPackageButtonsByNumber()
 		{

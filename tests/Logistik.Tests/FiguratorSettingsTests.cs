@@ -6,7 +6,7 @@ namespace Logistik.Tests
 {
 	public class FiguratorSettingsTests
 	{
-		// H9: package types, ways of delivery and dispatchers from the server, kolli defaults fixed.
+		// Package types, ways of delivery and dispatchers from the server, kolli defaults fixed.
 		[Fact]
 		public void SeedsRegistersAndKolliDefaults()
 		{

@@ -34,7 +34,7 @@ namespace Logistik.Tests
 			return null;
 		}
 
-		// H1: a WeldeZo server: version, licence answer, settings and registers are loaded, then Login opens
+		// A WeldeZo server: version, licence answer, settings and registers are loaded, then Login opens
 		// (the chart of accounts, which the server reads through OleDb, may fail: the start goes on).
 		[Fact]
 		public void LoadsFromWeldeZoThenOpensLogin()

@@ -9,7 +9,7 @@ namespace Logistik.Tests
 {
 	public class PickingOverviewTests
 	{
-		// H5: the overview lists the picking screen's parts once per line, article, batch and serial.
+		// The overview lists the picking screen's parts once per line, article, batch and serial.
 		[Fact]
 		public void ShowsUniqueCombinationsOfThePickedParts()
 		{

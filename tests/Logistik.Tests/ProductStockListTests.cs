@@ -8,7 +8,7 @@ namespace Logistik.Tests
 {
 	public class ProductStockListTests
 	{
-		// H6: stock per place with batch and serial; new data shows at once, untracked stock too.
+		// Stock per place with batch and serial; new data shows at once, untracked stock too.
 		[Fact]
 		public void ShowsNewStockRowsWithAndWithoutTracking()
 		{

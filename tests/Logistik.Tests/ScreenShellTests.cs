@@ -6,7 +6,7 @@ namespace Logistik.Tests
 {
 	public class ScreenShellTests
 	{
-		// H4: the transfer list screen opens with its layout and leaves on the action bar's up button.
+		// The transfer list screen opens with its layout and leaves on the action bar's up button.
 		[Fact]
 		public void TransferListLeavesOnUpButton()
 		{

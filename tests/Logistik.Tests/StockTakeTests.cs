@@ -23,7 +23,7 @@ namespace Logistik.Tests
 				Thread.Sleep(50);
 		}
 
-		// H2: the list shows the open journals page by page, a scroll to the end loads the next page,
+		// The list shows the open journals page by page, a scroll to the end loads the next page,
 		// and a tap opens the journal.
 		[Fact]
 		public void ListsJournalsPageByPageAndOpensOne()

@@ -8,7 +8,7 @@ namespace Logistik.Tests
 {
 	public class UnitHelperTests
 	{
-		// H8: decimals and unit per unit type from the Figurator unit register, falling back to the base unit.
+		// Decimals and unit per unit type from the Figurator unit register, falling back to the base unit.
 		[Fact]
 		public void FiguratorUnitsGiveDecimalsAndNames()
 		{

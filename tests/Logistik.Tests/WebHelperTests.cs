@@ -6,7 +6,7 @@ namespace Logistik.Tests
 {
 	public class WebHelperTests
 	{
-		// H10: a plain GET returns the server's response.
+		// A plain GET returns the server's response.
 		[Fact]
 		public void GetReturnsTheResponse()
 		{

@@ -9,7 +9,7 @@ using Xunit;
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// Log in, log out and heartbeat (A1-A3) over WCF (AuthService/) and REST (RestApi/auth/) of the
+    /// Log in, log out and heartbeat over WCF (AuthService/) and REST (RestApi/auth/) of the
     /// running WeldeZo, started on a data folder whose users file holds user "Anna", password
     /// "secret" stored as Encryption gives it plus "==", as Authorize reads it.
     /// </summary>
@@ -61,7 +61,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void A1_Right_password_logs_in_with_the_users_data_wrong_password_and_empty_name_are_refused()
+        public void Right_password_logs_in_with_the_users_data_wrong_password_and_empty_name_are_refused()
         {
             var wcf = LogIn("AuthService/Authorize", "anna", "secret", "HH1");
             Assert.Equal(0, (int)wcf["State"]);
@@ -78,7 +78,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void A2_The_same_user_on_a_second_handheld_is_refused_until_logged_out()
+        public void The_same_user_on_a_second_handheld_is_refused_until_logged_out()
         {
             Assert.Equal(0, (int)LogIn("AuthService/Authorize", "Anna", "secret", "HH1")["State"]);
             Assert.Equal(-200, (int)LogIn("AuthService/Authorize", "Anna", "secret", "HH2")["State"]);
@@ -90,7 +90,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void A3_Heartbeat_echoes_the_value()
+        public void Heartbeat_echoes_the_value()
         {
             Assert.Equal("\"You entered: 42\"", Post("AuthService/HeartBeat", "42").Item2);
             Assert.Equal("\"You entered: 42\"", Post("RestApi/auth/heartbeat", "42").Item2);

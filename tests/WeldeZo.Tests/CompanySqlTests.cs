@@ -36,7 +36,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L1_GetOrdersForPick_lists_the_orders_marked_for_picking_and_finds_by_customer_name()
+        public void GetOrdersForPick_lists_the_orders_marked_for_picking_and_finds_by_customer_name()
         {
             Assert.Equal(new[] { 101, 102 }, Numbers(Logistik("GetOrdersForPick", new { SearchField = 0 })["Items"], "OrderNo"));
             var res = Logistik("GetOrdersForPick", new { SearchField = 4, SearchValue = "annan" });
@@ -45,14 +45,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L2_the_pick_count_counts_the_orders_whose_number_starts_with_the_search()
+        public void The_pick_count_counts_the_orders_whose_number_starts_with_the_search()
         {
             Assert.Equal(2, (int)server.Post("RestApi/orders/pick/count", new { SearchField = 5, SearchValue = "10" }));
             Assert.Equal(0, (int)server.Post("RestApi/orders/pick/count", new { SearchField = 5, SearchValue = "20" }));
         }
 
         [Fact]
-        public void L3_GetSinglePicklist_gives_the_orders_rows_with_their_articles_and_refuses_an_unknown_order()
+        public void GetSinglePicklist_gives_the_orders_rows_with_their_articles_and_refuses_an_unknown_order()
         {
             var res = Logistik("GetSinglePicklist", new { OrderNo = 101, Username = "Eva" });
 
@@ -65,7 +65,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L7_GetOrdersForDelivery_finds_the_orders_of_a_dispatcher()
+        public void GetOrdersForDelivery_finds_the_orders_of_a_dispatcher()
         {
             var res = Logistik("GetOrdersForDelivery", new { SearchField = 0, SearchValue = "d1" });
 
@@ -74,7 +74,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L13_SearchArticle_finds_by_name_with_the_disposable_quantity_and_none_for_an_unknown_name()
+        public void SearchArticle_finds_by_name_with_the_disposable_quantity_and_none_for_an_unknown_name()
         {
             var res = Logistik("SearchArticle", new { SearchField = 1, SearchValue = "skruv" });
 
@@ -84,14 +84,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L20_GetBookings_lists_the_open_bookings_and_finds_by_supplier()
+        public void GetBookings_lists_the_open_bookings_and_finds_by_supplier()
         {
             Assert.Equal(new[] { 7, 9 }, Numbers(Logistik("GetBookings", new { SearchField = 200 })["Items"], "BookingNo"));
             Assert.Equal(9, (int)Logistik("GetBookings", new { SearchField = 1, SearchValue = "l2" })["Items"].Single()["BookingNo"]);
         }
 
         [Fact]
-        public void L24_CreateDeliveryNote_writes_batch_and_best_before_onto_the_notes_row_in_artrad()
+        public void CreateDeliveryNote_writes_batch_and_best_before_onto_the_notes_row_in_artrad()
         {
             var res = Logistik("CreateDeliveryNote", new
             {
@@ -106,7 +106,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L26_L27_SearchSupplier_finds_by_name_and_GetSupplierReference_lists_the_suppliers_references()
+        public void SearchSupplier_finds_by_name_and_GetSupplierReference_lists_the_suppliers_references()
         {
             Assert.Equal("L1", (string)Logistik("SearchSupplier", new { SearchField = 1, SearchValue = "antör" })["Items"].Single()["SupplierNo"]);
             Assert.Empty(Logistik("SearchSupplier", new { SearchField = 0, SearchValue = "X" })["Items"]);
@@ -114,7 +114,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L30_GetAccounts_gives_the_accounts_and_the_fiscal_years()
+        public void GetAccounts_gives_the_accounts_and_the_fiscal_years()
         {
             var res = server.Post("RestApi/reference/accounts", new { });
 
@@ -125,7 +125,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_P10_the_delivery_note_of_a_finished_picklist_and_an_order_document_print_the_orders_customers_and_articles_data()
+        public void The_delivery_note_of_a_finished_picklist_and_an_order_document_print_the_orders_customers_and_articles_data()
         {
             Assert.Equal(0, (int)server.Post("PrintService/PrintOrder", new { Template = "ORDER", DocumentNo = 101, Printer = Printer("order.prn") })["State"]);
             var printed = File.ReadAllText(Printer("order.prn"));
@@ -144,7 +144,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P8_P9_article_and_goods_receipt_labels_print_the_articles_group_and_unit_and_the_receipt_rows_text()
+        public void Article_and_goods_receipt_labels_print_the_articles_group_and_unit_and_the_receipt_rows_text()
         {
             Assert.Equal(0, (int)server.Post("PrintService/PrintArticle", new { Template = "ART", ArticleNo = "A1" })["State"]);
             var label = File.ReadAllText(Printer("art.prn"));
@@ -161,7 +161,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O6_GetCustomerHistory_gives_the_customers_order_rows()
+        public void GetCustomerHistory_gives_the_customers_order_rows()
         {
             var res = server.Post("OO4Svc/GetCustomerHistory", new { CustomerNr = "k1" });
 
@@ -170,7 +170,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O14_O15_GetArticle_and_GetArticles_carry_the_price_lists_prices()
+        public void GetArticle_and_GetArticles_carry_the_price_lists_prices()
         {
             var one = server.Post("OO4Svc/GetArticle", new { Nr = "A1", IncludePrice = 1 });
             Assert.Equal(new[] { "B:10", "C:12" }, one["Prices"].Select(p => (string)p["Pricelist"] + ":" + (decimal)p["Price"]));
@@ -179,7 +179,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O16_SearchArticle_finds_by_name_with_the_price_lists_price()
+        public void SearchArticle_finds_by_name_with_the_price_lists_price()
         {
             var res = server.Post("OO4Svc/SearchArticle", new { SearchField = 2, SearchValue = "mutter", Pricelist = "B" });
 
@@ -188,7 +188,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O17_GetArticlesAndGroups_groups_the_active_articles()
+        public void GetArticlesAndGroups_groups_the_active_articles()
         {
             var groups = server.Post("OO4Svc/GetArticlesAndGroups", new { })["ArticleGroups"];
 
@@ -196,7 +196,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O18_GetArticleBookings_gives_the_articles_open_bookings_over_WCF_and_RemObjects()
+        public void GetArticleBookings_gives_the_articles_open_bookings_over_WCF_and_RemObjects()
         {
             // Jet compares text regardless of case.
             var res = server.Post("OO4Svc/GetArticleBookings", new { ArticleNo = "a1" });

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WeldeZo.Tests
 {
-    /// <summary>Articles, reference lists, settings and licence (L14-L17, L29, L31, L33) over WCF.</summary>
+    /// <summary>Articles, reference lists, settings and licence over WCF.</summary>
     [Collection("Logistik server")]
     public class LogistikArticleTests
     {
@@ -21,7 +21,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L14_GetOfflineArticles_pages_the_stock_goods()
+        public void GetOfflineArticles_pages_the_stock_goods()
         {
             var res = server.Call("GetOfflineArticles", new { Quantity = 1 });
 
@@ -30,14 +30,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L15_SetArticleBarcode_writes_the_barcode()
+        public void SetArticleBarcode_writes_the_barcode()
         {
             Assert.Equal(0, (int)server.Call("SetArticleBarcode", new { ArticleNo = "A2", Barcode = "7310000000002" })["State"]);
             Assert.Equal("7310000000002", (string)Article("A2")["Bar_code"]);
         }
 
         [Fact]
-        public void L15_the_REST_route_reaches_the_same_service()
+        public void The_REST_route_reaches_the_same_service()
         {
             var res = server.Post("RestApi/articles/barcode", new { ArticleNo = "A1", Barcode = "7310000000019" });
 
@@ -46,7 +46,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L16_SetArticleStockplace_writes_the_place_and_refuses_an_unknown_article()
+        public void SetArticleStockplace_writes_the_place_and_refuses_an_unknown_article()
         {
             Assert.Equal(0, (int)server.Call("SetArticleStockplace", new { ArticleNo = "A1", Stockplace = "H7" })["State"]);
             Assert.Equal("H7", (string)Article("A1")["Place_in_stock"]);
@@ -54,7 +54,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L17_InventoryArticle_adds_the_counted_quantity()
+        public void InventoryArticle_adds_the_counted_quantity()
         {
             server.Call("InventoryArticle", new { ArticleNo = "A2", Quantity = 3.0 });
             var res = server.Call("InventoryArticle", new { ArticleNo = "A2", Quantity = 2.5 });
@@ -64,7 +64,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L29_reference_lists_come_from_the_company()
+        public void Reference_lists_come_from_the_company()
         {
             Assert.Equal(new[] { "D1", "D2" }, server.Call("GetDispatchers", new { })["Items"].Select(i => (string)i["Code"]));
             Assert.Equal("Sverige", (string)server.Call("GetCountryCodes", new { })["Items"][0]["Name"]);
@@ -72,7 +72,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L31_GetSettings_sends_the_warehouse_settings()
+        public void GetSettings_sends_the_warehouse_settings()
         {
             var res = server.Call("GetSettings", new { });
 
@@ -81,7 +81,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L33_GetLicenseFeatures_reports_no_features_without_a_licence()
+        public void GetLicenseFeatures_reports_no_features_without_a_licence()
         {
             var res = server.Call("GetLicenseFeatures", new { });
 

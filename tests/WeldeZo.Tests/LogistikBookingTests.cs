@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WeldeZo.Tests
 {
-    /// <summary>Goods in and out (L18, L19, L22-L25) over WCF.</summary>
+    /// <summary>Goods in and out over WCF.</summary>
     [Collection("Logistik server")]
     public class LogistikBookingTests
     {
@@ -17,7 +17,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L18_manual_goods_receipt_and_issue_are_recorded_the_price_in_the_companys_decimals()
+        public void Manual_goods_receipt_and_issue_are_recorded_the_price_in_the_companys_decimals()
         {
             Assert.Equal(0, (int)server.Call("CreateManualDeliveryIn", new { ArticleNo = "A1", Quantity = 3.0, Price = 9.4567, Comment = "Retur" })["State"]);
             Assert.Equal(0, (int)server.Call("CreateManualDeliveryOut", new { ArticleNo = "A2", Quantity = 1.0 })["State"]);
@@ -30,7 +30,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L19_CreateBooking_makes_one_booking_for_the_supplier()
+        public void CreateBooking_makes_one_booking_for_the_supplier()
         {
             var res = server.Call("CreateBooking", new
             {
@@ -46,7 +46,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L22_GetSingleBooking_sends_the_open_rows()
+        public void GetSingleBooking_sends_the_open_rows()
         {
             var res = server.Call("GetSingleBooking", new { BookingNo = 1 });
 
@@ -55,7 +55,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L23_GetBookingRowFor_finds_the_row_by_supplier_article_or_barcode()
+        public void GetBookingRowFor_finds_the_row_by_supplier_article_or_barcode()
         {
             var bySupplierNo = server.Call("GetBookingRowFor", new { BookingNo = 1, SupplierArticleNo = "S-A1" });
             var byBarcode = server.Call("GetBookingRowFor", new { BookingNo = 1, Barcode = "111" });
@@ -66,7 +66,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L24_CreateDeliveryNote_registers_the_delivered_rows_against_the_booking()
+        public void CreateDeliveryNote_registers_the_delivered_rows_against_the_booking()
         {
             var res = server.Call("CreateDeliveryNote", new
             {
@@ -82,7 +82,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L25_UpdateDeliveryNoteComment_sets_the_remark()
+        public void UpdateDeliveryNoteComment_sets_the_remark()
         {
             var res = server.Call("UpdateDeliveryNoteComment", new { DeliveryNoteComments = new[] { new { DeliveryNoteNr = 1, Comment = "Skadad kartong" } } });
 

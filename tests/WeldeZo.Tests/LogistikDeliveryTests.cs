@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WeldeZo.Tests
 {
-    /// <summary>Delivery (L8-L11, L28) over WCF, and the lock, split-row and delivery-row rules.</summary>
+    /// <summary>Delivery over WCF, and the lock, split-row and delivery-row rules.</summary>
     [Collection("Logistik server")]
     public class LogistikDeliveryTests
     {
@@ -16,7 +16,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L8_GetDeliveryOrder_sends_the_rows_and_locks_the_order()
+        public void GetDeliveryOrder_sends_the_rows_and_locks_the_order()
         {
             var res = server.Call("GetDeliveryOrder", new { OrderNo = 5, Username = "Eva" });
 
@@ -27,7 +27,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L9_ReportBackDelivery_writes_quantities_prices_a_return_row_and_marks_delivered()
+        public void ReportBackDelivery_writes_quantities_prices_a_return_row_and_marks_delivered()
         {
             var res = server.Call("ReportBackDelivery", new
             {
@@ -55,7 +55,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L10_StoreSignature_keeps_the_image_GetSignature_gives_it_back_and_empty_data_is_refused()
+        public void StoreSignature_keeps_the_image_GetSignature_gives_it_back_and_empty_data_is_refused()
         {
             Assert.True((bool)server.Call("StoreSignature", new { DocumentNo = 7, B64Data = "AQID" })["Success"]);
             Assert.Equal("AQID", (string)server.Call("GetSignature", new { DocumentNo = 7, PreferB64 = true })["B64Data"]);
@@ -63,7 +63,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L11_SetDispatcherForOrder_and_SetOrderWayOfDelivery_write_the_order()
+        public void SetDispatcherForOrder_and_SetOrderWayOfDelivery_write_the_order()
         {
             Assert.Equal(0, (int)server.Call("SetDispatcherForOrder", new { OrderNo = 7, DispatcherCode = "D2" })["State"]);
             Assert.Equal(0, (int)server.Call("SetOrderWayOfDelivery", new { OrderNo = 7, WayOfDeliveryCode = "BIL" })["State"]);
@@ -72,7 +72,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L12_GetDispatchNotePrintData_fills_the_template_with_the_order()
+        public void GetDispatchNotePrintData_fills_the_template_with_the_order()
         {
             var res = server.Call("GetDispatchNotePrintData", new { OrderNo = 7 });
 
@@ -83,7 +83,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L28_GetCustomer_reads_the_customer()
+        public void GetCustomer_reads_the_customer()
         {
             var res = server.Call("GetCustomer", new { Nr = "K1" });
 

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WeldeZo.Tests
 {
-    /// <summary>Picking (L4-L6) over the Logistik WCF service of the running server.</summary>
+    /// <summary>Picking over the Logistik WCF service of the running server.</summary>
     [Collection("Logistik server")]
     public class LogistikPickTests
     {
@@ -16,7 +16,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L4_ReportPicklistRow_stores_the_picked_quantity_and_converts_the_unit()
+        public void ReportPicklistRow_stores_the_picked_quantity_and_converts_the_unit()
         {
             var res = server.Call("ReportPicklistRow", new { OrderNo = 1, RowNo = 2, Mode = 0, ArticleNo = "A2", Quantity = 1.234, BatchNo = "B7" });
 
@@ -29,7 +29,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_ReportPicklist_writes_packages_send_date_and_releases_the_order()
+        public void ReportPicklist_writes_packages_send_date_and_releases_the_order()
         {
             server.Call("ReportPicklistRow", new { OrderNo = 2, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
             var res = server.Call("ReportPicklist", new
@@ -48,7 +48,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_ReportPicklist_answers_state_2_when_nothing_is_picked_and_1_when_delivered()
+        public void ReportPicklist_answers_state_2_when_nothing_is_picked_and_1_when_delivered()
         {
             Assert.Equal(2, (int)server.Call("ReportPicklist", new { DocumentNo = 3 })["State"]);
 
@@ -58,7 +58,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_ReportPicklist_finishes_the_order_and_answers_state_3_when_the_delivery_note_does_not_print()
+        public void ReportPicklist_finishes_the_order_and_answers_state_3_when_the_delivery_note_does_not_print()
         {
             var settings = LogistikLib.Settings.LogistikSettings;
             server.Call("ReportPicklistRow", new { OrderNo = 10, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 2 });
@@ -79,7 +79,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L5_ReportPicklist2_makes_a_package_of_each_line_for_a_listed_customer_category()
+        public void ReportPicklist2_makes_a_package_of_each_line_for_a_listed_customer_category()
         {
             server.Call("ReportPicklistRow", new { OrderNo = 11, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
             server.Call("ReportPicklistRow", new { OrderNo = 11, RowNo = 2, Mode = 0, ArticleNo = "A2", Quantity = 2 });
@@ -103,7 +103,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L6_CancelPicklistOrder_releases_the_lock_the_delivery_view_took()
+        public void CancelPicklistOrder_releases_the_lock_the_delivery_view_took()
         {
             server.Call("GetDeliveryOrder", new { OrderNo = 4, Username = "Bo Ek" });
             Assert.Equal("BoEk", (string)server.Order(4)["Contractnr"]);

@@ -15,7 +15,7 @@ using Xunit;
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// Order entry (O1-O29) over WCF JSON at the OO4Svc address of a running WeldeZo, on a company
+    /// Order entry over WCF JSON at the OO4Svc address of a running WeldeZo, on a company
     /// folder made for each test: customer K1 (price list B), articles A1 and A2, prices, a unit,
     /// a seller, a project, a price list and the company record.
     /// </summary>
@@ -77,7 +77,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void U3_OO4Svc_answers_its_GET_route_with_the_server_version()
+        public void OO4Svc_answers_its_GET_route_with_the_server_version()
         {
             var v = typeof(WeldeZo.Program).Assembly.GetName().Version;
             var res = server.Get("OO4Svc/serverversion");
@@ -85,7 +85,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O1_SearchCustomer_finds_by_name_and_keeps_to_the_users_salesman()
+        public void SearchCustomer_finds_by_name_and_keeps_to_the_users_salesman()
         {
             var res = Call("SearchCustomer", new { SearchField = SearchCustomerField.NameStartsWith, SearchValue = "kund", Limit = 0, IgnoreFilter = true });
             Assert.Equal(0, (int)res["State"]);
@@ -96,7 +96,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O2_GetCustomer_answers_number_and_name_and_fails_for_an_unknown_one()
+        public void GetCustomer_answers_number_and_name_and_fails_for_an_unknown_one()
         {
             var res = Call("GetCustomer", new { Nr = "K1" });
             Assert.Equal("Kund Ett", (string)res["namn"]);
@@ -104,7 +104,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O3_CreateCustomer_numbers_a_customer_without_number_and_refuses_a_taken_one()
+        public void CreateCustomer_numbers_a_customer_without_number_and_refuses_a_taken_one()
         {
             var res = Call("CreateCustomer", new { Name = "Ny Kund", City = "Stad", Ratingnr = 2 });
             Assert.Equal(0, (int)res["State"]);
@@ -115,7 +115,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O4_UpdateCustomer_writes_the_new_values()
+        public void UpdateCustomer_writes_the_new_values()
         {
             var res = Call("UpdateCustomer", new { Nr = "K1", Name = "Kund Ettan", Pricelist = "B", CreditLimit = 500m });
             Assert.Equal("K1", (string)res["CustomerNo"]);
@@ -125,7 +125,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O5_GetCustomerAddresses_gives_the_customers_delivery_addresses()
+        public void GetCustomerAddresses_gives_the_customers_delivery_addresses()
         {
             var res = Call("GetCustomerAddresses", new { Nr = "K1" });
             Assert.Equal("Lager 2", (string)res["Items"].Single()["Address1"]);
@@ -133,7 +133,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O8_O9_O10_GetSellers_GetRegister_and_GetUnits_read_the_registers()
+        public void GetSellers_GetRegister_and_GetUnits_read_the_registers()
         {
             Assert.Equal("Sara", (string)Call("GetSellers", new { })["Sellers"].Single()["Name"]);
             var ways = Call("GetRegister", new { Register = GetRegisterType.WayOfDelivery });
@@ -143,7 +143,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O11_O12_O13_projects_price_lists_and_company_info()
+        public void Projects_price_lists_and_company_info()
         {
             Assert.Equal("Bygget", (string)Call("GetProjects", new { SelectionMode = 2 })["Items"].Single()["Name"]);
             Assert.Equal("K1", (string)Call("GetProject", new { ProjectNo = "100" })["CustomerNo"]);
@@ -152,13 +152,13 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O7_GetContacts_gives_the_customers_contacts()
+        public void GetContacts_gives_the_customers_contacts()
         {
             Assert.Equal("per@k1.se", (string)Call("GetContacts", new { CustomerNr = "k1" })["ContactsItems"].Single()["Email"]);
         }
 
         [Fact]
-        public void O19_GetPackagesForOrder_gives_the_orders_packages_with_rows()
+        public void GetPackagesForOrder_gives_the_orders_packages_with_rows()
         {
             var package = Call("GetPackagesForOrder", new { Ordernr = "7" })["Packages"].Single();
             Assert.Equal("SSCC1", (string)package["PackageIdentity_SSCC"]);
@@ -168,7 +168,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O25_O26_GetSettings_maps_the_pda_settings_and_the_old_list_carries_every_key()
+        public void GetSettings_maps_the_pda_settings_and_the_old_list_carries_every_key()
         {
             var ini = Path.Combine(company, "pdasettings.ini");
             File.WriteAllText(ini, "[pdasettings]\nPRINT_OEN_PRINT=1\nPRINT_OEE_PRINT=0\nPRINT_OEN_SHOW_PRINTERS=0\nPRINT_PLN_SHOW_PRINTER=1\nPRINT_PL_DEFAULT_PRINTER=Lager\n");
@@ -190,7 +190,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O28_an_invoice_is_read_with_its_rows()
+        public void An_invoice_is_read_with_its_rows()
         {
             Table("Invoice", "{'Document_number':55,'Type_of_invoice':'K','Customer_number':'K1','Total_amount':125,'Rows':[{'Rownumber':1,'Article_number':'A1','Quantity1':2,'Quantity2':3,'Account_number':'3001'}]}");
             var get = typeof(WeldeZo.Controllers.InvoiceController).GetMethod("GetInvoice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -201,7 +201,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O14_O15_GetArticle_and_a_batch_where_an_unknown_article_fails_only_itself()
+        public void GetArticle_and_a_batch_where_an_unknown_article_fails_only_itself()
         {
             Assert.Equal(7m, (decimal)Call("GetArticle", new { Nr = "A1" })["QtyDisposable"]);
             var items = Call("GetArticles", new { Nrs = new[] { new { Nr = "A2" }, new { Nr = "X9" } } })["Items"];
@@ -210,7 +210,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O22_O21_CreateOrder_stores_rows_tax_reduction_and_signature_and_GetOrder_reads_them_back()
+        public void CreateOrder_stores_rows_tax_reduction_and_signature_and_GetOrder_reads_them_back()
         {
             var res = Call("CreateOrder", new
             {
@@ -238,7 +238,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O23_UpdateOrder_replaces_rows_and_keeps_a_row_named_by_its_number()
+        public void UpdateOrder_replaces_rows_and_keeps_a_row_named_by_its_number()
         {
             long nr = (long)Call("CreateOrder", new { CustomerNr = "K1", Rows = new[] { Row("A1", 1, price: 7m), Row("A2", 1, price: 3m) } })["Nr"];
             var res = Call("UpdateOrder", new { DocumentNumber = nr, CustomerNr = "K1", YourOrderNr = "PO-9", Rows = new[] { new { ArticleNr = "A1", QtyOrdered = 4m, RowNo = 1 } } });
@@ -251,7 +251,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O20_SearchOrder_finds_by_customer_and_narrows_by_document_flags()
+        public void SearchOrder_finds_by_customer_and_narrows_by_document_flags()
         {
             Call("CreateOrder", new { CustomerNr = "K1", Delivered = true, Rows = new[] { Row("A1", 1) } });
             Call("CreateOrder", new { CustomerNr = "K1", Rows = new[] { Row("A1", 1) } });
@@ -262,7 +262,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O24_SaveFavorites_stores_the_template_under_the_data_folder_and_GetFavorites_reads_it()
+        public void SaveFavorites_stores_the_template_under_the_data_folder_and_GetFavorites_reads_it()
         {
             Assert.Equal(1, (int)Call("GetFavorites", new { AccessKey = "k", favoritesTemplate = OrderFavoritesTemplate.Paper1 })["State"]);
             Call("SaveFavorites", new { AccessKey = "k", favoritesTemplate = OrderFavoritesTemplate.Paper1 });
@@ -271,7 +271,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void O27_speed_texts_are_the_files_lines()
+        public void Speed_texts_are_the_files_lines()
         {
             var file = Path.Combine(company, "texter.txt");
             File.WriteAllLines(file, new[] { "Levereras fritt", "", "Ring innan" });

@@ -15,7 +15,7 @@ using Xunit;
 namespace WeldeZo.Tests
 {
     /// <summary>
-    /// Order documents (P1-P4) of order 4711 in a company folder made for each test, printed
+    /// Order documents of order 4711 in a company folder made for each test, printed
     /// through the FastReport stand-in into the file the printer names and mailed to an SMTP server
     /// this test runs on localhost (EMAIL_HOSTNAME "localhost:port").
     /// </summary>
@@ -66,7 +66,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P1_Order_ack_is_printed_on_the_settings_printer_in_its_copies_and_mailed_with_the_settings_subject()
+        public void Order_ack_is_printed_on_the_settings_printer_in_its_copies_and_mailed_with_the_settings_subject()
         {
             var answer = server.Post("OO4Svc/PrintOrderAck", new { DocumentNo = 4711, PrintDocument = true, SendEmail = true, MailTo = "kund@example.com" });
             Assert.True((bool)answer["PrintSuccess"]);
@@ -85,7 +85,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P2_Delivery_note_neither_printed_nor_mailed_when_neither_is_asked()
+        public void Delivery_note_neither_printed_nor_mailed_when_neither_is_asked()
         {
             var answer = server.Post("OO4Svc/PrintDeliveryNote", new { DocumentNo = 4711, PrintDocument = false, SendEmail = false, MailTo = "kund@example.com" });
             Assert.False((bool)answer["Success"]);
@@ -97,7 +97,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P3_Pick_list_is_mailed_over_REST_to_each_recipient()
+        public void Pick_list_is_mailed_over_REST_to_each_recipient()
         {
             var answer = server.Post("RestApi/print/pick-list", new { DocumentNo = 4711, SendEmail = true, MailTo = "a@example.com;b@example.com" });
             Assert.True((bool)answer["EmailSuccess"]);
@@ -108,7 +108,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P4_Delivery_claim_is_printed_an_unknown_order_fails()
+        public void Delivery_claim_is_printed_an_unknown_order_fails()
         {
             var answer = server.Post("OO4Svc/PrintDeliveryClaim", new { DocumentNo = 4711, PrintDocument = true, PrinterName = Printer });
             Assert.True((bool)answer["PrintSuccess"]);

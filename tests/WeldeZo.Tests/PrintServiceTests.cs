@@ -12,8 +12,8 @@ namespace WeldeZo.Tests
     /// <summary>
     /// The print service (PrintSVC) over WCF at PrintService/ of WeldeZo started on a data folder
     /// whose PrintService/PrintService.xml holds a label template: templates and
-    /// printers listed (P6, P7), a label template printed as is through the BarTender stand-in into
-    /// the file its printer names (P11), templates saved and loaded (P12).
+    /// printers listed, a label template printed as is through the BarTender stand-in into
+    /// the file its printer names, templates saved and loaded.
     /// </summary>
     [Collection("WeldeZo server")]
     public class PrintServiceTests : IDisposable
@@ -44,7 +44,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P6_P7_Templates_and_printers_are_listed()
+        public void Templates_and_printers_are_listed()
         {
             var template = server.Get("PrintService/GetTemplates").Single();
             Assert.Equal("SHELF", (string)template["Code"]);
@@ -57,7 +57,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P11_Raw_print_writes_the_label_to_its_printer_an_unknown_template_is_refused()
+        public void Raw_print_writes_the_label_to_its_printer_an_unknown_template_is_refused()
         {
             var answer = server.Post("PrintService/RawPrint", new { Template = "shelf" });
             Assert.Equal(0, (int)answer["State"]);
@@ -69,7 +69,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P8_P9_P10_An_unknown_template_is_refused_before_the_ERP_is_read()
+        public void An_unknown_template_is_refused_before_the_ERP_is_read()
         {
             Assert.Equal(-3, (int)server.Post("PrintService/PrintArticle", new { Template = "NONE", ArticleNo = "A1" })["State"]);
             Assert.Equal(-3, (int)server.Post("PrintService/PrintManualDeliveryIn", new { Template = "NONE", DocumentNo = 1 })["State"]);
@@ -77,7 +77,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P10_Order_label_data_is_one_line_per_row_with_the_orders_fields_not_their_type_names()
+        public void Order_label_data_is_one_line_per_row_with_the_orders_fields_not_their_type_names()
         {
             var order = new OrderData();
             order.Head.OrderNo = 4711;
@@ -97,7 +97,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void P12_Settings_are_saved_and_loaded_again_at_the_start()
+        public void Settings_are_saved_and_loaded_again_at_the_start()
         {
             File.Delete(Path.Combine(folder, "PrintService", "PrintService.xml"));
             Globals.Instance.Save();

@@ -22,9 +22,9 @@ namespace WeldeZo.Tests
             return CoLogistik_SPCS_Server.Create(new JsonMessage(), new IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" });
         }
 
-        // L32: the grids of Grids.txt with the columns GridsDefs.txt gives them, in their sort order.
+        // The grids of Grids.txt with the columns GridsDefs.txt gives them, in their sort order.
         [Fact]
-        public void L32_getGridProperties_reads_the_grid_files()
+        public void GetGridProperties_reads_the_grid_files()
         {
             System.IO.File.WriteAllLines(System.IO.Path.Combine(server.Company, "Grids.txt"), new[] { "ORDERS" });
             System.IO.File.WriteAllLines(System.IO.Path.Combine(server.Company, "GridsDefs.txt"), new[] { "orders;kundnamn;2;120;true;0;0", "orders;ordernr;1;80;false;1;0" });
@@ -37,7 +37,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void L12_getFoljesedelPrintdata_fills_the_template_with_the_order_asked_for()
+        public void GetFoljesedelPrintdata_fills_the_template_with_the_order_asked_for()
         {
             var template = Service().getFoljesedelPrintdata("7", null);
 

@@ -16,7 +16,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S5_Routes_are_matched_by_method_and_path()
+        public void Routes_are_matched_by_method_and_path()
         {
             var error = Assert.Throws<WebException>(() => server.Get("RestApi/main/update/file"));
 
@@ -24,7 +24,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S6_Swagger_json_describes_the_routes_with_resolvable_schema_references()
+        public void Swagger_json_describes_the_routes_with_resolvable_schema_references()
         {
             var doc = (JObject)server.Get("RestApi/swagger.json");
 
@@ -36,7 +36,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S7_The_demo_product_catalogue_answers_list_and_search()
+        public void The_demo_product_catalogue_answers_list_and_search()
         {
             Assert.Equal(3, server.Get("RestApi/products").Count());
             Assert.Equal("Matching Product 1", (string)server.Get("RestApi/products/search")[0]["name"]);

@@ -120,14 +120,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S1_Start_hosts_the_WCF_service_and_the_REST_API_at_the_configured_port()
+        public void Start_hosts_the_WCF_service_and_the_REST_API_at_the_configured_port()
         {
             Assert.Equal(MainServiceImpl.MainSVC.Version.Major, (int)server.Get("MainService/GetServerVersion")["Major"]);
             Assert.Equal("ok", (string)server.Get("RestApi/main/ping")["status"]);
         }
 
         [Fact]
-        public void S1_A_request_without_a_body_ends_nothing_a_route_with_a_path_variable_answers()
+        public void A_request_without_a_body_ends_nothing_a_route_with_a_path_variable_answers()
         {
             Assert.Throws<WebException>(() => server.Post("PrintService/RawPrint", ""));
 
@@ -136,7 +136,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S1_A_services_fault_reaches_the_caller_as_JSON_with_its_status()
+        public void A_services_fault_reaches_the_caller_as_JSON_with_its_status()
         {
             var error = Assert.Throws<WebException>(() => server.Post("Logistik/SearchBooking", new { }));
 
@@ -146,7 +146,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S2_Load_reads_the_data_folder_and_gives_every_library_its_settings()
+        public void Load_reads_the_data_folder_and_gives_every_library_its_settings()
         {
             Globals.Instance.Load();
 
@@ -161,7 +161,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S3_Save_writes_the_settings_back_to_the_data_folder()
+        public void Save_writes_the_settings_back_to_the_data_folder()
         {
             Globals.Instance.Load();
             Globals.Instance.Settings.CompanySQLUsername = "lagersql";
@@ -174,13 +174,13 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void S4_The_start_reads_the_price_decimals_of_the_company()
+        public void The_start_reads_the_price_decimals_of_the_company()
         {
             Assert.Equal(4, CommonsLib.StaticCache.VismaPriceNumberOfDecimals);
         }
 
         [Fact]
-        public void S8_The_settings_form_shows_the_settings_and_OK_saves_a_change()
+        public void The_settings_form_shows_the_settings_and_OK_saves_a_change()
         {
             Display.Ensure();
             Globals.Instance.Load();

@@ -21,7 +21,7 @@ namespace WeldeZo.Tests
         [Theory]
         [InlineData("MainService/GetUpdateInformation")]
         [InlineData("RestApi/main/update/information")]
-        public void U1_Update_information_lists_version_and_file_sizes(string path)
+        public void Update_information_lists_version_and_file_sizes(string path)
         {
             var info = server.Post(path, new { Application = "wmlogistik" });
 
@@ -33,7 +33,7 @@ namespace WeldeZo.Tests
         [Theory]
         [InlineData("MainService/GetUpdateFile")]
         [InlineData("RestApi/main/update/file")]
-        public void U2_An_update_file_comes_whole_in_64_KiB_chunks_and_empty_past_its_end(string path)
+        public void An_update_file_comes_whole_in_64_KiB_chunks_and_empty_past_its_end(string path)
         {
             foreach (var name in new[] { "app.apk", "info.xml" })
             {
@@ -51,7 +51,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void U2_The_shared_file_cache_loads_again_after_a_dispose()
+        public void The_shared_file_cache_loads_again_after_a_dispose()
         {
             var cache = new FileCache();
             string folder = server.Updates;
@@ -65,7 +65,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void U3_The_server_version_is_the_same_over_WCF_and_REST()
+        public void The_server_version_is_the_same_over_WCF_and_REST()
         {
             var wcf = server.Get("MainService/GetServerVersion");
             var rest = server.Get("RestApi/main/version");
@@ -75,7 +75,7 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void U4_Ping_answers_ok()
+        public void Ping_answers_ok()
         {
             Assert.Equal("ok", (string)server.Get("RestApi/main/ping")["status"]);
         }

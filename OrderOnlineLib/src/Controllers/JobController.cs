@@ -16,7 +16,7 @@ using System.Net.Mail;
 namespace OrderOnlineLib.Controllers
 {
     /// <summary>
-    /// Runs document jobs (P1-P4): the job is merged with its document setting (the one its
+    /// Runs document jobs: the job is merged with its document setting (the one its
     /// DocumentSettingsName names, else the default of its kind), the order's document is built
     /// (DocumentController) and made from the template (DocumentActionController), then printed
     /// on the job's printer and/or mailed as a PDF through the SMTP server MassSrv.ini names
