@@ -64,7 +64,7 @@ namespace WeldeZo
             AssemblyLocator.Init(Globals.Instance.Settings.CommonFiles, AssemblyInfo.ExeDirectory, null);
             Globals.BuildCache();
 
-            // One line per WCF service, each service's issue adds its own:
+            // One line per WCF service:
             // Host(implementation, contract, TELVALIXServicesConfig.Main / Auth / Logistik / OO4 / Print).
             Host(typeof(MainServiceImpl.MainSVC), typeof(MainService.IMainService), TELVALIXServicesConfig.Main);
             Host(typeof(AuthServiceImpl.AuthServiceImpl), typeof(AuthService.IAuthService), TELVALIXServicesConfig.Auth);
