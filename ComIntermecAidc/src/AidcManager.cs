@@ -63,10 +63,10 @@ namespace Com.Intermec.Aidc {
 		[global::Android.Runtime.Register ("com/intermec/aidc/AidcManager$IServiceListener", "", "Com.Intermec.Aidc.AidcManager/IServiceListenerInvoker")]
 		public interface IServiceListener : global::Android.Runtime.IJavaObject {
 
-			[global::Android.Runtime.Register ("onConnect", "()V", "GetOnConnectHandler:Com.Intermec.Aidc.AidcManager/IServiceListenerInvoker, CalmeVik")]
+			[global::Android.Runtime.Register ("onConnect", "()V", "GetOnConnectHandler:Com.Intermec.Aidc.AidcManager/IServiceListenerInvoker, IntermecLibrary")]
 			void OnConnect ();
 
-			[global::Android.Runtime.Register ("onDisconnect", "()V", "GetOnDisconnectHandler:Com.Intermec.Aidc.AidcManager/IServiceListenerInvoker, CalmeVik")]
+			[global::Android.Runtime.Register ("onDisconnect", "()V", "GetOnDisconnectHandler:Com.Intermec.Aidc.AidcManager/IServiceListenerInvoker, IntermecLibrary")]
 			void OnDisconnect ();
 
 		}

@@ -10,7 +10,7 @@ namespace Com.Intermec.Aidc
 	[Register ("com/intermec/aidc/BarcodeReadListener", "", "Com.Intermec.Aidc.IBarcodeReadListenerInvoker")]
 	public interface IBarcodeReadListener : global::Java.Util.IEventListener
 	{
-		[global::Android.Runtime.Register ("barcodeRead", "(Lcom/intermec/aidc/BarcodeReadEvent;)V", "GetBarcodeRead_Lcom_intermec_aidc_BarcodeReadEvent_Handler:Com.Intermec.Aidc.IBarcodeReadListenerInvoker, CalmeVik")]
+		[global::Android.Runtime.Register ("barcodeRead", "(Lcom/intermec/aidc/BarcodeReadEvent;)V", "GetBarcodeRead_Lcom_intermec_aidc_BarcodeReadEvent_Handler:Com.Intermec.Aidc.IBarcodeReadListenerInvoker, IntermecLibrary")]
 		void BarcodeRead (BarcodeReadEvent p0);
 
 	}

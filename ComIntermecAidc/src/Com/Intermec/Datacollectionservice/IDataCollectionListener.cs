@@ -14,7 +14,7 @@ namespace Com.Intermec.Datacollectionservice
 		/// <para>Called when an event is triggered</para>
 		/// </summary>
 		/// <java-name>handleEvent</java-name>
-		[Register ("handleEvent", "(Ljava/lang/String;)V", "GetHandleEvent_Ljava_lang_String_Handler:Com.Intermec.Datacollectionservice.IDataCollectionListenerInvoker, CalmeVik")]
+		[Register ("handleEvent", "(Ljava/lang/String;)V", "GetHandleEvent_Ljava_lang_String_Handler:Com.Intermec.Datacollectionservice.IDataCollectionListenerInvoker, IntermecLibrary")]
 		void HandleEvent (string p0);
 
 	}

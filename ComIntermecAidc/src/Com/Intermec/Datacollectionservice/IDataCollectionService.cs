@@ -16,13 +16,13 @@ namespace Com.Intermec.Datacollectionservice
 		/// in; Java overrides are wired through it, so renaming the handler or the assembly breaks
 		/// the binding.
 		/// </summary>
-		[Register ("addDataCollectionListener", "(Lcom/intermec/datacollectionservice/IDataCollectionListener;)V", "GetAddDataCollectionListener_Lcom_intermec_datacollectionservice_IDataCollectionListener_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, CalmeVik")]
+		[Register ("addDataCollectionListener", "(Lcom/intermec/datacollectionservice/IDataCollectionListener;)V", "GetAddDataCollectionListener_Lcom_intermec_datacollectionservice_IDataCollectionListener_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, IntermecLibrary")]
 		void AddDataCollectionListener (Com.Intermec.Datacollectionservice.IDataCollectionListener p0);
 
-		[Register ("execute", "(Ljava/lang/String;)Ljava/lang/String;", "GetExecute_Ljava_lang_String_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, CalmeVik")]
+		[Register ("execute", "(Ljava/lang/String;)Ljava/lang/String;", "GetExecute_Ljava_lang_String_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, IntermecLibrary")]
 		string Execute (string p0);
 
-		[Register ("removeDataCollectionListener", "(Lcom/intermec/datacollectionservice/IDataCollectionListener;)V", "GetRemoveDataCollectionListener_Lcom_intermec_datacollectionservice_IDataCollectionListener_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, CalmeVik")]
+		[Register ("removeDataCollectionListener", "(Lcom/intermec/datacollectionservice/IDataCollectionListener;)V", "GetRemoveDataCollectionListener_Lcom_intermec_datacollectionservice_IDataCollectionListener_Handler:Com.Intermec.Datacollectionservice.IDataCollectionServiceInvoker, IntermecLibrary")]
 		void RemoveDataCollectionListener (Com.Intermec.Datacollectionservice.IDataCollectionListener p0);
 
 	}
