@@ -129,12 +129,9 @@ namespace MainServiceImpl
 
                 // A file is read from disk once and then served from memory until the cache evicts
                 // it.
-                lock (Cache)
+                if (!Cache.HasFile(fil))
                 {
-                    if (!Cache.HasFile(fil))
-                    {
-                        Cache.LoadFile(fil);
-                    }
+                    Cache.LoadFile(fil);
                 }
 
                 FileCacheItem item = Cache.GetFile(fil);

@@ -45,6 +45,10 @@ namespace WeldeZo.Updates
         {
             lock (this)
             {
+                // A path already cached is left as it is, so two requests that both found the
+                // file missing load it once.
+                if (Files.ContainsKey(lfile))
+                    return;
                 // The MD5 hash is only logged, so the log shows which content was loaded for each
                 // path.
                 using (var md5 = MD5.Create())
@@ -56,8 +60,6 @@ namespace WeldeZo.Updates
                     }
                 }
                 byte[] x1 = File.ReadAllBytes(lfile);
-                // Add throws if the path is already cached, which is why callers check HasFile
-                // first.
                 Files.Add(lfile,
                     new FileCacheItem()
                     {

@@ -174,7 +174,7 @@ namespace WeldeZo
                     throw new Exception("No such file exists: " + filenameandpath);
                 }
 
-                lock (Cache) if (!Cache.HasFile(filenameandpath)) Cache.LoadFile(filenameandpath);
+                if (!Cache.HasFile(filenameandpath)) Cache.LoadFile(filenameandpath);
 
                 var item = Cache.GetFile(filenameandpath);
 

@@ -159,12 +159,9 @@ namespace WeldeZo.Modules.Main
 
                 // The whole file is loaded into the cache once and later chunk requests read from
                 // memory.
-                lock (Cache)
+                if (Cache.HasFile(path) == false)
                 {
-                    if (Cache.HasFile(path) == false)
-                    {
-                        Cache.LoadFile(path);
-                    }
+                    Cache.LoadFile(path);
                 }
 
                 FileCacheItem file;
