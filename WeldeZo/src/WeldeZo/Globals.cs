@@ -610,17 +610,9 @@ namespace WeldeZo
 
             AuthServiceImpl.Settings.UserDataFile = FileSystemHelper.GetApplicationFile(Defs.ApplicationFiles.Users);
 
-            if (File.Exists(AuthServiceImpl.Settings.UserDataFile))
-            {
-                AuthServiceImpl.Settings.Instance.Save();
-            }
-            else
-            {
-                // When the file is absent, it is created first and the in-memory user data is
-                // then written to it. The next Load will find the file and load it.
-                File.Create(AuthServiceImpl.Settings.UserDataFile).Dispose();
-                AuthServiceImpl.Settings.Instance.Save();
-            }
+            // Save writes the in-memory users, creating the file when it is absent. The next Load
+            // will find the file and load it.
+            AuthServiceImpl.Settings.Instance.Save();
 
             FilePrivileges.EnsureUserAccess(AuthServiceImpl.Settings.UserDataFile);
         }
