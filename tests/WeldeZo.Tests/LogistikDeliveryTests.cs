@@ -16,13 +16,14 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
-        public void GetDeliveryOrder_sends_the_rows_and_locks_the_order()
+        public void GetDeliveryOrder_sends_the_picked_rows_and_locks_the_order()
         {
+            server.Call("ReportPicklistRow", new { OrderNo = 5, RowNo = 1, Mode = 0, ArticleNo = "A1", Quantity = 4 });
             var res = server.Call("GetDeliveryOrder", new { OrderNo = 5, Username = "Eva" });
 
             Assert.Equal(0, (int)res["State"]);
             Assert.Equal("k1@example.com", (string)res["SuggestedEmail"]);
-            Assert.Equal(new[] { "A1", "A2" }, res["Items"].Select(i => (string)i["ArticleNo"]));
+            Assert.Equal(new[] { "A1" }, res["Items"].Select(i => (string)i["ArticleNo"]));
             Assert.Equal("Eva", (string)server.Order(5)["Contractnr"]);
         }
 

@@ -233,7 +233,7 @@ namespace LogistikLib.Controllers
                         else
                         {
                             // Don't show rows with 0 quantity delivered
-                            if (row.QuantityDelivered == 0 && Settings.LogistikSettings.DISABLE_ORDER_SKIP_NO_QUANT == Logistik2sConfig.DisableOrderRowsWhenNoQty.DISABLE)
+                            if (row.QuantityDelivered == 0 && Settings.LogistikSettings.DISABLE_ORDER_SKIP_NO_QUANT == Logistik2sConfig.DisableOrderRowsWhenNoQty.NONE)
                                 continue;
 
                             // Article row
