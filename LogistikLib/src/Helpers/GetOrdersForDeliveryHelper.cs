@@ -67,7 +67,7 @@ namespace LogistikLib.Helpers
 				case GetOrdersForDeliverySearchField.SpeditorName:
 
 					// When settings are missing, the SpeditorName search falls back to the base
-					// filter. The OrderNr branch below has no such null check.
+					// filter, as the OrderNr branch below does.
 					if (Settings.LogistikSettings != null)
 					{
 						switch (Settings.LogistikSettings.DELIVERY_LIST_FILTER)
@@ -99,7 +99,7 @@ namespace LogistikLib.Helpers
 					SQL_WHERE_SPEDITOR,
 					SQL_ORDER);
 				case GetOrdersForDeliverySearchField.OrderNr:
-					switch (Settings.LogistikSettings.DELIVERY_LIST_FILTER)
+					switch (Settings.LogistikSettings?.DELIVERY_LIST_FILTER)
 					{
 						case Logistik2sConfig.DeliveryListFilterMode.Källista:
 							return string.Format(" select {0} where {1} {2} order by {3} ",
