@@ -24,6 +24,23 @@ namespace WeldeZo.Tests
         }
 
         [Fact]
+        public void A_request_still_sending_its_body_does_not_hold_up_the_next()
+        {
+            server.Get("RestApi/main/ping");
+            var url = new System.Uri(server.Url("RestApi/settings/version"));
+            using (var slow = new System.Net.Sockets.TcpClient(url.Host, url.Port))
+            {
+                var head = System.Text.Encoding.ASCII.GetBytes("POST " + url.AbsolutePath + " HTTP/1.1\r\nHost: localhost\r\nContent-Type: application/json\r\nContent-Length: 20\r\n\r\n{");
+                slow.GetStream().Write(head, 0, head.Length);
+                System.Threading.Thread.Sleep(200);
+
+                var ping = System.Threading.Tasks.Task.Run(() => server.Get("RestApi/main/ping"));
+                Assert.True(ping.Wait(5000));
+                Assert.Equal("ok", (string)ping.Result["status"]);
+            }
+        }
+
+        [Fact]
         public void Swagger_json_describes_the_routes_with_resolvable_schema_references()
         {
             var doc = (JObject)server.Get("RestApi/swagger.json");

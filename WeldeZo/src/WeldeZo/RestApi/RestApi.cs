@@ -533,8 +533,8 @@ namespace WeldeZo.RestApi
                 {
                     var context = await httpListener.GetContextAsync();
                     
-                    // Handle request on a worker thread
-                    await Task.Run(() => ProcessRequest(context));
+                    // Handle request on a worker thread, so the next request is accepted meanwhile
+                    _ = Task.Run(() => ProcessRequest(context));
                 }
                 catch (Exception ex)
                 {
