@@ -27,12 +27,6 @@ namespace PrintServiceImpl
         private static ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         private static ServiceSettings settings = new ServiceSettings();
 
-        /// <summary>
-        /// Shared by all requests. Each PrintOrder whose template uses images replaces it with the
-        /// cache for that template's DisplayName.
-        /// </summary>
-        public static ImageCache ic = null;
-
         public static ServiceSettings Settings { get => settings; set => settings = value; }
         public static string CompanyFolder { get; set; }
         public static string WorkFolder { get; set; }
@@ -377,49 +371,54 @@ namespace PrintServiceImpl
 
                         // Caches are keyed by DisplayName. Templates with the same display name
                         // share one cache across requests.
-                        ic = ImageCache.GetImageCache(template.DisplayName);
+                        var ic = ImageCache.GetImageCache(template.DisplayName);
                         if (ic == null)
                         {
                             ic = ImageCache.Create(template);
                             ic.Init();
                         }
 
-                        // The cache always works with this request's template copy, including its
-                        // overrides.
-                        ic.Template = template;
-
-                        // With UseCache off, cached entries are dropped before adding, so images
-                        // are resolved again for every order.
-                        if (!template.UseCache)
+                        // One request at a time sets the shared cache's template and fills and
+                        // reads it.
+                        lock (ic)
                         {
-                            ic.Clear();
-                        }
+                            // The cache always works with this request's template copy, including its
+                            // overrides.
+                            ic.Template = template;
 
-                        // Only the first row of each article supplies the document and image path.
-                        // Differing values on other rows of the same article are ignored.
-                        ic.Add(articleCache.Select(s => new ArticleCacheCandidate
-                        {
-                            ArticleNo   = s.First().ArticleNo,
-                            Path        = s.First().Document,
-                            Image       = s.First().ImagePath
-                        }).ToArray());
-
-
-                        foreach (var item in articleCache)
-                        {
-                            var cachedImage = ic.Get(item.Key, false);
-
-                            // Rows whose article has no cached image keep whatever Image value the
-                            // job gave them.
-                            if (cachedImage != null)
+                            // With UseCache off, cached entries are dropped before adding, so images
+                            // are resolved again for every order.
+                            if (!template.UseCache)
                             {
-                                item.ToList().ForEach(q =>
-                                {
-                                    q.Image = cachedImage.Path;
-                                });
+                                ic.Clear();
                             }
 
+                            // Only the first row of each article supplies the document and image path.
+                            // Differing values on other rows of the same article are ignored.
+                            ic.Add(articleCache.Select(s => new ArticleCacheCandidate
+                            {
+                                ArticleNo   = s.First().ArticleNo,
+                                Path        = s.First().Document,
+                                Image       = s.First().ImagePath
+                            }).ToArray());
 
+
+                            foreach (var item in articleCache)
+                            {
+                                var cachedImage = ic.Get(item.Key, false);
+
+                                // Rows whose article has no cached image keep whatever Image value the
+                                // job gave them.
+                                if (cachedImage != null)
+                                {
+                                    item.ToList().ForEach(q =>
+                                    {
+                                        q.Image = cachedImage.Path;
+                                    });
+                                }
+
+
+                            }
                         }
 
                     }
