@@ -29,7 +29,7 @@ namespace Com.Intermec.Aidc
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Datamatrix.Fid']/field[@name='STRUCTURED_APPEND_HEADER_TRANSMISSION']"
 				[Register ("STRUCTURED_APPEND_HEADER_TRANSMISSION")]
-				public const sbyte StructuredAppendHeaderTransmission = (sbyte) 69;
+				public const sbyte StructuredAppendHeaderTransmission = (sbyte) 70;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.intermec.aidc']/class[@name='Symbology.Datamatrix.Fid']/field[@name='UDSI']"
 				[Register ("UDSI")]
