@@ -89,8 +89,7 @@ namespace WeldeZo.Tests
             Assert.Equal(new[] { 7, 9 }, Numbers(Logistik("GetBookings", new { SearchField = 200 })["Items"], "BookingNo"));
             Assert.Equal(9, (int)Logistik("GetBookings", new { SearchField = 1, SearchValue = "l2" })["Items"].Single()["BookingNo"]);
 
-            var remote = CoLogistik_SPCS_Server.Create(new RemObjects.SDK.JsonMessage(), new RemObjects.SDK.IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" })
-                .getBookings(new TGetBookingsRequest { SearchValue = "" });
+            var remote = RemObjectsLogistikTests.Service().getBookings(new TGetBookingsRequest { SearchValue = "" });
             Assert.True(remote.Success);
             Assert.Equal(2, remote.Items.Length);
         }

@@ -17,7 +17,7 @@ namespace WeldeZo.Tests
             this.server = server;
         }
 
-        private ILogistik_SPCS_Server Service()
+        internal static ILogistik_SPCS_Server Service()
         {
             return CoLogistik_SPCS_Server.Create(new JsonMessage(), new IpHttpClientChannel { TargetUrl = "http://localhost:" + Program.RemObjectsPort + "/json" });
         }
